@@ -39,7 +39,23 @@ namespace dralelor
         /// END, and END must then be bumped.
         /// </summary>
         [ProtoEnum(Name = @"EQUIP_SLOT_END", Value = 6)]
-        EQUIP_SLOT_END = 6
+        EQUIP_SLOT_END = 6,
+
+        // The names ResCraft.slot uses for the same numbers.
+        [ProtoEnum(Name = @"NONE", Value = 0)]
+        NONE = 0,
+        [ProtoEnum(Name = @"WEAPON", Value = 1)]
+        WEAPON = 1,
+        [ProtoEnum(Name = @"ARMOR", Value = 2)]
+        ARMOR = 2,
+        [ProtoEnum(Name = @"RING", Value = 3)]
+        RING = 3,
+        [ProtoEnum(Name = @"NECKLACE", Value = 4)]
+        NECKLACE = 4,
+        [ProtoEnum(Name = @"BOOTS", Value = 5)]
+        BOOTS = 5,
+        [ProtoEnum(Name = @"NUM", Value = 6)]
+        NUM = 6
     }
 
     // eFriendState

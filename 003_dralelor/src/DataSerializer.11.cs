@@ -216,5 +216,278 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         // ResSimulation to implement IExtensible.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
+    /// <summary>
+    /// Reads one ResSimulation with the field numbers and accepted enum values of the Write above.
+    /// Int lists also accept the packed form, and unknown fields are kept as extension data.
+    /// </summary>
+    private static global::dralelor.ResSimulation Read(global::dralelor.ResSimulation obj, global::ProtoBuf.ProtoReader source)
+    {
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
+        {
+            if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResSimulation(), source);
+            switch(field)
+            {
+                case 1:
+                {
+                    int num = source.ReadInt32();
+                    switch(num)
+                    {
+                        case 0: obj.result = (global::dralelor.ResSimulation.ResultCode)0; break;
+                        case 1: obj.result = (global::dralelor.ResSimulation.ResultCode)1; break;
+                        case 2: obj.result = (global::dralelor.ResSimulation.ResultCode)2; break;
+                        case 3: obj.result = (global::dralelor.ResSimulation.ResultCode)3; break;
+                        case 4: obj.result = (global::dralelor.ResSimulation.ResultCode)4; break;
+                        case 5: obj.result = (global::dralelor.ResSimulation.ResultCode)5; break;
+                        case 6: obj.result = (global::dralelor.ResSimulation.ResultCode)6; break;
+                        case 7: obj.result = (global::dralelor.ResSimulation.ResultCode)7; break;
+                        case 8: obj.result = (global::dralelor.ResSimulation.ResultCode)8; break;
+                        case 9: obj.result = (global::dralelor.ResSimulation.ResultCode)9; break;
+                        default: source.ThrowEnumException(typeof(global::dralelor.ResSimulation.ResultCode), num); break;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    int num2 = source.ReadInt32();
+                    switch(num2)
+                    {
+                        case 0: obj.type = (global::dralelor.eTowerType)0; break;
+                        case 1: obj.type = (global::dralelor.eTowerType)1; break;
+                        case 2: obj.type = (global::dralelor.eTowerType)2; break;
+                        case 3: obj.type = (global::dralelor.eTowerType)3; break;
+                        case 4: obj.type = (global::dralelor.eTowerType)4; break;
+                        case 5: obj.type = (global::dralelor.eTowerType)5; break;
+                        case 6: obj.type = (global::dralelor.eTowerType)6; break;
+                        case 7: obj.type = (global::dralelor.eTowerType)7; break;
+                        case 8: obj.type = (global::dralelor.eTowerType)8; break;
+                        case 9: obj.type = (global::dralelor.eTowerType)9; break;
+                        case 10: obj.type = (global::dralelor.eTowerType)10; break;
+                        case 11: obj.type = (global::dralelor.eTowerType)11; break;
+                        case 12: obj.type = (global::dralelor.eTowerType)12; break;
+                        case 13: obj.type = (global::dralelor.eTowerType)13; break;
+                        default: source.ThrowEnumException(typeof(global::dralelor.eTowerType), num2); break;
+                    }
+                    break;
+                }
+                case 3:
+                    int num3 = source.ReadInt32();
+                    obj.floor = num3;
+                    break;
+                case 4:
+                    bool flag = source.ReadBoolean();
+                    obj.is_succ = flag;
+                    break;
+                case 5:
+                    int num4 = source.ReadInt32();
+                    obj.gainGold = num4;
+                    break;
+                case 6:
+                    int num5 = source.ReadInt32();
+                    obj.gainCash = num5;
+                    break;
+                case 7:
+                {
+                    global::System.Collections.Generic.List<global::dralelor.TreasureBoxReward> list = obj.treasureBoxReward;
+                    if(list == null) list = new global::System.Collections.Generic.List<global::dralelor.TreasureBoxReward>();
+                    do
+                    {
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::dralelor.TreasureBoxReward item = Read((global::dralelor.TreasureBoxReward)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
+                    }
+                    while(source.TryReadFieldHeader(7));
+                    break;
+                }
+                case 8:
+                    int num6 = source.ReadInt32();
+                    obj.gainUserExp = num6;
+                    break;
+                case 9:
+                    int num7 = source.ReadInt32();
+                    obj.currentGold = num7;
+                    break;
+                case 10:
+                    int num8 = source.ReadInt32();
+                    obj.currentCash = num8;
+                    break;
+                case 11:
+                    int num9 = source.ReadInt32();
+                    obj.currentUserExp = num9;
+                    break;
+                case 12:
+                    int num10 = source.ReadInt32();
+                    obj.gain_boss_key = num10;
+                    break;
+                case 13:
+                    int num11 = source.ReadInt32();
+                    obj.current_boss_key = num11;
+                    break;
+                case 14:
+                {
+                    global::System.Collections.Generic.List<int> list2 = obj.currentElement;
+                    if(list2 == null) list2 = new global::System.Collections.Generic.List<int>();
+                    if(source.WireType == global::ProtoBuf.WireType.String)
+                    {
+                        var token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list2.Add(source.ReadInt32());
+                        global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                    }
+                    else
+                    {
+                        do list2.Add(source.ReadInt32());
+                        while(source.TryReadFieldHeader(14));
+                    }
+                    break;
+                }
+                case 15:
+                    int num12 = source.ReadInt32();
+                    obj.super_boss_index = num12;
+                    break;
+                case 16:
+                {
+                    global::System.Collections.Generic.List<global::dralelor.Hero> list3 = obj.reward_hero;
+                    if(list3 == null) list3 = new global::System.Collections.Generic.List<global::dralelor.Hero>();
+                    do
+                    {
+                        var token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::dralelor.Hero item2 = Read((global::dralelor.Hero)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                        list3.Add(item2);
+                    }
+                    while(source.TryReadFieldHeader(16));
+                    break;
+                }
+                case 17:
+                    int num13 = source.ReadInt32();
+                    obj.post_hero_count = num13;
+                    break;
+                case 18:
+                    int num14 = source.ReadInt32();
+                    obj.clear_floor = num14;
+                    break;
+                case 19:
+                    int num15 = source.ReadInt32();
+                    obj.clear_floor_count = num15;
+                    break;
+                case 20:
+                    int num16 = source.ReadInt32();
+                    obj.clear_time = num16;
+                    break;
+                case 21:
+                {
+                    global::System.Collections.Generic.List<global::dralelor.HeroLevelUpSimple> list4 = obj.hero_exp;
+                    if(list4 == null) list4 = new global::System.Collections.Generic.List<global::dralelor.HeroLevelUpSimple>();
+                    do
+                    {
+                        var token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::dralelor.HeroLevelUpSimple item3 = Read((global::dralelor.HeroLevelUpSimple)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
+                        list4.Add(item3);
+                    }
+                    while(source.TryReadFieldHeader(21));
+                    break;
+                }
+                case 22:
+                    int num17 = source.ReadInt32();
+                    obj.bit_mission = num17;
+                    break;
+                case 23:
+                {
+                    global::System.Collections.Generic.List<global::dralelor.Item> list5 = obj.reward_item;
+                    if(list5 == null) list5 = new global::System.Collections.Generic.List<global::dralelor.Item>();
+                    do
+                    {
+                        var token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::dralelor.Item item4 = Read((global::dralelor.Item)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
+                        list5.Add(item4);
+                    }
+                    while(source.TryReadFieldHeader(23));
+                    break;
+                }
+                case 25:
+                {
+                    global::System.Collections.Generic.List<int> list6 = obj.current_enchant_stone;
+                    if(list6 == null) list6 = new global::System.Collections.Generic.List<int>();
+                    if(source.WireType == global::ProtoBuf.WireType.String)
+                    {
+                        var token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list6.Add(source.ReadInt32());
+                        global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
+                    }
+                    else
+                    {
+                        do list6.Add(source.ReadInt32());
+                        while(source.TryReadFieldHeader(25));
+                    }
+                    break;
+                }
+                case 26:
+                {
+                    global::System.Collections.Generic.List<int> list7 = obj.gain_enchant_stone;
+                    if(list7 == null) list7 = new global::System.Collections.Generic.List<int>();
+                    if(source.WireType == global::ProtoBuf.WireType.String)
+                    {
+                        var token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list7.Add(source.ReadInt32());
+                        global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
+                    }
+                    else
+                    {
+                        do list7.Add(source.ReadInt32());
+                        while(source.TryReadFieldHeader(26));
+                    }
+                    break;
+                }
+                case 27:
+                    bool flag2 = source.ReadBoolean();
+                    obj.is_expire_date = flag2;
+                    break;
+                case 28:
+                    int num18 = source.ReadInt32();
+                    obj.spend_dp = num18;
+                    break;
+                case 29:
+                    int num19 = source.ReadInt32();
+                    obj.current_dp = num19;
+                    break;
+                case 30:
+                    int num20 = source.ReadInt32();
+                    obj.spend_simulation_ticket = num20;
+                    break;
+                case 31:
+                    int num21 = source.ReadInt32();
+                    obj.current_simulation_ticket = num21;
+                    break;
+                case 32:
+                    int num22 = source.ReadInt32();
+                    obj.send_post_item_count = num22;
+                    break;
+                case 33:
+                    int num23 = source.ReadInt32();
+                    obj.daily_spend_dp = num23;
+                    break;
+                case 34:
+                    bool flag3 = source.ReadBoolean();
+                    obj.is_premium = flag3;
+                    break;
+                case 35:
+                    int num24 = source.ReadInt32();
+                    obj.spend_premium_simulation_ticket = num24;
+                    break;
+                case 36:
+                    int num25 = source.ReadInt32();
+                    obj.current_premium_simulation_ticket = num25;
+                    break;
+                default:
+                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    break;
+            }
+        }
+        if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResSimulation(), source);
+        return obj;
+    }
 }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

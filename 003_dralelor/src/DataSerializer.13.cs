@@ -263,7 +263,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ResUserLevelUp.ResultCode value,
         ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ResUserLevelUp.ResultCode resultCode = value;
         switch (resultCode)
         {
@@ -324,7 +324,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         if (((global::System.Object) value).GetType() != typeof (dralelor.ResUserSignOutForKakao))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSignOutForKakao), ((global::System.Object) value).GetType());
         ResUserSignOutForKakao.ResultCode result = value.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ResUserSignOutForKakao.ResultCode resultCode = result;
         switch (resultCode)
         {
@@ -413,7 +413,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ResUserSignOutForKakao.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ResUserSignOutForKakao.ResultCode resultCode = value;
         switch (resultCode)
         {
@@ -463,7 +463,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // This uses the same 0 to 6 mapping as the standalone skill-add result writer. Both must
         // change together if a code is added.
         ResUserSkillAdd.ResultCode result = value.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ResUserSkillAdd.ResultCode resultCode = result;
         switch (resultCode)
         {
@@ -495,13 +495,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // code, count and current_usp are always written, even when they are zero. A reader
         // therefore sees fields 2 to 4 on every message this writer produces.
         int code = value.code;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(code, dest);
         int count = value.count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(count, dest);
         int currentUsp = value.current_usp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(currentUsp, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
     }
@@ -588,7 +588,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ResUserSkillAdd.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ResUserSkillAdd.ResultCode resultCode = value;
         switch (resultCode)
         {
@@ -657,7 +657,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         if (((global::System.Object) value).GetType() != typeof (dralelor.ResUserSkillList))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillList), ((global::System.Object) value).GetType());
         ResUserSkillList.ResultCode result = value.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ResUserSkillList.ResultCode resultCode = result;
         switch (resultCode)
         {
@@ -783,7 +783,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ResUserSkillList.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ResUserSkillList.ResultCode resultCode = value;
         switch (resultCode)
         {
@@ -833,7 +833,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         if (((global::System.Object) value).GetType() != typeof (dralelor.ResUserSkillReset))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillReset), ((global::System.Object) value).GetType());
         ResUserSkillReset.ResultCode result = value.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ResUserSkillReset.ResultCode resultCode = result;
         // The four result codes are written as 0 to 3. A value outside these throws.
         switch (resultCode)
@@ -857,13 +857,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // The gold and skill point amounts are always written, even when they are zero. Negative
         // values take 10 bytes each on the wire.
         int spendGold = value.spend_gold;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(spendGold, dest);
         int currentGold = value.current_gold;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(currentGold, dest);
         int currentUsp = value.current_usp;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(currentUsp, dest);
         // Extension data goes last, so that fields carried through from a read are written again
         // after the known ones.

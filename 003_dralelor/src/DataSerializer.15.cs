@@ -13,12 +13,12 @@ using ProtoBuf.Meta;
 			int baseKey = obj.code;
 			// Both fields are always written, even when zero, so the encoded size never shrinks
 			// for default values.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 on a negative code is sign-extended to a 10-byte varint; for example -1
 			// costs ten bytes, not one.
 			ProtoWriter.WriteInt32(baseKey, dest);
 			int derivedKey = obj.count;
-			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteInt32(derivedKey, dest);
 			// Unknown fields captured on read are written back after fields 1 and 2, so a message
 			// relayed through this code keeps data newer peers added.
@@ -84,7 +84,7 @@ using ProtoBuf.Meta;
 		private static void Write(global::dralelor_localizing.eLanguageText obj, ProtoWriter dest) {
 			// The header is written before the range check, so a rejected value leaves a dangling
 			// field header in the output and the stream must be discarded.
-			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// Values are written as their numeric form, so renaming or reordering enum members
 			// changes nothing on the wire but renumbering them does.
 			switch((int)obj) {

@@ -4,6 +4,31 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class DataSerializer : TypeModel
 {
+    private static void Write(dralelor.ResCouponReward obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::dralelor.ResCouponReward))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResCouponReward), obj.GetType());
+        }
+        global::dralelor.ResCouponReward.ResultCode ____result = obj.result;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (____result)
+        {
+        case global::dralelor.ResCouponReward.ResultCode.FAILED_SYNC:
+            ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+            break;
+        case global::dralelor.ResCouponReward.ResultCode.FAILED_ALREADY_COUPON_REG:
+            ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+            break;
+        case global::dralelor.ResCouponReward.ResultCode.FAILED_INVALID_SN:
+            ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+            break;
+        default:
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, ____result);
+            break;
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
     /// <summary>
     /// Reads a ResCouponReward until ReadFieldHeader returns 0 at the end of the message or
     /// sub-item. A null value is replaced by a new instance so the caller always gets an object

@@ -1,5 +1,20 @@
 public sealed partial class DataSerializer: global::ProtoBuf.Meta.TypeModel
 {    
+    private static void Write(global::dralelor.ResDungeonFloorOut obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        if(obj.GetType() != typeof(global::dralelor.ResDungeonFloorOut)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResDungeonFloorOut), obj.GetType());
+        var __typed_val = obj.result;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+        switch(__typed_val)
+        {
+            case global::dralelor.ResDungeonFloorOut.ResultCode.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case global::dralelor.ResDungeonFloorOut.ResultCode.PARAMETER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::dralelor.ResDungeonFloorOut.ResultCode.OTHER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __typed_val); break;
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    
     /// <summary>
     /// Reads a ResDungeonFloorOut, which carries only a result code in field 1. Any other field
     /// number is kept as extension data rather than dropped.
@@ -622,6 +637,19 @@ foreach(var __typed_val39 in __typed_val38)
             case global::dralelor.ResDungeonFloorResult.ResultCode.BIT_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
             // Values outside the four named ones throw instead of reaching the wire.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
+        }
+    }
+    
+    private static global::dralelor.ResDungeonFloorResult.ResultCode Read(global::dralelor.ResDungeonFloorResult.ResultCode result, global::ProtoBuf.ProtoReader source)
+    {
+        var __key = source.ReadInt32();
+        switch (__key)
+        {
+            case 0: return global::dralelor.ResDungeonFloorResult.ResultCode.SUCCESS;
+            case 1: return global::dralelor.ResDungeonFloorResult.ResultCode.PARAMETER_ERROR;
+            case 2: return global::dralelor.ResDungeonFloorResult.ResultCode.OTHER_ERROR;
+            case 3: return global::dralelor.ResDungeonFloorResult.ResultCode.BIT_ERROR;
+            default: source.ThrowEnumException(typeof(global::dralelor.ResDungeonFloorResult.ResultCode), __key); return default(global::dralelor.ResDungeonFloorResult.ResultCode);
         }
     }
     

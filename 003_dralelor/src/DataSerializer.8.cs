@@ -2,6 +2,57 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class DataSerializer : TypeModel {
+    private static void Write(global::dralelor.ResLoginEventList instance, ProtoWriter dest) {
+        global::System.Type type = instance.GetType();
+        if (type != typeof(global::dralelor.ResLoginEventList)) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResLoginEventList), type);
+        }
+        global::dralelor.ResLoginEventList.ResultCode oneofResult_ = instance.result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (oneofResult_) {
+            case global::dralelor.ResLoginEventList.ResultCode.Ok:
+                ProtoWriter.WriteInt32((int)0, dest);
+                break;
+            case global::dralelor.ResLoginEventList.ResultCode.Error:
+                ProtoWriter.WriteInt32((int)1, dest);
+                break;
+            case global::dralelor.ResLoginEventList.ResultCode.OpenOut:
+                ProtoWriter.WriteInt32((int)2, dest);
+                break;
+            case global::dralelor.ResLoginEventList.ResultCode.NotSession:
+                ProtoWriter.WriteInt32((int)3, dest);
+                break;
+            default:
+                ProtoWriter.ThrowEnumException(dest, oneofResult_);
+                break;
+        }
+        List<global::dralelor.LoginEventInfo> __items__ = instance.list;
+        if (__items__ != null) {
+            List<global::dralelor.LoginEventInfo>.Enumerator en = __items__.GetEnumerator();
+            while (en.MoveNext()) {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                SubItemToken token__ = ProtoWriter.StartSubItem(en.Current, dest);
+                Write(en.Current, dest);
+                ProtoWriter.EndSubItem(token__, dest);
+            }
+        }
+        string value = instance.title;
+        if (value != null) {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(value, dest);
+        }
+        string value0 = instance.title_image;
+        if (value0 != null) {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(value0, dest);
+        }
+        string value1 = instance.backgroud_image;
+        if (value1 != null) {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(value1, dest);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
     /// <summary>
     /// Reads a ResLoginEventList until the end of the current message or sub-item. The object is
     /// created only when the first field arrives, so a passed-in instance is filled in place and a
@@ -138,7 +189,7 @@ public sealed partial class DataSerializer : TypeModel {
     private static void Write(global::dralelor.ResLoginEventList.ResultCode NullName, ProtoWriter dest) {
         // The header byte for field 1 as a varint is (1 << 3) | 0 = 8. For example, Error is
         // written as the bytes 08 01.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (NullName) {
             case global::dralelor.ResLoginEventList.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -193,7 +244,7 @@ public sealed partial class DataSerializer : TypeModel {
         global::dralelor.ResMissionComplete.ResultCode oneofResult_ = instance.result;
         // Fields are written unconditionally, even when zero. For example, floor = 0 still costs
         // two bytes, 10 00 (header 2 << 3 = 16, then the value 0).
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (oneofResult_) {
             case global::dralelor.ResMissionComplete.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -209,12 +260,12 @@ public sealed partial class DataSerializer : TypeModel {
                 break;
         }
         int val_floor = instance.floor;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // WriteInt32 encodes as a varint. A negative value such as -1 takes ten bytes on the wire,
         // so small non-negative values are the compact case.
         ProtoWriter.WriteInt32(val_floor, dest);
         int val_bit_flag = instance.bit_flag;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val_bit_flag, dest);
         // Extension data goes after the known fields. Readers accept fields in any order, so
         // placing unknown fields last does not change how the known ones decode.
@@ -296,7 +347,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// the message Write and Read, or round trips would change the code.
     /// </summary>
     private static void Write(global::dralelor.ResMissionComplete.ResultCode NullName, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (NullName) {
             case global::dralelor.ResMissionComplete.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -340,7 +391,7 @@ public sealed partial class DataSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResMyAge), type);
         }
         global::dralelor.ResMyAge.ResultCode oneofResult_ = instance.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (oneofResult_) {
             case global::dralelor.ResMyAge.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -420,7 +471,7 @@ public sealed partial class DataSerializer : TypeModel {
         return instance;
     }
     private static void Write(global::dralelor.ResMyAge.ResultCode NullName, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (NullName) {
             case global::dralelor.ResMyAge.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -477,7 +528,7 @@ public sealed partial class DataSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResNewEventCount), type);
         }
         global::dralelor.ResNewEventCount.ResultCode oneofResult_ = instance.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (oneofResult_) {
             case global::dralelor.ResNewEventCount.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -493,10 +544,10 @@ public sealed partial class DataSerializer : TypeModel {
                 break;
         }
         int val_post_count = instance.post_count;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val_post_count, dest);
         int val_add_friend_count = instance.add_friend_count;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val_add_friend_count, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -574,7 +625,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// stored or sent replies decode to a different code.
     /// </summary>
     private static void Write(global::dralelor.ResNewEventCount.ResultCode NullName, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (NullName) {
             case global::dralelor.ResNewEventCount.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -615,7 +666,7 @@ public sealed partial class DataSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResNotice), type);
         }
         global::dralelor.ResNotice.ResultCode oneofResult_ = instance.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (oneofResult_) {
             case global::dralelor.ResNotice.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
@@ -715,7 +766,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// for the same field.
     /// </summary>
     private static void Write(global::dralelor.ResNotice.ResultCode NullName, ProtoWriter dest) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (NullName) {
             case global::dralelor.ResNotice.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);

@@ -6,7 +6,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // represent, so it is rejected instead of being silently truncated.
         if ((object)obj.GetType() != (object)typeof(dralelor.ResRevival)) ThrowUnexpectedSubtype(typeof(dralelor.ResRevival), obj.GetType());
         dralelor.ResRevival.ResultCode value = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Every result value is checked against the known members before writing; an undefined
         // numeric value cast into the enum throws here rather than reaching the wire.
         switch (value)
@@ -18,9 +18,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
         // Scalar fields are written even when zero, so a reader always sees an explicit 0 rather
         // than relying on the default.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.spend_cash, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_cash, dest);
         // Retained unknown fields are written last, after all known fields, so a round trip keeps
         // them even though this code does not understand them.
@@ -101,7 +101,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(dralelor.ResRevival.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case dralelor.ResRevival.ResultCode.Success: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResRevival.ResultCode.Success, dest); break;
@@ -114,7 +114,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(dralelor.ResSelectParty)) ThrowUnexpectedSubtype(typeof(dralelor.ResSelectParty), obj.GetType());
         dralelor.ResSelectParty.ResultCode value = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case dralelor.ResSelectParty.ResultCode.Success: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResSelectParty.ResultCode.Success, dest); break;
@@ -122,7 +122,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             case dralelor.ResSelectParty.ResultCode.Error: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResSelectParty.ResultCode.Error, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.party_no, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -177,7 +177,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     }
     static void Write(dralelor.ResSelectParty.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case dralelor.ResSelectParty.ResultCode.Success: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResSelectParty.ResultCode.Success, dest); break;
@@ -190,7 +190,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
         if ((object)obj.GetType() != (object)typeof(dralelor.ResSetParty)) ThrowUnexpectedSubtype(typeof(dralelor.ResSetParty), obj.GetType());
         dralelor.ResSetParty.ResultCode value = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case dralelor.ResSetParty.ResultCode.Success: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResSetParty.ResultCode.Success, dest); break;
@@ -201,7 +201,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             case dralelor.ResSetParty.ResultCode.NotProperJob: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResSetParty.ResultCode.NotProperJob, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.party_no, dest);
         // A null list writes nothing, and an empty list also writes nothing, so on read both come
         // back as null info because field 3 never appears.
@@ -307,7 +307,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     }
     static void Write(dralelor.ResSetParty.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case dralelor.ResSetParty.ResultCode.Success: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResSetParty.ResultCode.Success, dest); break;
@@ -325,7 +325,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // them has those values kept only as extension data.
         if ((object)obj.GetType() != (object)typeof(dralelor.ResShopBuy)) ThrowUnexpectedSubtype(typeof(dralelor.ResShopBuy), obj.GetType());
         dralelor.ResShopBuy.ResultCode value = obj.result;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case dralelor.ResShopBuy.ResultCode.Success: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResShopBuy.ResultCode.Success, dest); break;
@@ -338,42 +338,42 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             case dralelor.ResShopBuy.ResultCode.BossKeyChargeMax: ProtoBuf.ProtoWriter.WriteInt32((int) dralelor.ResShopBuy.ResultCode.BossKeyChargeMax, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_gold, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_gold, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.spend_cash, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_cash, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_dp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_dp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.shop_index, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         // Expiry and boost times are written as 64-bit varints; values outside the int32 range
         // would lose data if a reader treated them as 32-bit.
         ProtoBuf.ProtoWriter.WriteInt64(obj.expire_date, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
         // Booleans go out as a varint of 0 or 1.
         ProtoBuf.ProtoWriter.WriteBoolean(obj.is_expire_item, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_bp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_bp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_simulation_ticket, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_simulation_ticket, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_hero_slot, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_inven_count, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_boss_key, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_boss_key, dest);
         // newHero is optional: when null, field 21 is omitted entirely rather than written as an
         // empty message, so a reader leaves its newHero unset.
@@ -386,47 +386,47 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             Write(obj.newHero, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token21, dest);
         }
-        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.spend_pvp_point, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_pvp_point, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_sp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_sp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gold_boost, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(obj.gold_boost_expire_time, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.exp_boost, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(obj.exp_boost_expire_time, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(obj.fixed_charge_expire_time, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.fixed_charge_count, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
         // This flag field is written as a full 64-bit varint, so any bit pattern in the long
         // survives the round trip.
         ProtoBuf.ProtoWriter.WriteInt64(obj.starter_package_flag, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(obj.is_post_send_change_nick, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_premium_simulation_ticket, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_premium_simulation_ticket, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_pp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_pp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_save_dp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_save_dp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.gain_cp, dest);
-        ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(obj.current_cp, dest);
         // Extension data goes after field 41, so retained unknown fields come after every known
         // one in the output.

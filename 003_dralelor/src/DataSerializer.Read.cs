@@ -4,6 +4,32 @@ using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer : TypeModel
 {
+	private static void Write(dralelor.ResGMCommand obj, ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(dralelor.ResGMCommand))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ResGMCommand), ((object)obj).GetType());
+		}
+		dralelor.ResGMCommand.ResultCode result = obj.result;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (result)
+		{
+		case dralelor.ResGMCommand.ResultCode.RET_OK:
+			ProtoWriter.WriteInt32(0, writer);
+			break;
+		case dralelor.ResGMCommand.ResultCode.RET_GM_PASSWD:
+			ProtoWriter.WriteInt32(1, writer);
+			break;
+		case dralelor.ResGMCommand.ResultCode.RET_GM_NO_POWER:
+			ProtoWriter.WriteInt32(2, writer);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, result);
+			break;
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
 	/// <summary>
 	/// Reads a ResGMCommand whose only known field is 1, the result code. The instance is created
 	/// when the first field arrives, or at the end if the message has none. A message with no

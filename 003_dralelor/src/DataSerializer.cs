@@ -1,5 +1,20 @@
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 {
+  private static void Write(dralelor.eElement value, global::ProtoBuf.ProtoWriter dest)
+  {
+    int num = (int) value;
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+    switch (num)
+    {
+      case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
+        global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        break;
+      default:
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+        break;
+    }
+  }
+
   private static dralelor.eElement Read(dralelor.eElement value, global::ProtoBuf.ProtoReader source)
   {
     // ReadInt32 decodes a varint. A negative or very large number simply falls to the default
@@ -29,7 +44,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     // header byte 0x08 (field 1 shifted left by 3, plus wire type 0) is already in dest, so the
     // output is left partial when the exception is thrown. For example, the value 5 becomes the
     // two bytes 0x08 0x05.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // The accepted cases must match the Read method below. A value added to one list but not the
@@ -66,7 +81,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eElementSummonCondition value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Only 0, 1 and 2 may be written. Any other value, including a value cast from an unknown
@@ -99,7 +114,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eEnchantStoneGrade value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Grades 0 to 7 are accepted, so each is written as a single varint byte.
@@ -131,7 +146,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eEquipSlot value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Slots 0 to 6 are accepted. Changing this list also needs the matching change in the Read
@@ -164,7 +179,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eEventCondition value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Only these exact values are written. They are powers of two from 1 to 512, plus 0 and 513
@@ -203,7 +218,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eEventDungeonGiantBossInBPSeq value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Only 0 to 3 may be written. This list must stay the same as the one in the matching Read
@@ -236,7 +251,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eEventDungeonRankType value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Values 0 to 5 are accepted, and each is written as a single varint byte.
@@ -268,7 +283,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eEventSummonType value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Values 0 to 4 are accepted. Anything else throws after the field header has been written.
@@ -300,7 +315,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eEventType value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Values 0 to 5 are accepted. This list must match the matching Read method below.
@@ -332,7 +347,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eFloorMissionBit value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Zero is not in this set, so writing default(eFloorMissionBit) throws instead of writing 0.
@@ -367,7 +382,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eFriendState value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // States 0 to 6 are accepted. This list must match the Read method for eFriendState.
@@ -399,7 +414,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(dralelor.eFriendTab value, global::ProtoBuf.ProtoWriter dest)
   {
     int num = (int) value;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch (num)
     {
       // Tabs 0 to 3 are accepted. Anything else throws after the field header has been written.

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace dralelor
-{
     public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static global::dralelor.ResHeroItemList.ResultCode Read(global::dralelor.ResHeroItemList.ResultCode value, global::ProtoBuf.ProtoReader source)
@@ -485,6 +483,46 @@ namespace dralelor
             // Extension data is written last, after the known fields.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
+        private static global::dralelor.ResHeroLevelUpGroup Read(global::dralelor.ResHeroLevelUpGroup obj, global::ProtoBuf.ProtoReader source)
+        {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0)
+            {
+                switch (num)
+                {
+                    case 1:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResHeroLevelUpGroup(), source);
+                        int __pbn__result = source.ReadInt32();
+                        switch (__pbn__result)
+                        {
+                            case 0: obj.result = global::dralelor.ResHeroLevelUpGroup.ResultCode.REQUEST_FAILED; break;
+                            case 1: obj.result = global::dralelor.ResHeroLevelUpGroup.ResultCode.REQUEST_SUCCESS; break;
+                            case 2: obj.result = global::dralelor.ResHeroLevelUpGroup.ResultCode.INVALID_REQUEST; break;
+                            case 3: obj.result = global::dralelor.ResHeroLevelUpGroup.ResultCode.INVALID_HERO_SN; break;
+                            default: source.ThrowEnumException(typeof(global::dralelor.ResHeroLevelUpGroup.ResultCode), __pbn__result); break;
+                        }
+                        break;
+                    case 2:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResHeroLevelUpGroup(), source);
+                        var __pbn__hero = obj.hero;
+                        if (__pbn__hero == null) __pbn__hero = new System.Collections.Generic.List<global::dralelor.HeroLevelUpSimple>();
+                        var __pbn__declaredField = source.FieldNumber;
+                        do
+                        {
+                            var __pbn__subtype0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            __pbn__hero.Add(Read((global::dralelor.HeroLevelUpSimple)null, source));
+                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__subtype0, source);
+                        }
+                        while (source.TryReadFieldHeader(__pbn__declaredField));
+                        break;
+                    default:
+                        if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResHeroLevelUpGroup(), source);
+                        source.AppendExtensionData(obj);
+                        break;
+                }
+            }
+            if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResHeroLevelUpGroup(), source);
+            return obj;
+        }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

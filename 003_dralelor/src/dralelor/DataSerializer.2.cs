@@ -1,4 +1,3 @@
-namespace dralelor {
 	using System;
 	using System.Collections.Generic;
 	
@@ -123,7 +122,7 @@ namespace dralelor {
 					key=b.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken _4 = ProtoBuf.ProtoReader.StartSubItem(b);
-						_3.Add(global::dralelor.DataSerializer.Read((dralelor.FriendUserSimple)null, b));
+						_3.Add(global::DataSerializer.Read((dralelor.FriendUserSimple)null, b));
 						ProtoBuf.ProtoReader.EndSubItem(_4, b);
 					} while(b.TryReadFieldHeader(key));
 				}
@@ -224,7 +223,7 @@ namespace dralelor {
 					key=b.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken _4 = ProtoBuf.ProtoReader.StartSubItem(b);
-						_3.Add(global::dralelor.DataSerializer.Read((dralelor.FloorMission)null, b));
+						_3.Add(global::DataSerializer.Read((dralelor.FloorMission)null, b));
 						ProtoBuf.ProtoReader.EndSubItem(_4, b);
 					} while(b.TryReadFieldHeader(key));
 				}
@@ -361,6 +360,266 @@ namespace dralelor {
 			// Extension data goes last, after every known field.
 			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
 		}
+		static global::dralelor.ResFloorMissionReward Read(dralelor.ResFloorMissionReward a, ProtoBuf.ProtoReader b) {
+			global::dralelor.ResFloorMissionReward.ResultCode _1=default(global::dralelor.ResFloorMissionReward.ResultCode);
+			int key;
+			while((key=b.ReadFieldHeader())>0)
+			switch(key) {
+				default: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
+					break;
+				}
+				case 1 :
+				if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+				key=b.ReadInt32();
+				if(key==0) {
+					_1=((global::dralelor.ResFloorMissionReward.ResultCode)0);
+				}
+				else if(key==1) {
+					_1=((global::dralelor.ResFloorMissionReward.ResultCode)1);
+				}
+				else if(key==2) {
+					_1=((global::dralelor.ResFloorMissionReward.ResultCode)2);
+				}
+				else if(key==3) {
+					_1=((global::dralelor.ResFloorMissionReward.ResultCode)3);
+				}
+				else b.ThrowEnumException(typeof(global::dralelor.ResFloorMissionReward.ResultCode), key);
+				a.result=_1;
+				continue;
+				case 2: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					int _2=b.ReadInt32();
+					a.index=_2;
+					continue;
+				}
+				case 3: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					int _3=b.ReadInt32();
+					a.gainGold=_3;
+					continue;
+				}
+				case 4: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					int _4=b.ReadInt32();
+					a.currentGold=_4;
+					continue;
+				}
+				case 5: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					int _5=b.ReadInt32();
+					a.gainCash=_5;
+					continue;
+				}
+				case 6: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					int _6=b.ReadInt32();
+					a.currentCash=_6;
+					continue;
+				}
+				case 7: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					int _7=b.ReadInt32();
+					a.post_hero_count=_7;
+					continue;
+				}
+				case 8:
+				{
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					global::System.Collections.Generic.List<dralelor.Hero> _8=a.hero;
+					if(_8 == null) _8 = new global::System.Collections.Generic.List<dralelor.Hero>();
+					key=b.FieldNumber;
+					do {
+						ProtoBuf.SubItemToken _9 = ProtoBuf.ProtoReader.StartSubItem(b);
+						_8.Add(global::DataSerializer.Read((dralelor.Hero)null, b));
+						ProtoBuf.ProtoReader.EndSubItem(_9, b);
+					} while(b.TryReadFieldHeader(key));
+				}
+				continue;
+				case 9:
+				{
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					global::System.Collections.Generic.List<dralelor.Item> _10=a.reward_item;
+					if(_10 == null) _10 = new global::System.Collections.Generic.List<dralelor.Item>();
+					key=b.FieldNumber;
+					do {
+						ProtoBuf.SubItemToken _11 = ProtoBuf.ProtoReader.StartSubItem(b);
+						_10.Add(global::DataSerializer.Read((dralelor.Item)null, b));
+						ProtoBuf.ProtoReader.EndSubItem(_11, b);
+					} while(b.TryReadFieldHeader(key));
+				}
+				continue;
+				case 10: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					int _12=b.ReadInt32();
+					a.post_item_count=_12;
+					continue;
+				}
+				case 11: {
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					int _13=b.ReadInt32();
+					a.post_summon_stone_count=_13;
+					continue;
+				}
+				case 12:
+				{
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					global::System.Collections.Generic.List<int> _14=a.currentElement;
+					if(_14 == null) _14 = new global::System.Collections.Generic.List<int>();
+					if(ProtoBuf.WireType.String!=b.WireType) {
+						key=b.FieldNumber;
+						do _14.Add(b.ReadInt32());
+						while(b.TryReadFieldHeader(key));
+					}
+					else {
+						ProtoBuf.SubItemToken _15=ProtoBuf.ProtoReader.StartSubItem(b);
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) _14.Add(b.ReadInt32());
+						ProtoBuf.ProtoReader.EndSubItem(_15, b);
+					}
+				}
+				continue;
+				case 13:
+				{
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					global::System.Collections.Generic.List<int> _16=a.currentMaterial;
+					if(_16 == null) _16 = new global::System.Collections.Generic.List<int>();
+					if(ProtoBuf.WireType.String!=b.WireType) {
+						key=b.FieldNumber;
+						do _16.Add(b.ReadInt32());
+						while(b.TryReadFieldHeader(key));
+					}
+					else {
+						ProtoBuf.SubItemToken _17=ProtoBuf.ProtoReader.StartSubItem(b);
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) _16.Add(b.ReadInt32());
+						ProtoBuf.ProtoReader.EndSubItem(_17, b);
+					}
+				}
+				continue;
+				case 14:
+				{
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					global::System.Collections.Generic.List<int> _18=a.gainElement;
+					if(_18 == null) _18 = new global::System.Collections.Generic.List<int>();
+					if(ProtoBuf.WireType.String!=b.WireType) {
+						key=b.FieldNumber;
+						do _18.Add(b.ReadInt32());
+						while(b.TryReadFieldHeader(key));
+					}
+					else {
+						ProtoBuf.SubItemToken _19=ProtoBuf.ProtoReader.StartSubItem(b);
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) _18.Add(b.ReadInt32());
+						ProtoBuf.ProtoReader.EndSubItem(_19, b);
+					}
+				}
+				continue;
+				case 15:
+				{
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					global::System.Collections.Generic.List<int> _20=a.gainMaterial;
+					if(_20 == null) _20 = new global::System.Collections.Generic.List<int>();
+					if(ProtoBuf.WireType.String!=b.WireType) {
+						key=b.FieldNumber;
+						do _20.Add(b.ReadInt32());
+						while(b.TryReadFieldHeader(key));
+					}
+					else {
+						ProtoBuf.SubItemToken _21=ProtoBuf.ProtoReader.StartSubItem(b);
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) _20.Add(b.ReadInt32());
+						ProtoBuf.ProtoReader.EndSubItem(_21, b);
+					}
+				}
+				continue;
+				case 16:
+				{
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					global::System.Collections.Generic.List<int> _22=a.current_enchant_stone;
+					if(_22 == null) _22 = new global::System.Collections.Generic.List<int>();
+					if(ProtoBuf.WireType.String!=b.WireType) {
+						key=b.FieldNumber;
+						do _22.Add(b.ReadInt32());
+						while(b.TryReadFieldHeader(key));
+					}
+					else {
+						ProtoBuf.SubItemToken _23=ProtoBuf.ProtoReader.StartSubItem(b);
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) _22.Add(b.ReadInt32());
+						ProtoBuf.ProtoReader.EndSubItem(_23, b);
+					}
+				}
+				continue;
+				case 17:
+				{
+					if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+					global::System.Collections.Generic.List<int> _24=a.gain_enchant_stone;
+					if(_24 == null) _24 = new global::System.Collections.Generic.List<int>();
+					if(ProtoBuf.WireType.String!=b.WireType) {
+						key=b.FieldNumber;
+						do _24.Add(b.ReadInt32());
+						while(b.TryReadFieldHeader(key));
+					}
+					else {
+						ProtoBuf.SubItemToken _25=ProtoBuf.ProtoReader.StartSubItem(b);
+						while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) _24.Add(b.ReadInt32());
+						ProtoBuf.ProtoReader.EndSubItem(_25, b);
+					}
+				}
+				continue;
+			}
+			if(a==null) { a=new global::dralelor.ResFloorMissionReward(); ProtoBuf.ProtoReader.NoteObject(a, b); }
+			return a;
+		}
+		static void Write(dralelor.ResFinalData a, ProtoBuf.ProtoWriter b) {
+			if(((object)a).GetType()!=typeof(global::dralelor.ResFinalData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResFinalData), ((object)a).GetType());
+			global::dralelor.ResFinalData.ResultCode _1=a.result;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			if(_1==((global::dralelor.ResFinalData.ResultCode)0)) ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+			else if(_1==((global::dralelor.ResFinalData.ResultCode)1)) ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+			else if(_1==((global::dralelor.ResFinalData.ResultCode)2)) ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)_1);
+			global::dralelor.eTowerWeek _2=a.today_week;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+			if(_2==((global::dralelor.eTowerWeek)0)) ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+			else if(_2==((global::dralelor.eTowerWeek)1)) ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+			else if(_2==((global::dralelor.eTowerWeek)2)) ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+			else if(_2==((global::dralelor.eTowerWeek)3)) ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+			else if(_2==((global::dralelor.eTowerWeek)4)) ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+			else if(_2==((global::dralelor.eTowerWeek)5)) ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+			else if(_2==((global::dralelor.eTowerWeek)6)) ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+			else if(_2==((global::dralelor.eTowerWeek)7)) ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+			else if(_2==((global::dralelor.eTowerWeek)8)) ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+			else ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)_2);
+			long _3=a.starter_package_flag;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteInt64(_3, b);
+			if(a.event_hero_list!=null) {
+				global::System.Collections.Generic.List<int> list=a.event_hero_list;
+				int i, count=list.Count; int obj;
+				for(i=0; i<count; ++i) {
+					obj=list[i];
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
+					ProtoBuf.ProtoWriter.WriteInt32(obj, b);
+				}
+			}
+			if(a.free_summon_desc_list!=null) {
+				global::System.Collections.Generic.List<string> list=a.free_summon_desc_list;
+				int i, count=list.Count; string obj;
+				for(i=0; i<count; ++i) {
+					obj=list[i];
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, b);
+					ProtoBuf.ProtoWriter.WriteString(obj, b);
+				}
+			}
+			if(a.cash_summon_desc_list!=null) {
+				global::System.Collections.Generic.List<string> list=a.cash_summon_desc_list;
+				int i, count=list.Count; string obj;
+				for(i=0; i<count; ++i) {
+					obj=list[i];
+					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
+					ProtoBuf.ProtoWriter.WriteString(obj, b);
+				}
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
+		}
 		/// <summary>
 		/// Reads ResFinalData. Field 1 is the result code, field 2 today_week, field 3 the 64-bit
 		/// starter_package_flag, field 4 event_hero_list, and fields 5 and 6 the string lists.
@@ -487,4 +746,3 @@ namespace dralelor {
 			return a;
 		}
 	}
-}

@@ -1,9 +1,8 @@
-namespace dralelor
-{
     using global::System;
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
     using global::System.Collections.Generic;
+    using global::dralelor;
     
     public sealed partial class DataSerializer : TypeModel {
         
@@ -803,4 +802,3 @@ namespace dralelor
             return ((dralelor.ResShopSell.ResultCode)(tmp0));
         }
     }
-}

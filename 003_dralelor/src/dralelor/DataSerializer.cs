@@ -1,8 +1,14 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace dralelor
-{
   public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel 
   {
+    private static void Write(dralelor.ReqDevilCastleBattleNextVsParty instance, global::ProtoBuf.ProtoWriter dest)
+    {
+      if(instance.GetType() != typeof(dralelor.ReqDevilCastleBattleNextVsParty)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleBattleNextVsParty), instance.GetType());
+      int tmp121 = instance.temp;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(tmp121, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
     private static dralelor.ReqDevilCastleBattleNextVsParty Read(dralelor.ReqDevilCastleBattleNextVsParty instance, global::ProtoBuf.ProtoReader source)
     {
       int num;
@@ -42,7 +48,7 @@ namespace dralelor
       // temp is always written, so even a zero value produces a header and a one-byte varint (two
       // bytes total).
       int tmp601 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp601, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -131,10 +137,10 @@ namespace dralelor
       // is_final and is_win are always written, even when false, so a false value still costs two
       // bytes on the wire (one header, one varint).
       var tmp1061 = instance.is_final;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(tmp1061, dest);
       var tmp1091 = instance.is_win;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(tmp1091, dest);
       // Unknown fields captured during Read are written back after the known fields, so a message
       // round-trips fields this code does not recognise.
@@ -252,7 +258,7 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDevilCastleInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleInfo), instance.GetType());
       int tmp2141 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp2141, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -281,7 +287,7 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDevilCastleLevelUp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleLevelUp), instance.GetType());
       int tmp2411 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp2411, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -310,7 +316,7 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDevilCastleMatching)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleMatching), instance.GetType());
       int tmp2681 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp2681, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -339,7 +345,7 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDevilCastleMatchingLobby)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleMatchingLobby), instance.GetType());
       int tmp2951 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp2951, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -368,7 +374,7 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDevilCastleOn)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleOn), instance.GetType());
       int tmp3211 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp3211, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -397,7 +403,7 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDevilCastlePartyInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastlePartyInfo), instance.GetType());
       int tmp3481 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp3481, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -427,7 +433,7 @@ namespace dralelor
       if(instance.GetType() != typeof(dralelor.ReqDevilCastleRankList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleRankList), instance.GetType());
       // page is written unconditionally; a page of 0 is sent explicitly rather than omitted.
       int tmp3751 = instance.page;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp3751, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -456,7 +462,7 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDevilCastleReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleReward), instance.GetType());
       int tmp4021 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp4021, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -537,7 +543,7 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDevilCastleVSSearch)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDevilCastleVSSearch), instance.GetType());
       int tmp4551 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp4551, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -566,11 +572,31 @@ namespace dralelor
     {
       if(instance.GetType() != typeof(dralelor.ReqDpUp)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(dralelor.ReqDpUp), instance.GetType());
       int tmp4811 = instance.temp;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(tmp4811, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
+    private static dralelor.ReqDpUp Read(dralelor.ReqDpUp instance, global::ProtoBuf.ProtoReader source)
+    {
+      int num;
+      while((num = source.ReadFieldHeader()) > 0)
+      switch(num)
+      {
+        case 1:
+        {
+          if(object.ReferenceEquals(instance, null)) { instance = new dralelor.ReqDpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          var tmp5001 = source.ReadInt32();
+          instance.temp= tmp5001;
+          break;
+        }
+        default:
+          if(instance == null) { instance = new dralelor.ReqDpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+          source.AppendExtensionData(instance);
+          break;
+      }
+      if(instance == null) { instance = new dralelor.ReqDpUp(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+      return instance;
+    }
   }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021

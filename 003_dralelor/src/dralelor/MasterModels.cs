@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using dralelor;
-using BT.Data;
 
 namespace dralelor
 {

@@ -97,6 +97,11 @@ public enum eUserFirstType // 유저 최초 등록
     arena_win, // 교전 승리
     skill_get,// 스킬 획득
     skill_equip,// 스킬장착
+    // The names ReqPlugLogin.user_first_type uses for the same numbers.
+    LAST_LOGIN_TYPE = 0,
+    WORLD_ID = 1,
+    IRODS24 = 2,
+    NAVER_LINE = 3,
 }
 /// <summary>
 /// Numbers after dmgA_pino = 6 are implicit, so inserting or reordering a member shifts every later

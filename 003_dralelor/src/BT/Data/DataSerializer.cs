@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using dralelor;
 using ProtoBuf;
 
-namespace BT.Data
-{
     public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
         private static void Write(ResBaseTable obj, ProtoBuf.ProtoWriter dest)
@@ -221,4 +219,3 @@ namespace BT.Data
             return obj;
         }
     }
-}
