@@ -1,0 +1,68 @@
+// The start: Unity's part, done for one script. It loads a scene of the named script beside the
+// Main Camera, then reads commands on standard input:
+//   frames N               runs N frames
+//   click LABEL            presses an IMGUI button in the next OnGUI pass
+//   send OBJECT METHOD [ARG]  what a tapped NGUI button or UnitySendMessage does
+//   tree                   prints the objects with their widgets' state
+using System;
+using System.Linq;
+using UnityEngine;
+
+static class Program
+{
+	static int Main(string[] args)
+	{
+		if (args.Length == 0)
+		{
+			Console.Error.WriteLine("usage: Example <ScriptClass> [--platform Android|IPhonePlayer|...] [--items N]");
+			return 2;
+		}
+		int items = 1;
+		for (int i = 1; i + 1 < args.Length; i += 2)
+		{
+			if (args[i] == "--platform")
+				Application.platform = (RuntimePlatform)Enum.Parse(typeof(RuntimePlatform), args[i + 1]);
+			else if (args[i] == "--items")
+				items = int.Parse(args[i + 1]);
+		}
+		Type script = typeof(SplashSceneMgr).Assembly.GetTypes().FirstOrDefault(t => t.Name == args[0] && typeof(MonoBehaviour).IsAssignableFrom(t));
+		if (script == null)
+		{
+			Console.Error.WriteLine("no script class " + args[0]);
+			return 2;
+		}
+		UnityHost.LoadScene(script, items);
+
+		string line;
+		while ((line = Console.ReadLine()) != null)
+		{
+			string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			if (words.Length == 0)
+				continue;
+			string rest = line.Trim().Substring(words[0].Length).Trim();
+			switch (words[0])
+			{
+				case "frames":
+					UnityHost.Frames(int.Parse(rest));
+					break;
+				case "click":
+					UnityHost.Click(rest);
+					break;
+				case "send":
+					if (words.Length < 3)
+						Console.WriteLine("send OBJECT METHOD [ARG]");
+					else
+						UnityHost.Send(words[1], words[2], words.Length > 3 ? string.Join(" ", words.Skip(3)) : null);
+					break;
+				case "tree":
+					UnityHost.Tree(Console.Out);
+					break;
+				default:
+					Console.WriteLine("unknown command " + words[0]);
+					break;
+			}
+		}
+		PlayerPrefs.Save();
+		return 0;
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The game's global state, shared by its scenes and panels.
+/// </summary>
+public static class P3GlobalDatas
+{
+}

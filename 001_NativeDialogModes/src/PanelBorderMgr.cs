@@ -1,0 +1,43 @@
+using UnityEngine;
+
+/// <summary>
+/// The border panel around every scene: it keeps the scene's design size and changes scenes.
+/// </summary>
+public class PanelBorderMgr : MonoBehaviour
+{
+	static PanelBorderMgr instance;
+
+	public int iSceneWidth;
+	public int iSceneHeight;
+
+	public static PanelBorderMgr Instance
+	{
+		get
+		{
+			if (instance == null)
+			{
+				GameObject go = new GameObject();
+				go.name = "_PanelBorderMgr";
+				instance = go.AddComponent(typeof(PanelBorderMgr)) as PanelBorderMgr;
+				DontDestroyOnLoad(go);
+			}
+
+			return instance;
+		}
+	}
+
+	public void SetSceneSize(int iWidth, int iHeight)
+	{
+		iSceneWidth = iWidth;
+		iSceneHeight = iHeight;
+	}
+
+	/// <summary>
+	/// Loads the scene. bFade asks for the border's fade, whose art is not part of the scripts.
+	/// </summary>
+	public void ChangeScene(string strSceneName, bool bFade)
+	{
+		Debug.Log("PanelBorderMgr.ChangeScene " + strSceneName);
+		Application.LoadLevel(strSceneName);
+	}
+}

@@ -1,0 +1,490 @@
+// The stand-in's host side: what the Unity player does for the scripts. It loads a scene of one
+// script, runs frames (Start, Update, Invoke, coroutines, LateUpdate, OnGUI, then destruction and
+// level loads at the end of the frame), and carries the start's commands: click, send and tree.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+
+namespace UnityEngine
+{
+	public static class UnityHost
+	{
+		class Invocation
+		{
+			public MonoBehaviour target;
+			public string method;
+			public float time;
+		}
+
+		const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+		static readonly List<GameObject> roots = new List<GameObject>();
+		static readonly List<Invocation> invocations = new List<Invocation>();
+		static readonly List<KeyValuePair<Object, float>> destroys = new List<KeyValuePair<Object, float>>();
+		static readonly List<string> guiControls = new List<string>();
+		static List<Component> loading;
+		static string pendingLevel, pendingClick;
+
+		internal static void AddRoot(GameObject go)
+		{
+			roots.Add(go);
+		}
+
+		internal static void RemoveRoot(GameObject go)
+		{
+			roots.Remove(go);
+		}
+
+		// Every object of the scene, depth first, in creation order.
+		static List<GameObject> All(bool activeOnly)
+		{
+			List<GameObject> list = new List<GameObject>();
+			foreach (GameObject root in roots.ToArray())
+				Walk(root, list, activeOnly);
+			return list;
+		}
+
+		static void Walk(GameObject go, List<GameObject> list, bool activeOnly)
+		{
+			if (go.destroyed || (activeOnly && !go.activeSelf))
+				return;
+			list.Add(go);
+			foreach (Transform child in go.transform)
+				Walk(child.gameObject, list, activeOnly);
+		}
+
+		internal static GameObject Find(string name)
+		{
+			return All(true).FirstOrDefault(go => go.name == name);
+		}
+
+		internal static IEnumerable<T> FindAll<T>() where T : Component
+		{
+			return All(true).SelectMany(go => go.components.OfType<T>()).Where(c => !c.destroyed).ToList();
+		}
+
+		static IEnumerable<MonoBehaviour> Behaviours(GameObject go)
+		{
+			return go.components.OfType<MonoBehaviour>().Where(b => !b.destroyed).ToArray();
+		}
+
+		static MethodInfo FindMethod(Type type, string name, int argCount)
+		{
+			for (; type != null && type != typeof(MonoBehaviour); type = type.BaseType)
+			{
+				MethodInfo[] found = type.GetMethods(Members).Where(m => m.Name == name && !m.IsGenericMethodDefinition).ToArray();
+				if (found.Length > 0)
+					return found.FirstOrDefault(m => m.GetParameters().Length == argCount) ?? found.OrderBy(m => m.GetParameters().Length).First();
+			}
+			return null;
+		}
+
+		// Calls a method by name, as Unity's messages and SendMessage do; a coroutine is started.
+		internal static bool Call(Component target, string name, object[] args)
+		{
+			object result;
+			if (!TryCall(target, name, args, out result))
+				return false;
+			if (result is IEnumerator)
+				((MonoBehaviour)target).StartCoroutine((IEnumerator)result);
+			return true;
+		}
+
+		internal static object CallReturning(Component target, string name, object[] args)
+		{
+			object result;
+			TryCall(target, name, args, out result);
+			return result;
+		}
+
+		static bool TryCall(Component target, string name, object[] args, out object result)
+		{
+			result = null;
+			MethodInfo method = FindMethod(target.GetType(), name, args == null ? 0 : args.Length);
+			if (method == null)
+				return false;
+			ParameterInfo[] parameters = method.GetParameters();
+			object[] values = new object[parameters.Length];
+			for (int i = 0; i < values.Length; ++i)
+			{
+				if (args != null && i < args.Length)
+					values[i] = args[i];
+				else if (parameters[i].HasDefaultValue)
+					values[i] = parameters[i].DefaultValue;
+				else if (parameters[i].ParameterType.IsValueType)
+					values[i] = Activator.CreateInstance(parameters[i].ParameterType);
+			}
+			try
+			{
+				result = method.Invoke(target, values);
+			}
+			catch (TargetInvocationException e)
+			{
+				Debug.LogException(e.InnerException);
+			}
+			return true;
+		}
+
+		internal static void Added(Component c)
+		{
+			if (loading != null)
+				loading.Add(c);
+			else if (c.gameObject.activeInHierarchy)
+				Activate(c);
+		}
+
+		static void Activate(Component c)
+		{
+			MonoBehaviour b = c as MonoBehaviour;
+			if (b == null || b.destroyed)
+				return;
+			if (!b.awoken)
+			{
+				b.awoken = true;
+				Call(b, "Awake", null);
+			}
+			if (b.enabled && !b.destroyed && b.gameObject.activeInHierarchy)
+				Call(b, "OnEnable", null);
+		}
+
+		static void Deactivate(MonoBehaviour b)
+		{
+			if (b.awoken && b.enabled)
+				Call(b, "OnDisable", null);
+			foreach (Coroutine c in b.coroutines)
+				c.done = true;
+			b.coroutines.Clear();
+		}
+
+		internal static void ActiveChanged(GameObject go, bool nowActive)
+		{
+			foreach (GameObject o in All(true).Intersect(Subtree(go)).ToList())
+				foreach (MonoBehaviour b in Behaviours(o))
+				{
+					if (nowActive)
+						Activate(b);
+					else
+						Deactivate(b);
+				}
+		}
+
+		static List<GameObject> Subtree(GameObject go)
+		{
+			List<GameObject> list = new List<GameObject>();
+			Walk(go, list, false);
+			return list;
+		}
+
+		internal static void EnabledChanged(Behaviour behaviour)
+		{
+			MonoBehaviour b = behaviour as MonoBehaviour;
+			if (b == null || !b.awoken || !b.gameObject.activeInHierarchy)
+				return;
+			Call(b, b.enabled ? "OnEnable" : "OnDisable", null);
+		}
+
+		internal static void QueueDestroy(Object obj, float time)
+		{
+			destroys.Add(new KeyValuePair<Object, float>(obj, time));
+		}
+
+		static void DestroyNow(Object obj)
+		{
+			if (obj.destroyed)
+				return;
+			GameObject go = obj as GameObject;
+			if (go == null && obj is Transform)
+				go = ((Transform)obj).gameObject;
+			if (go != null)
+			{
+				foreach (GameObject o in Subtree(go).AsEnumerable().Reverse())
+					foreach (Component c in o.components.ToArray())
+						DestroyComponent(c);
+				foreach (GameObject o in Subtree(go))
+					o.destroyed = true;
+				if (go.transform.parent != null)
+					go.transform.SetParent(null);
+				roots.Remove(go);
+			}
+			else
+			{
+				DestroyComponent((Component)obj);
+				((Component)obj).gameObject.components.Remove((Component)obj);
+			}
+		}
+
+		static void DestroyComponent(Component c)
+		{
+			MonoBehaviour b = c as MonoBehaviour;
+			if (b != null && !b.destroyed)
+			{
+				if (b.gameObject.activeInHierarchy)
+					Deactivate(b);
+				if (b.awoken)
+					Call(b, "OnDestroy", null);
+			}
+			c.destroyed = true;
+		}
+
+		internal static void QueueInvoke(MonoBehaviour target, string method, float time)
+		{
+			invocations.Add(new Invocation { target = target, method = method, time = time });
+		}
+
+		internal static void CancelInvoke(MonoBehaviour target, string method)
+		{
+			invocations.RemoveAll(i => i.target == target && (method == null || i.method == method));
+		}
+
+		internal static bool IsInvoking(MonoBehaviour target, string method)
+		{
+			return invocations.Any(i => i.target == target && i.method == method);
+		}
+
+		internal static void LoadLevel(string name)
+		{
+			pendingLevel = name;
+		}
+
+		internal static bool GuiControl(string kind, string text)
+		{
+			guiControls.Add(kind + " \"" + text + "\"");
+			if (kind != "Button" || pendingClick != text)
+				return false;
+			pendingClick = null;
+			return true;
+		}
+
+		static bool Alive(MonoBehaviour b)
+		{
+			return !b.destroyed && b.gameObject.activeInHierarchy;
+		}
+
+		// One frame of the player loop.
+		public static void Frame()
+		{
+			Time.frameCount++;
+			Time.deltaTime = Time.step * Time.timeScale;
+			Time.time += Time.deltaTime;
+			Time.realtimeSinceStartup += Time.step;
+
+			List<MonoBehaviour> behaviours = All(true).SelectMany(Behaviours).Where(b => b.awoken).ToList();
+			foreach (MonoBehaviour b in behaviours)
+				if (Alive(b) && b.enabled && !b.started)
+				{
+					b.started = true;
+					Call(b, "Start", null);
+				}
+			foreach (MonoBehaviour b in behaviours)
+				if (Alive(b) && b.enabled && b.started)
+					Call(b, "Update", null);
+			foreach (Invocation i in invocations.Where(i => i.time <= Time.time).ToList())
+			{
+				invocations.Remove(i);
+				if (Alive(i.target))
+					Call(i.target, i.method, null);
+			}
+			foreach (MonoBehaviour b in behaviours)
+				if (Alive(b))
+				{
+					foreach (Coroutine c in b.coroutines.ToArray())
+						if (c.frame < Time.frameCount)
+							c.Step();
+					b.coroutines.RemoveAll(c => c.done);
+				}
+			foreach (MonoBehaviour b in behaviours)
+				if (Alive(b) && b.enabled && b.started)
+					Call(b, "LateUpdate", null);
+
+			guiControls.Clear();
+			foreach (MonoBehaviour b in behaviours)
+				if (Alive(b) && b.enabled)
+					Call(b, "OnGUI", null);
+			if (pendingClick != null)
+				Console.WriteLine("No button \"" + pendingClick + "\" was drawn");
+			pendingClick = null;
+
+			foreach (KeyValuePair<Object, float> d in destroys.Where(d => d.Value <= Time.time).ToList())
+			{
+				destroys.Remove(d);
+				DestroyNow(d.Key);
+			}
+			if (pendingLevel != null)
+			{
+				string level = pendingLevel;
+				pendingLevel = null;
+				foreach (GameObject root in roots.ToArray())
+					if (!root.dontDestroyOnLoad)
+						DestroyNow(root);
+				Application.loadedLevelName = level;
+				Console.WriteLine("Scene: " + level);
+				NewCamera();
+			}
+		}
+
+		public static void Frames(int count)
+		{
+			for (int i = 0; i < count; ++i)
+				Frame();
+		}
+
+		static void NewCamera()
+		{
+			GameObject camera = new GameObject("Main Camera");
+			camera.tag = "MainCamera";
+			camera.AddComponent<Camera>();
+		}
+
+		// Loads a scene of one object carrying the script, beside the scene's Main Camera. Each
+		// null public field of a Component or GameObject type gets a new object named after the
+		// field, and each empty public array gets `items` elements, before Awake runs.
+		public static MonoBehaviour LoadScene(Type script, int items)
+		{
+			loading = new List<Component>();
+			NewCamera();
+			GameObject go = new GameObject(script.Name);
+			MonoBehaviour behaviour = (MonoBehaviour)go.AddComponent(script);
+			foreach (FieldInfo field in script.GetFields(BindingFlags.Instance | BindingFlags.Public))
+			{
+				if (field.IsInitOnly || field.IsNotSerialized)
+					continue;
+				Type type = field.FieldType;
+				if (type.IsArray)
+				{
+					Array array = (Array)field.GetValue(behaviour);
+					if (array != null && array.Length > 0)
+						continue;
+					array = Array.CreateInstance(type.GetElementType(), items);
+					for (int i = 0; i < items; ++i)
+						array.SetValue(SceneValue(type.GetElementType(), field.Name + i, go.transform), i);
+					field.SetValue(behaviour, array);
+				}
+				else if ((typeof(Component).IsAssignableFrom(type) || type == typeof(GameObject)) && field.GetValue(behaviour) == null)
+					field.SetValue(behaviour, SceneValue(type, field.Name, go.transform));
+			}
+			List<Component> added = loading;
+			loading = null;
+			foreach (Component c in added)
+				if (c.gameObject.activeInHierarchy)
+					Activate(c);
+			return behaviour;
+		}
+
+		static object SceneValue(Type type, string name, Transform parent)
+		{
+			if (type == typeof(string))
+				return name;
+			if (type == typeof(GameObject) || (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract))
+			{
+				GameObject go = new GameObject(name);
+				go.transform.parent = parent;
+				if (type == typeof(GameObject))
+					return go;
+				return type == typeof(Transform) ? go.transform : go.AddComponent(type);
+			}
+			return type.IsValueType ? Activator.CreateInstance(type) : null;
+		}
+
+		// `click LABEL`: the button with that label is pressed in the next OnGUI pass.
+		public static void Click(string label)
+		{
+			pendingClick = label;
+		}
+
+		// `send OBJECT METHOD [ARG]`: what a tapped NGUI button or a native plug-in's
+		// UnitySendMessage does. The argument is converted to the parameter's type.
+		public static void Send(string objectName, string method, string arg)
+		{
+			GameObject go = Find(objectName);
+			if (go == null)
+			{
+				Console.WriteLine("No active object \"" + objectName + "\"");
+				return;
+			}
+			object value = null;
+			if (arg != null)
+			{
+				MethodInfo m = Behaviours(go).Select(b => FindMethod(b.GetType(), method, 1)).FirstOrDefault(x => x != null);
+				ParameterInfo[] ps = m == null ? new ParameterInfo[0] : m.GetParameters();
+				value = ps.Length == 0 ? arg : Convert(arg, ps[0].ParameterType);
+			}
+			go.SendMessage(method, value, SendMessageOptions.RequireReceiver);
+		}
+
+		static object Convert(string arg, Type type)
+		{
+			if (type == typeof(GameObject))
+				return Find(arg);
+			if (typeof(Component).IsAssignableFrom(type))
+			{
+				GameObject go = Find(arg);
+				return go == null ? null : go.GetComponent(type);
+			}
+			if (type.IsEnum)
+				return Enum.Parse(type, arg);
+			if (type == typeof(object) || type == typeof(string))
+				return arg;
+			return System.Convert.ChangeType(arg, type, CultureInfo.InvariantCulture);
+		}
+
+		// `tree`: the objects with their components and widgets' state, then the IMGUI controls
+		// that the last OnGUI pass drew.
+		public static void Tree(TextWriter output)
+		{
+			foreach (GameObject root in roots.ToArray())
+				Tree(output, root, 0);
+			foreach (string control in guiControls)
+				output.WriteLine("GUI " + control);
+		}
+
+		static void Tree(TextWriter output, GameObject go, int depth)
+		{
+			if (go.destroyed)
+				return;
+			List<string> parts = new List<string>();
+			foreach (Component c in go.components.Skip(1))
+			{
+				if (c.destroyed)
+					continue;
+				string part = c.GetType().Name;
+				Behaviour b = c as Behaviour;
+				if (b != null && !b.enabled)
+					part += " disabled";
+				string state = c.State();
+				if (!string.IsNullOrEmpty(state))
+					part += " " + state;
+				parts.Add(part);
+			}
+			output.WriteLine(new string(' ', depth * 2) + go.name + (go.activeSelf ? "" : " (inactive)") + (parts.Count > 0 ? " [" + string.Join(", ", parts) + "]" : ""));
+			foreach (Transform child in go.transform)
+				Tree(output, child.gameObject, depth + 1);
+		}
+
+		// Starts a new run: every object is gone without messages, and the clock starts again.
+		public static void Reset()
+		{
+			foreach (GameObject go in All(false))
+			{
+				go.destroyed = true;
+				foreach (Component c in go.components)
+					c.destroyed = true;
+			}
+			roots.Clear();
+			invocations.Clear();
+			destroys.Clear();
+			guiControls.Clear();
+			pendingLevel = pendingClick = null;
+			Time.time = Time.deltaTime = Time.realtimeSinceStartup = 0;
+			Time.frameCount = 0;
+			Time.timeScale = 1f;
+			Application.loadedLevelName = string.Empty;
+			Application.platform = RuntimePlatform.LinuxPlayer;
+			Random.Reset();
+			PlayerPrefs.Reload();
+		}
+	}
+}

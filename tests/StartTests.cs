@@ -1,0 +1,86 @@
+using UnityEngine;
+using Xunit;
+
+// The first scripts, run from a scene as the start loads it.
+public class StartTests : GameTest
+{
+	[Fact]
+	public void SplashFadesEachTextureThenLoadsLoginSceneAndATapSkips()
+	{
+		SplashSceneMgr splash = (SplashSceneMgr)UnityHost.LoadScene(typeof(SplashSceneMgr), 2);
+		UnityHost.Frames(15);
+		Assert.InRange(splash.aTextureSplash[0].alpha, 0.3f, 0.7f);
+		Assert.Equal(0f, splash.aTextureSplash[1].alpha);
+
+		UnityHost.Send("SplashSceneMgr", "OnClicked_Screen", null);
+		Assert.False(splash.aTextureSplash[0].gameObject.activeSelf);
+		UnityHost.Frames(15);
+		Assert.InRange(splash.aTextureSplash[1].alpha, 0.3f, 0.7f);
+
+		UnityHost.Frames(150);
+		Assert.Equal("LoginScene", Application.loadedLevelName);
+		Assert.Null(GameObject.Find("SplashSceneMgr"));
+	}
+
+	[Theory]
+	[InlineData(RuntimePlatform.Android, true)]
+	[InlineData(RuntimePlatform.IPhonePlayer, false)]
+	public void ObjectIsKeptOnlyOnItsOwnPlatform(RuntimePlatform platform, bool kept)
+	{
+		Application.platform = platform;
+		UnityHost.LoadScene(typeof(UtilDestroyByPlatform), 1);
+		UnityHost.Frame();
+		Assert.Equal(kept, GameObject.Find("UtilDestroyByPlatform") != null);
+	}
+
+	[Fact]
+	public void SettingsAreReadBackFromPlayerPrefsAfterAReload()
+	{
+		SystemSettingMgr.Load();
+		SystemSettingMgr.bAlarm_DP = false;
+		SystemSettingMgr.bAlarm_Push = true;
+		SystemSettingMgr.bFPSDown = true;
+		SystemSettingMgr.language = eP3Language.fr;
+		Assert.Equal("fr", Localization.language);
+
+		UnityHost.Reset();
+		SystemSettingMgr.Load();
+		Assert.False(SystemSettingMgr.bAlarm_DP);
+		Assert.True(SystemSettingMgr.bAlarm_Push && SystemSettingMgr.bAlarm_BP);
+		Assert.Equal(511 - 2, SystemSettingMgr.iAlarm);
+		Assert.Equal(eP3Language.fr, SystemSettingMgr.language);
+		SystemSettingMgr.UpdateFPS();
+		Assert.Equal(30, Application.targetFrameRate);
+	}
+
+	[Fact]
+	public void ShakeSwitchesTheCameraOffAndBackOn()
+	{
+		UnityHost.LoadScene(typeof(cameraShake), 1);
+		RtsCamera rts = Camera.main.gameObject.AddComponent<RtsCamera>();
+		UnityHost.Frame();
+		UnityHost.Send("cameraShake", "Shake", null);
+		Assert.False(rts.enabled);
+		UnityHost.Frame();
+		Assert.NotEqual(Quaternion.identity, GameObject.Find("cameraShake").transform.rotation);
+		UnityHost.Frames(8);
+		Assert.True(rts.enabled);
+	}
+
+	[Fact]
+	public void SpriteFlipBookChangesTheSpriteNameOverTime()
+	{
+		GameObject go = new GameObject("flipbook");
+		go.SetActive(false);
+		UISprite sprite = go.AddComponent<UISprite>();
+		go.AddComponent<SpriteSwapTexture>().spritenames = new[] { "a", "b", "c" };
+		go.SetActive(true);
+
+		UnityHost.Frames(3);
+		Assert.Equal("b", sprite.spriteName);
+		UnityHost.Frames(3);
+		Assert.Equal("c", sprite.spriteName);
+		UnityHost.Frames(3);
+		Assert.Equal("a", sprite.spriteName);
+	}
+}
