@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections.Generic;
 using Newtonsoft.Json;
 
 /// <summary>
@@ -39,5 +40,19 @@ public class P3GameMgr : MonoBehaviour
 		TextAsset userData = Resources.Load("UserData") as TextAsset;
 		if (userData != null)
 			JsonConvert.PopulateObject(userData.text, this);
+	}
+
+	public Dictionary<long, P3Character> dicCharacters = new Dictionary<long, P3Character>();
+	public long[] aPartySN = new long[0];
+
+	/// <summary>
+	/// The hero in party slot iSlot (from 1), or null for an empty slot.
+	/// </summary>
+	public P3Character GetMemberCharacter(int iSlot)
+	{
+		if (iSlot < 1 || iSlot > aPartySN.Length)
+			return null;
+		P3Character character;
+		return dicCharacters.TryGetValue(aPartySN[iSlot - 1], out character) ? character : null;
 	}
 }

@@ -5,4 +5,6 @@ using UnityEngine;
 /// </summary>
 public static class P3GlobalDatas
 {
+	public static bool bUseServer;
+	public static BattleSceneDefine.cSceneType BattleSceneType;
 }

@@ -22,13 +22,13 @@ public abstract class UITweener : MonoBehaviour
 	public string callWhenFinished;
 	public List<EventDelegate> onFinished = new List<EventDelegate>();
 
-	bool started;
+	bool mStarted;
 	float startTime;
 
 	public static T Begin<T>(GameObject go, float duration) where T : UITweener
 	{
 		T comp = go.GetComponent<T>() ?? go.AddComponent<T>();
-		comp.started = false;
+		comp.mStarted = false;
 		comp.duration = duration;
 		comp.eventReceiver = null;
 		comp.callWhenFinished = null;
@@ -39,9 +39,9 @@ public abstract class UITweener : MonoBehaviour
 
 	void Update()
 	{
-		if (!started)
+		if (!mStarted)
 		{
-			started = true;
+			mStarted = true;
 			startTime = Time.time + delay;
 		}
 		if (Time.time < startTime)

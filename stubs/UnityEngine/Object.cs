@@ -88,6 +88,7 @@ namespace UnityEngine
 	public sealed class GameObject : Object
 	{
 		internal readonly List<Component> components = new List<Component>();
+		internal bool sceneObject;
 		bool _active = true;
 
 		public GameObject() : this("New Game Object")
@@ -166,6 +167,10 @@ namespace UnityEngine
 			foreach (Component c in components)
 				if (!c.destroyed && type.IsInstanceOfType(c))
 					return c;
+			// An object that the start made for the scene carries, as the scene's object does,
+			// the scripts that are looked for on it.
+			if (sceneObject && typeof(MonoBehaviour).IsAssignableFrom(type) && !type.IsAbstract)
+				return AddComponent(type);
 			return null;
 		}
 

@@ -347,10 +347,11 @@ namespace UnityEngine
 			loading = new List<Component>();
 			NewCamera();
 			GameObject go = new GameObject(script.Name);
+			go.sceneObject = true;
 			MonoBehaviour behaviour = (MonoBehaviour)go.AddComponent(script);
 			foreach (FieldInfo field in script.GetFields(BindingFlags.Instance | BindingFlags.Public))
 			{
-				if (field.IsInitOnly || field.IsNotSerialized)
+				if (field.IsInitOnly || field.IsDefined(typeof(NonSerializedAttribute), false))
 					continue;
 				Type type = field.FieldType;
 				if (type.IsArray)
@@ -381,6 +382,7 @@ namespace UnityEngine
 			if (type == typeof(GameObject) || (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract))
 			{
 				GameObject go = new GameObject(name);
+				go.sceneObject = true;
 				go.transform.parent = parent;
 				if (type == typeof(GameObject))
 					return go;
