@@ -56,7 +56,7 @@ public class ProtocolTests
 	{
 		Assert.Throws<ProtoException>(() => Bytes(new ResShopList { result = (ResShopList.ResultCode)3 }));
 		Assert.Throws<ProtoException>(() => Bytes(new ResShopInappBuyKey()));
-		Assert.Throws<ProtoException>(() => Bytes(new ResSimulation { type = (eTowerType)14 }));
+		Assert.Throws<ProtoException>(() => Bytes(new ResSimulation { type = (dralelor.eTowerType)14 }));
 	}
 
 	[Fact]

@@ -17,4 +17,17 @@ public class AndroidManager
 	{
 		return VERSION_CODE;
 	}
+
+	static readonly AndroidManager instance = new AndroidManager();
+
+	public static AndroidManager GetInstance()
+	{
+		return instance;
+	}
+
+	// Starts the AdPick advertiser SDK on the Android side (plain here: the call is logged).
+	public void CallAdPickAdvertiserInit()
+	{
+		Debug.Log("AndroidManager.CallAdPickAdvertiserInit()");
+	}
 }

@@ -72,7 +72,7 @@ public class P3SDKInitMgr : MonoBehaviour
 		if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer)
 		{
 			Actoz.ActozSDK.Core.initCore();
-			Actoz.ActozSDK.setListener(new P3ActozSDKListener());
+			ActozSDKiOSManager.instance.gameObject.GetComponent<ActozSDKiOSEventListener>().setListener(new P3ActozSDKListener());
 			Actoz.ActozSDK.InGameSP.initFloatingMenu(0, 70);
 			Actoz.ActozSDK.Pay.initPay();
 		}

@@ -72,6 +72,11 @@ public class PanelAlarmOptionMgr : MonoBehaviour
 		else
 			toggleAlarm_Global_OFF.value = true;
 
+		if( SystemSettingMgr.bAlarm_Push == true )
+			toggleAlarm_Push_ON.value = true;
+		else
+			toggleAlarm_Push_OFF.value = true;
+
 		if( SystemSettingMgr.bAlarm_DP == true )
 			toggleAlarm_DP_ON.value = true;
 		else

@@ -26,6 +26,19 @@ public class PanelBorderMgr : MonoBehaviour
 		}
 	}
 
+	private GameObject _goInputBlocker;
+
+	// While blocked, a screen-wide blocker lies over the scene's buttons.
+	public void BlockInput(bool bBlock)
+	{
+		if (_goInputBlocker == null)
+		{
+			_goInputBlocker = new GameObject("InputBlocker");
+			_goInputBlocker.transform.parent = transform;
+		}
+		_goInputBlocker.SetActive(bBlock);
+	}
+
 	public void SetSceneSize(int iWidth, int iHeight)
 	{
 		iSceneWidth = iWidth;

@@ -1373,7 +1373,7 @@ public class PanelTower2Mgr : MonoBehaviour
 		_currTowerType = P3GlobalDatas.currTowerType;
 		// Coming back from another tower screen enters from the left. Any other source enters from
 		// the right, which also allows auto reward popups.
-		_bFromRight_PanelMoveEnter = P3GlobalDatas.scriptMainSceneMgr.prevMainSceneMode == eMainMode.Tower ? false : true;
+		_bFromRight_PanelMoveEnter = P3GlobalDatas.scriptMainSceneMgr != null && P3GlobalDatas.scriptMainSceneMgr.prevMainSceneMode == eMainMode.Tower ? false : true;
 		scriptEnterExitMgr.OnEnterReady(true, _bFromRight_PanelMoveEnter);
 
 		if (scriptUIBattleSimulationMgr.gameObject.activeSelf) scriptUIBattleSimulationMgr.gameObject.SetActive(false);
@@ -2303,9 +2303,8 @@ public class PanelTower2Mgr : MonoBehaviour
 						}
 					}
 
-					// Element gains stop at the first element with a positive gain, so only one
-					// element total is updated per reward. Materials and enchant stones below
-					// update every index with a gain.
+					// Elements, like materials and enchant stones below, update every index with a
+					// gain.
 					for (int i = (int)eElement.Fir; i <= (int)eElement.Lig; ++i)
 					{
 						// gainElement, currentElement and the other per-type lists are indexed
@@ -2314,7 +2313,6 @@ public class PanelTower2Mgr : MonoBehaviour
 						if (resFloorMissionReward.gainElement[i] > 0)
 						{
 							P3GameMgr.Instance.aElements[i] = resFloorMissionReward.currentElement[i];
-							break;
 						}
 					}
 					for (int i = (int)eMaterialType.Feather; i <= (int)eMaterialType.Bone; ++i)

@@ -8,7 +8,7 @@ public class WebViewMgr : MonoBehaviour {
 
 	private bool IsClickButton;
 
-	private string Url = "http://cdn.news-board.example/news/";
+	private string Url = P3Settings.strNewsPageUrl;
 	
     IEnumerator InitWebView()
     {
@@ -35,7 +35,7 @@ public class WebViewMgr : MonoBehaviour {
 				}
 				else
 				{
-					IsClickButton = true;
+					IsClickButton = false;
 				}
 			}
         }, true);

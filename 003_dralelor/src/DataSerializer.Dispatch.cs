@@ -188,7 +188,23 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         { typeof(TreasureBoxReward), 176 },
         { typeof(User), 177 },
         { typeof(UserSkillInfo), 178 },
-        { typeof(dralelor_localizing.eLanguageText), 179 }
+        { typeof(dralelor_localizing.eLanguageText), 179 },
+        { typeof(ReqShopInappBuy), 180 },
+        { typeof(ReqShopInappBuyConsume), 181 },
+        { typeof(ReqShopInappBuyKey), 182 },
+        { typeof(ReqShopBuy), 183 },
+        { typeof(ReqEventDungeonGiantBossSummon), 184 },
+        { typeof(ResEventDungeonGiantBossSummon), 185 },
+        { typeof(ReqDungeonFloorList), 300 },
+        { typeof(ResDungeonFloorList), 301 },
+        { typeof(Floor), 302 },
+        { typeof(ReqDungeonFloorOpenView), 303 },
+        { typeof(ReqFloorMissionReward), 304 },
+        { typeof(ReqSimulation), 305 },
+        { typeof(ReqAchievementReward), 306 },
+        { typeof(ResAchievementReward), 307 },
+        { typeof(ReqQuestReward), 308 },
+        { typeof(ResQuestReward), 309 }
     };
 
     protected override void Serialize(int key, object value, ProtoWriter dest)
@@ -375,6 +391,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case 177: Write((User)value, dest); return;
             case 178: Write((UserSkillInfo)value, dest); return;
             case 179: Write((dralelor_localizing.eLanguageText)value, dest); return;
+            case 180: Write((ReqShopInappBuy)value, dest); return;
+            case 181: Write((ReqShopInappBuyConsume)value, dest); return;
+            case 182: Write((ReqShopInappBuyKey)value, dest); return;
+            case 183: Write((ReqShopBuy)value, dest); return;
+            case 184: Write((ReqEventDungeonGiantBossSummon)value, dest); return;
+            case 185: Write((ResEventDungeonGiantBossSummon)value, dest); return;
+            case 300: Write((ReqDungeonFloorList)value, dest); return;
+            case 301: Write((ResDungeonFloorList)value, dest); return;
+            case 302: Write((Floor)value, dest); return;
+            case 303: Write((ReqDungeonFloorOpenView)value, dest); return;
+            case 304: Write((ReqFloorMissionReward)value, dest); return;
+            case 305: Write((ReqSimulation)value, dest); return;
+            case 306: Write((ReqAchievementReward)value, dest); return;
+            case 307: Write((ResAchievementReward)value, dest); return;
+            case 308: Write((ReqQuestReward)value, dest); return;
+            case 309: Write((ResQuestReward)value, dest); return;
         }
     }
 
@@ -562,6 +594,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case 177: return Read((User)value, source);
             case 178: return Read((UserSkillInfo)value, source);
             case 179: return Read(value == null ? default(dralelor_localizing.eLanguageText) : (dralelor_localizing.eLanguageText)value, source);
+            case 180: return Read((ReqShopInappBuy)value, source);
+            case 181: return Read((ReqShopInappBuyConsume)value, source);
+            case 182: return Read((ReqShopInappBuyKey)value, source);
+            case 183: return Read((ReqShopBuy)value, source);
+            case 184: return Read((ReqEventDungeonGiantBossSummon)value, source);
+            case 185: return Read((ResEventDungeonGiantBossSummon)value, source);
+            case 300: return Read((ReqDungeonFloorList)value, source);
+            case 301: return Read((ResDungeonFloorList)value, source);
+            case 302: return Read((Floor)value, source);
+            case 303: return Read((ReqDungeonFloorOpenView)value, source);
+            case 304: return Read((ReqFloorMissionReward)value, source);
+            case 305: return Read((ReqSimulation)value, source);
+            case 306: return Read((ReqAchievementReward)value, source);
+            case 307: return Read((ResAchievementReward)value, source);
+            case 308: return Read((ReqQuestReward)value, source);
+            case 309: return Read((ResQuestReward)value, source);
         }
         return null;
     }

@@ -11,9 +11,29 @@ public abstract class UIRect : MonoBehaviour
 
 public class UIWidget : UIRect
 {
+	public enum Pivot
+	{
+		TopLeft,
+		Top,
+		TopRight,
+		Left,
+		Center,
+		Right,
+		BottomLeft,
+		Bottom,
+		BottomRight,
+	}
+
 	public Color color = Color.white;
 	public int width = 100;
 	public int height = 100;
+	public Pivot pivot = Pivot.Center;
+
+	// Where the widget's position lies in its rectangle: (0, 0) bottom left to (1, 1) top right.
+	public Vector2 pivotOffset
+	{
+		get { return new Vector2((int)pivot % 3 * 0.5f, 1f - (int)pivot / 3 * 0.5f); }
+	}
 
 	public override float alpha
 	{
@@ -53,7 +73,7 @@ public class UILabel : UIWidget
 
 public class UISprite : UIWidget
 {
-	public string spriteName;
+	public string spriteName = string.Empty;
 
 	internal override void Describe(List<string> parts)
 	{
@@ -63,11 +83,12 @@ public class UISprite : UIWidget
 
 public class UITexture : UIWidget
 {
-	public Texture mainTexture;
+	// The texture the prefab gives it: its art is missing, so a blank placeholder.
+	public Texture mainTexture = new Texture2D(0, 0);
 
 	internal override void Describe(List<string> parts)
 	{
-		if (mainTexture != null)
+		if (mainTexture != null && mainTexture.name != null)
 			parts.Add("texture=\"" + mainTexture.name + "\"");
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity's value types and math helpers: Vector2, Vector3, Quaternion, Color, Rect,
+// Stand-in for Unity's value types and math helpers: Vector2, Vector3, Vector4, Quaternion, Color, Rect,
 // Mathf and Random (seeded, so runs repeat exactly).
 using System;
 
@@ -73,6 +73,19 @@ namespace UnityEngine
 		public override string ToString()
 		{
 			return string.Format("({0:F1}, {1:F1}, {2:F1})", x, y, z);
+		}
+	}
+
+	public struct Vector4
+	{
+		public float x, y, z, w;
+
+		public Vector4(float x, float y, float z, float w)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+			this.w = w;
 		}
 	}
 

@@ -60,6 +60,11 @@ namespace UnityEngine
 				UnityHost.QueueDestroy(obj, Time.time + t);
 		}
 
+		public static Object Instantiate(Object original)
+		{
+			return UnityHost.Clone(original);
+		}
+
 		public static void DontDestroyOnLoad(Object target)
 		{
 			GameObject go = target is Component ? ((Component)target).gameObject : target as GameObject;
@@ -170,14 +175,17 @@ namespace UnityEngine
 			// An object that the start made for the scene carries, as the scene's object does,
 			// the scripts that are looked for on it.
 			if (sceneObject && typeof(MonoBehaviour).IsAssignableFrom(type) && !type.IsAbstract)
-				return AddComponent(type);
+				return UnityHost.AddSceneComponent(this, type);
 			return null;
 		}
 
 		public T GetComponentInChildren<T>() where T : class
 		{
 			T[] all = GetComponentsInChildren<T>();
-			return all.Length > 0 ? all[0] : null;
+			if (all.Length > 0)
+				return all[0];
+			// An object that the start made carries on itself a script looked for in it, when none is there.
+			return sceneObject && activeInHierarchy ? GetComponent(typeof(T)) as T : null;
 		}
 
 		public T[] GetComponentsInChildren<T>() where T : class
@@ -240,6 +248,12 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject { get; internal set; }
+
+		// Unity 4's shortcut to the object's AudioSource.
+		public AudioSource audio
+		{
+			get { return gameObject.GetComponent<AudioSource>(); }
+		}
 
 		public Transform transform
 		{

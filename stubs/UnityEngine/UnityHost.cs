@@ -57,9 +57,16 @@ namespace UnityEngine
 				Walk(child.gameObject, list, activeOnly);
 		}
 
+		// As Unity's GameObject.Find, a name with '/' is a path of parents ending in the object.
 		internal static GameObject Find(string name)
 		{
-			return All(true).FirstOrDefault(go => go.name == name);
+			string[] path = name.Split('/');
+			return All(true).FirstOrDefault(go => OnPath(go.transform, path, path.Length - 1));
+		}
+
+		static bool OnPath(Transform t, string[] path, int i)
+		{
+			return t != null && t.name == path[i] && (i == 0 || OnPath(t.parent, path, i - 1));
 		}
 
 		internal static IEnumerable<T> FindAll<T>() where T : Component
@@ -160,9 +167,14 @@ namespace UnityEngine
 			b.coroutines.Clear();
 		}
 
+		// go and the objects under it that are active in the hierarchy with go (go's own flag has
+		// just changed, so a deactivated go is walked too).
 		internal static void ActiveChanged(GameObject go, bool nowActive)
 		{
-			foreach (GameObject o in All(true).Intersect(Subtree(go)).ToList())
+			List<GameObject> changed = new List<GameObject> { go };
+			foreach (Transform child in go.transform)
+				Walk(child.gameObject, changed, true);
+			foreach (GameObject o in changed)
 				foreach (MonoBehaviour b in Behaviours(o))
 				{
 					if (nowActive)
@@ -344,29 +356,23 @@ namespace UnityEngine
 		// field, and each empty public array gets `items` elements, before Awake runs.
 		public static MonoBehaviour LoadScene(Type script, int items)
 		{
-			loading = new List<Component>();
+			sceneItems = items;
 			NewCamera();
+			return LoadPrefab(script, null, items);
+		}
+
+		// What a prefab of the script gives (its art is not part of the scripts): an object carrying
+		// it under parent, with its references made as LoadScene makes them. Null elements of a
+		// filled array are made too, and the scripts on the new objects (the game's and NGUI's) get
+		// their references the same way. All wake once the references are set.
+		public static MonoBehaviour LoadPrefab(Type script, Transform parent, int items = 1)
+		{
+			loading = new List<Component>();
 			GameObject go = new GameObject(script.Name);
 			go.sceneObject = true;
+			go.transform.parent = parent;
 			MonoBehaviour behaviour = (MonoBehaviour)go.AddComponent(script);
-			foreach (FieldInfo field in script.GetFields(BindingFlags.Instance | BindingFlags.Public))
-			{
-				if (field.IsInitOnly || field.IsDefined(typeof(NonSerializedAttribute), false))
-					continue;
-				Type type = field.FieldType;
-				if (type.IsArray)
-				{
-					Array array = (Array)field.GetValue(behaviour);
-					if (array != null && array.Length > 0)
-						continue;
-					array = Array.CreateInstance(type.GetElementType(), items);
-					for (int i = 0; i < items; ++i)
-						array.SetValue(SceneValue(type.GetElementType(), field.Name + i, go.transform), i);
-					field.SetValue(behaviour, array);
-				}
-				else if ((typeof(Component).IsAssignableFrom(type) || type == typeof(GameObject)) && field.GetValue(behaviour) == null)
-					field.SetValue(behaviour, SceneValue(type, field.Name, go.transform));
-			}
+			Assign(behaviour, items, new HashSet<Type> { script });
 			List<Component> added = loading;
 			loading = null;
 			foreach (Component c in added)
@@ -375,10 +381,143 @@ namespace UnityEngine
 			return behaviour;
 		}
 
-		static object SceneValue(Type type, string name, Transform parent)
+		static int sceneItems = 1;
+
+		// A script looked for on an object the start made (GameObject.GetComponent): the game's
+		// own script gets its references as LoadScene makes them, then wakes.
+		internal static Component AddSceneComponent(GameObject go, Type type)
+		{
+			List<Component> outer = loading;
+			loading = new List<Component>();
+			Component c = go.AddComponent(type);
+			if (type.Assembly != typeof(UnityHost).Assembly)
+				Assign(c, sceneItems, new HashSet<Type> { type });
+			List<Component> added = loading;
+			loading = outer;
+			foreach (Component a in added)
+				Added(a);
+			return c;
+		}
+
+		static void Assign(Component behaviour, int items, HashSet<Type> path)
+		{
+			Transform scrollView = null, list = null;
+			foreach (FieldInfo field in behaviour.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+			{
+				if (field.IsInitOnly || field.IsDefined(typeof(NonSerializedAttribute), false))
+					continue;
+				Type type = field.FieldType;
+				object made = null;
+				if (type.IsArray)
+				{
+					Array array = (Array)field.GetValue(behaviour);
+					if (array == null || array.Length == 0)
+						field.SetValue(behaviour, array = Array.CreateInstance(type.GetElementType(), items));
+					for (int i = 0; i < array.Length; ++i)
+						if (array.GetValue(i) == null)
+							array.SetValue(SceneValue(type.GetElementType(), field.Name + i, behaviour.transform, items, path), i);
+				}
+				else if ((typeof(Component).IsAssignableFrom(type) || type == typeof(GameObject)) && field.GetValue(behaviour) == null)
+					field.SetValue(behaviour, made = SceneValue(type, field.Name, behaviour.transform, items, path));
+				Nest(made, ref scrollView, ref list);
+			}
+		}
+
+		// Unity's Instantiate: a copy of the object and everything under it, whose references into
+		// the copied objects (fields, arrays and lists) point to the copies; the copies then wake.
+		internal static Object Clone(Object original)
+		{
+			Dictionary<Object, Object> map = new Dictionary<Object, Object>();
+			List<Component> made = new List<Component>();
+			CloneObject(original as GameObject ?? ((Component)original).gameObject, null, map, made);
+			foreach (Component c in made)
+				foreach (FieldInfo f in CopiedFields(c.GetType()))
+				{
+					object value = f.GetValue(c);
+					if (value is Object && map.ContainsKey((Object)value))
+						f.SetValue(c, map[(Object)value]);
+					else if (value is Array)
+					{
+						Array copy = (Array)((Array)value).Clone();
+						for (int i = 0; i < copy.Length; ++i)
+							if (copy.GetValue(i) is Object && map.ContainsKey((Object)copy.GetValue(i)))
+								copy.SetValue(map[(Object)copy.GetValue(i)], i);
+						f.SetValue(c, copy);
+					}
+					else if (value is IList && value.GetType().IsGenericType)
+					{
+						IList copy = (IList)Activator.CreateInstance(value.GetType());
+						foreach (object e in (IList)value)
+							copy.Add(e is Object && map.ContainsKey((Object)e) ? map[(Object)e] : e);
+						f.SetValue(c, copy);
+					}
+				}
+			foreach (Component c in made)
+				Added(c);
+			return map[original];
+		}
+
+		static void CloneObject(GameObject source, Transform parent, Dictionary<Object, Object> map, List<Component> made)
+		{
+			GameObject go = new GameObject(parent == null ? source.name + "(Clone)" : source.name);
+			go.sceneObject = source.sceneObject;
+			go.SetActive(source.activeSelf);
+			go.transform.parent = parent;
+			go.transform.localPosition = source.transform.localPosition;
+			go.transform.localScale = source.transform.localScale;
+			go.transform.localRotation = source.transform.localRotation;
+			map[source] = go;
+			map[source.transform] = go.transform;
+			foreach (Component c in source.components.Skip(1).Where(c => !c.destroyed))
+			{
+				Component copy = (Component)Activator.CreateInstance(c.GetType(), true);
+				foreach (FieldInfo f in CopiedFields(c.GetType()))
+					f.SetValue(copy, f.GetValue(c));
+				if (c is Behaviour)
+					((Behaviour)copy).enabled = ((Behaviour)c).enabled;
+				copy.gameObject = go;
+				go.components.Add(copy);
+				map[c] = copy;
+				made.Add(copy);
+			}
+			foreach (Transform child in source.transform)
+				CloneObject(child.gameObject, go.transform, map, made);
+		}
+
+		// A component's own state: the fields of its class and of the classes between it and Unity's.
+		static IEnumerable<FieldInfo> CopiedFields(Type type)
+		{
+			for (; type != typeof(MonoBehaviour) && type != typeof(Behaviour) && type != typeof(Component); type = type.BaseType)
+				foreach (FieldInfo f in type.GetFields(Members))
+					yield return f;
+		}
+
+		// As a scene nests them: a list (UIGrid or UITable) made for a field goes inside the scroll
+		// view made for a field before it, and the object made for the field right after a list is
+		// the list's item template, inside the list.
+		static void Nest(object made, ref Transform scrollView, ref Transform list)
+		{
+			Transform t = made is GameObject ? ((GameObject)made).transform : made is Component ? ((Component)made).transform : null;
+			if (made is UIScrollView)
+				scrollView = t;
+			if (made is GameObject && list != null)
+				t.parent = list;
+			list = made is UIGrid || made is UITable ? t : null;
+			if (list != null && scrollView != null)
+				t.parent = scrollView;
+		}
+
+		static object SceneValue(Type type, string name, Transform parent, int items, HashSet<Type> path)
 		{
 			if (type == typeof(string))
 				return name;
+			if (typeof(MonoBehaviour).IsAssignableFrom(type) && type.Namespace != typeof(UnityHost).Namespace && path.Add(type))
+			{
+				Component c = (Component)SceneValue(type, name, parent, items, path);
+				Assign(c, items, path);
+				path.Remove(type);
+				return c;
+			}
 			if (type == typeof(GameObject) || (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract))
 			{
 				GameObject go = new GameObject(name);

@@ -66,7 +66,19 @@ namespace dralelor
         [global::ProtoBuf.ProtoEnum(Name=@"RET_FAIL_SAME_REQUEST_ID")]
         RET_FAIL_SAME_REQUEST_ID = 10,
         [global::ProtoBuf.ProtoEnum(Name=@"RET_FAIL")]
-        RET_FAIL = 11
+        RET_FAIL = 11,
+        [global::ProtoBuf.ProtoEnum(Name=@"SKP_GOOGLEPLAY")]
+        SKP_GOOGLEPLAY = 1,
+        [global::ProtoBuf.ProtoEnum(Name=@"eMarket")]
+        eMarket = 1,
+        [global::ProtoBuf.ProtoEnum(Name=@"SKP_APPLE")]
+        SKP_APPLE = 2,
+        [global::ProtoBuf.ProtoEnum(Name=@"eTStore")]
+        eTStore = 3,
+        [global::ProtoBuf.ProtoEnum(Name=@"eNStore")]
+        eNStore = 4,
+        [global::ProtoBuf.ProtoEnum(Name=@"SKP_MAX")]
+        SKP_MAX = 11
     }
 
     [global::ProtoBuf.ProtoContract()]

@@ -538,4 +538,100 @@ namespace dralelor
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+
+    [ProtoContract()]
+    public partial class ReqShopInappBuyKey : global::ProtoBuf.IExtensible
+    {
+        private eProviderType _provider_type;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"provider_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public eProviderType provider_type
+        {
+            get { return _provider_type; }
+            set { _provider_type = value; }
+        }
+
+        private string _product_id;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"product_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string product_id
+        {
+            get { return _product_id; }
+            set { _product_id = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract()]
+    public partial class ReqShopInappBuy : global::ProtoBuf.IExtensible
+    {
+        private eProviderType _provider_type;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"provider_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public eProviderType provider_type
+        {
+            get { return _provider_type; }
+            set { _provider_type = value; }
+        }
+
+        private string _product_id;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"product_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string product_id
+        {
+            get { return _product_id; }
+            set { _product_id = value; }
+        }
+
+        private string _key;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string key
+        {
+            get { return _key; }
+            set { _key = value; }
+        }
+
+        private string _receipt;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"receipt", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string receipt
+        {
+            get { return _receipt; }
+            set { _receipt = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract()]
+    public partial class ReqShopInappBuyConsume : global::ProtoBuf.IExtensible
+    {
+        private eProviderType _provider_type;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"provider_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public eProviderType provider_type
+        {
+            get { return _provider_type; }
+            set { _provider_type = value; }
+        }
+
+        private string _product_id;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"product_id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string product_id
+        {
+            get { return _product_id; }
+            set { _product_id = value; }
+        }
+
+        private string _key;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"key", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string key
+        {
+            get { return _key; }
+            set { _key = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

@@ -2793,7 +2793,15 @@ namespace dralelor
             [global::ProtoBuf.ProtoEnum(Name=@"FAIL_DB_ERROR")]
             FAIL_DB_ERROR = 5,
             [global::ProtoBuf.ProtoEnum(Name=@"DISTRIBUTE_FAIL_INVENTORY_FULL")]
-            DISTRIBUTE_FAIL_INVENTORY_FULL = 6
+            DISTRIBUTE_FAIL_INVENTORY_FULL = 6,
+            [global::ProtoBuf.ProtoEnum(Name=@"RECEIPT_INVALIDATE")]
+            RECEIPT_INVALIDATE = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"TABLEDATA_ERROR")]
+            TABLEDATA_ERROR = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"UNKNOWN_ERROR")]
+            UNKNOWN_ERROR = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"RECEIPT_DATA_NOT_FOUND")]
+            RECEIPT_DATA_NOT_FOUND = 5
         }
 
         private ResShopInappBuy.ResultCode _result;
@@ -2915,7 +2923,17 @@ namespace dralelor
             [global::ProtoBuf.ProtoEnum(Name=@"RET_FAIL_NOT_CONSUMED")]
             RET_FAIL_NOT_CONSUMED = 3,
             [global::ProtoBuf.ProtoEnum(Name=@"RET_FAIL")]
-            RET_FAIL = 4
+            RET_FAIL = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"OK")]
+            OK = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"TABLEDATA_ERROR")]
+            TABLEDATA_ERROR = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"RECEIPT_INVALIDATE")]
+            RECEIPT_INVALIDATE = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"ALREADY_CONSUMED")]
+            ALREADY_CONSUMED = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"UNKNOWN_ERROR")]
+            UNKNOWN_ERROR = 4
         }
 
         private ResShopInappBuyConsume.ResultCode _result;
@@ -2947,7 +2965,13 @@ namespace dralelor
             [global::ProtoBuf.ProtoEnum(Name=@"RET_FAIL_NOT_ENOUGH_MONEY")]
             RET_FAIL_NOT_ENOUGH_MONEY = 3,
             [global::ProtoBuf.ProtoEnum(Name=@"RET_FAIL")]
-            RET_FAIL = 4
+            RET_FAIL = 4,
+            [global::ProtoBuf.ProtoEnum(Name=@"OK")]
+            OK = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"TABLEDATA_ERROR")]
+            TABLEDATA_ERROR = 2,
+            [global::ProtoBuf.ProtoEnum(Name=@"UNKNOWN_ERROR")]
+            UNKNOWN_ERROR = 4
         }
 
         private ResShopInappBuyKey.ResultCode _result;

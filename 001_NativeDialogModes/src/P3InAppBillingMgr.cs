@@ -12,9 +12,9 @@ using Assets.Handlers;
 /// Billing manager for the old flow: requests a purchase key from the game server, then handles the
 /// server's key, grant and consume replies. Reach it only through Instance.
 /// </summary>
-public class P3InAppBillingMgr_Old : MonoBehaviour {
+public class P3InAppBillingMgr : MonoBehaviour {
 	
-	static P3InAppBillingMgr_Old instance;
+	static P3InAppBillingMgr instance;
 
 	public const string base64EncodedPublicKeyA = "REPLACE_WITH_YOUR_PUBLIC_KEY";
 	public const string base64EncodedPublicKey = "REPLACE_WITH_YOUR_PUBLIC_KEY";
@@ -34,7 +34,7 @@ public class P3InAppBillingMgr_Old : MonoBehaviour {
 
 	public List<string> listSKU = new List<string>();
 
-	private P3InAppBillingMgr_Old()
+	private P3InAppBillingMgr()
 	{
 	}
 	
@@ -42,15 +42,15 @@ public class P3InAppBillingMgr_Old : MonoBehaviour {
 	/// Created on first access as a persistent GameObject, so the Billing handler registered in
 	/// OnEnable survives scene loads.
 	/// </summary>
-	public static P3InAppBillingMgr_Old Instance
+	public static P3InAppBillingMgr Instance
 	{
 		get
 		{
 			if (instance == null)
 			{
 				GameObject go = new GameObject();
-				go.name = "_P3InAppBillingMgr_Old";
-				instance = go.AddComponent(typeof(P3InAppBillingMgr_Old)) as P3InAppBillingMgr_Old;
+				go.name = "_P3InAppBillingMgr";
+				instance = go.AddComponent(typeof(P3InAppBillingMgr)) as P3InAppBillingMgr;
 				DontDestroyOnLoad(go);
 			}
 
@@ -115,7 +115,6 @@ public class P3InAppBillingMgr_Old : MonoBehaviour {
 
 	public void Purchase(string SKU)
 	{
-		// The guard reads P3InAppBillingMgr.isInited, not this class's flag.
 		if(!P3InAppBillingMgr.isInited)
 		{
 			ShowBillingInitFail();
@@ -209,6 +208,7 @@ public class P3InAppBillingMgr_Old : MonoBehaviour {
 
 				inAppState = eInappState.BeginBuy;
 				currentDeveloperPayload = res.key; // 결제 시작.
+				Fenvirio.FenvirioSDK.Pay.requestPay(currentSKU, currentDeveloperPayload, gameObject.name);
 			}
 			else
 			{
@@ -248,6 +248,8 @@ public class P3InAppBillingMgr_Old : MonoBehaviour {
 				P3GameMgr.Instance.iJewel = res.current_cash;
 
 				P3GlobalDatas.UpdateJewel(); //리소스정보 갱신
+
+				_networkMgr.controller.ReqShopInappBuyConsume(providerType, currentSKU, currentDeveloperPayload);
 			}
 			else
 			{
@@ -335,6 +337,25 @@ public class P3InAppBillingMgr_Old : MonoBehaviour {
 
 
 	/// <summary>
+	/// The store's answer to the purchase (from the pay SDK, or the iOS SDK listener): a paid
+	/// purchase's receipt goes to the game server, which checks it and grants the product.
+	/// </summary>
+	public void onPaySuccess(string payInfo)
+	{
+		_networkMgr.controller.ReqShopInappBuy(providerType, currentSKU, currentDeveloperPayload, payInfo);
+	}
+
+	public void onPayFailed(string error)
+	{
+		inAppState = eInappState.None;
+		SystemMsgMgr.Instance.ShowMessage(
+			Util.NSL("알림", string.Empty),
+			//@SYSTEM_MESSAGE_BILLING_FAIL="결제가 완료되지 않았습니다."
+			Util.NSL("결제가 완료되지 않았습니다.", string.Empty),
+			SystemMsgMgr.Instance.gameObject, "CloseMessage");
+	}
+
+	/// <summary>
 	/// The _isInited check returns before anything else runs, so repeated calls do nothing.
 	/// </summary>
 	static void init()
@@ -347,6 +368,7 @@ public class P3InAppBillingMgr_Old : MonoBehaviour {
 		{
 			return;
 		}
+		_isInited = true;
 	}
 
 	

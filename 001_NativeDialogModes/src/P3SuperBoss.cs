@@ -1,0 +1,7 @@
+/// <summary>
+/// A super boss (wanted monster) that the user found.
+/// </summary>
+public class P3SuperBoss
+{
+	public int iIndex;
+}
