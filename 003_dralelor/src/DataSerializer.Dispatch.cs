@@ -6,7 +6,8 @@ using dralelor;
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 {
     // One key per model type, in the model's order: full names compared case-insensitively, each
-    // X.ResultCode right after X. Keys never reach the wire; Serialize and Deserialize switch on them.
+    // X.ResultCode right after X; the contracts that the game's jobs added come after them. Keys never
+    // reach the wire; Serialize and Deserialize switch on them.
     private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>
     {
         { typeof(BattleStatus), 0 },
@@ -195,16 +196,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         { typeof(ReqShopBuy), 183 },
         { typeof(ReqEventDungeonGiantBossSummon), 184 },
         { typeof(ResEventDungeonGiantBossSummon), 185 },
-        { typeof(ReqDungeonFloorList), 300 },
-        { typeof(ResDungeonFloorList), 301 },
-        { typeof(Floor), 302 },
-        { typeof(ReqDungeonFloorOpenView), 303 },
-        { typeof(ReqFloorMissionReward), 304 },
-        { typeof(ReqSimulation), 305 },
-        { typeof(ReqAchievementReward), 306 },
-        { typeof(ResAchievementReward), 307 },
-        { typeof(ReqQuestReward), 308 },
-        { typeof(ResQuestReward), 309 }
+        { typeof(ReqDungeonFloorList), 186 },
+        { typeof(ResDungeonFloorList), 187 },
+        { typeof(Floor), 188 },
+        { typeof(ReqDungeonFloorOpenView), 189 },
+        { typeof(ReqFloorMissionReward), 190 },
+        { typeof(ReqSimulation), 191 },
+        { typeof(ReqAchievementReward), 192 },
+        { typeof(ResAchievementReward), 193 },
+        { typeof(ReqQuestReward), 194 },
+        { typeof(ResQuestReward), 195 }
     };
 
     protected override void Serialize(int key, object value, ProtoWriter dest)
@@ -397,16 +398,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case 183: Write((ReqShopBuy)value, dest); return;
             case 184: Write((ReqEventDungeonGiantBossSummon)value, dest); return;
             case 185: Write((ResEventDungeonGiantBossSummon)value, dest); return;
-            case 300: Write((ReqDungeonFloorList)value, dest); return;
-            case 301: Write((ResDungeonFloorList)value, dest); return;
-            case 302: Write((Floor)value, dest); return;
-            case 303: Write((ReqDungeonFloorOpenView)value, dest); return;
-            case 304: Write((ReqFloorMissionReward)value, dest); return;
-            case 305: Write((ReqSimulation)value, dest); return;
-            case 306: Write((ReqAchievementReward)value, dest); return;
-            case 307: Write((ResAchievementReward)value, dest); return;
-            case 308: Write((ReqQuestReward)value, dest); return;
-            case 309: Write((ResQuestReward)value, dest); return;
+            case 186: Write((ReqDungeonFloorList)value, dest); return;
+            case 187: Write((ResDungeonFloorList)value, dest); return;
+            case 188: Write((Floor)value, dest); return;
+            case 189: Write((ReqDungeonFloorOpenView)value, dest); return;
+            case 190: Write((ReqFloorMissionReward)value, dest); return;
+            case 191: Write((ReqSimulation)value, dest); return;
+            case 192: Write((ReqAchievementReward)value, dest); return;
+            case 193: Write((ResAchievementReward)value, dest); return;
+            case 194: Write((ReqQuestReward)value, dest); return;
+            case 195: Write((ResQuestReward)value, dest); return;
         }
     }
 
@@ -600,16 +601,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case 183: return Read((ReqShopBuy)value, source);
             case 184: return Read((ReqEventDungeonGiantBossSummon)value, source);
             case 185: return Read((ResEventDungeonGiantBossSummon)value, source);
-            case 300: return Read((ReqDungeonFloorList)value, source);
-            case 301: return Read((ResDungeonFloorList)value, source);
-            case 302: return Read((Floor)value, source);
-            case 303: return Read((ReqDungeonFloorOpenView)value, source);
-            case 304: return Read((ReqFloorMissionReward)value, source);
-            case 305: return Read((ReqSimulation)value, source);
-            case 306: return Read((ReqAchievementReward)value, source);
-            case 307: return Read((ResAchievementReward)value, source);
-            case 308: return Read((ReqQuestReward)value, source);
-            case 309: return Read((ResQuestReward)value, source);
+            case 186: return Read((ReqDungeonFloorList)value, source);
+            case 187: return Read((ResDungeonFloorList)value, source);
+            case 188: return Read((Floor)value, source);
+            case 189: return Read((ReqDungeonFloorOpenView)value, source);
+            case 190: return Read((ReqFloorMissionReward)value, source);
+            case 191: return Read((ReqSimulation)value, source);
+            case 192: return Read((ReqAchievementReward)value, source);
+            case 193: return Read((ResAchievementReward)value, source);
+            case 194: return Read((ReqQuestReward)value, source);
+            case 195: return Read((ResQuestReward)value, source);
         }
         return null;
     }
