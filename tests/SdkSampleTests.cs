@@ -26,10 +26,13 @@ public class SdkSampleTests : GameTest
 	}
 
 	[Fact]
-	public void PushRegistersTheTokenThroughTheListenerThenDeletesIt()
+	public void PushRegistersTheTokenThroughTheListenerThatHomeRegisteredThenDeletesIt()
 	{
-		Register();
-		UnityHost.LoadScene(typeof(Push), 1);
+		UnityHost.LoadScene(typeof(Home), 1);
+		UnityHost.Frame();
+		UnityHost.Click("Push");
+		UnityHost.Frames(2);
+		Assert.Equal("PushSample", Application.loadedLevelName);
 		UnityHost.Click("Register Push");
 		UnityHost.Frame();
 		string token = Actoz.ActozSDK.Push.pushToken;

@@ -22,6 +22,31 @@ public class StartTests : GameTest
 		Assert.Null(GameObject.Find("SplashSceneMgr"));
 	}
 
+	[Fact]
+	public void TheProgramSignsInThroughTheSdkAndTheGameServerThenLoadsTheMainScene()
+	{
+		Application.platform = RuntimePlatform.Android;
+		UnityHost.LoadScene(typeof(SplashSceneMgr), 2, typeof(P3SDKInitMgr), typeof(FenvirioAndroidAuthListener));
+		UnityHost.Frames(400);
+		Assert.Contains("FenvirioAndroidAuthListener.onInitAuthSuccess :false,false\nLoginSceneMgr.onFenvirioInitAuthSuccess guest False, Fenvirio False\nFenvirioSDK.Auth.checkCertification()\nFenvirioAndroidAuthListener.onLoginSuccess : fenvirio-token-", Log.ToString().Replace("\r", ""));
+		Assert.Matches("GameServer: ReqPlugLogin fenvirio-token-\\d+ -> SUCCESS", Log.ToString());
+		Assert.Equal("MainScene", Application.loadedLevelName);
+		Assert.NotNull(GameObject.Find("MainSceneMgr"));
+	}
+
+	[Fact]
+	public void ARefusedLoginShowsWhyAndTheLoginSceneStays()
+	{
+		UnityHost.LoadScene(typeof(LoginSceneMgr), 1);
+		UnityHost.Frames(2);
+		Assert.DoesNotContain("onInitAuthSuccess", Log.ToString());
+		UnityHost.Send("LoginSceneMgr", "onFenvirioLoginSuccess", "");
+		UnityHost.Frames(3);
+		Assert.Contains("GameServer: ReqPlugLogin  -> INVALID_PARAM", Log.ToString());
+		Assert.Equal("게임서버에 로그인할 수 없습니다.", GameObject.Find("LabelMessage").GetComponent<UILabel>().text);
+		Assert.Equal(string.Empty, Application.loadedLevelName);
+	}
+
 	[Theory]
 	[InlineData(RuntimePlatform.Android, true)]
 	[InlineData(RuntimePlatform.IPhonePlayer, false)]

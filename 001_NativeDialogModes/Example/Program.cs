@@ -1,4 +1,4 @@
-// The start: Unity's part, done for one script. It loads a scene of the named script beside the
+// The start: Unity's part. It loads the first scene, an object for each named script beside the
 // Main Camera, then reads commands on standard input:
 //   frames N               runs N frames
 //   click LABEL            presses an IMGUI button in the next OnGUI pass
@@ -12,26 +12,33 @@ static class Program
 {
 	static int Main(string[] args)
 	{
-		if (args.Length == 0)
+		int count = Array.FindIndex(args, a => a.StartsWith("--"));
+		if (count < 0)
+			count = args.Length;
+		if (count == 0)
 		{
-			Console.Error.WriteLine("usage: Example <ScriptClass> [--platform Android|IPhonePlayer|...] [--items N]");
+			Console.Error.WriteLine("usage: Example <ScriptClass>... [--platform Android|IPhonePlayer|...] [--items N]");
 			return 2;
 		}
 		int items = 1;
-		for (int i = 1; i + 1 < args.Length; i += 2)
+		for (int i = count; i + 1 < args.Length; i += 2)
 		{
 			if (args[i] == "--platform")
 				Application.platform = (RuntimePlatform)Enum.Parse(typeof(RuntimePlatform), args[i + 1]);
 			else if (args[i] == "--items")
 				items = int.Parse(args[i + 1]);
 		}
-		Type script = typeof(SplashSceneMgr).Assembly.GetTypes().FirstOrDefault(t => t.Name == args[0] && typeof(MonoBehaviour).IsAssignableFrom(t));
-		if (script == null)
+		Type[] scripts = new Type[count];
+		for (int i = 0; i < count; ++i)
 		{
-			Console.Error.WriteLine("no script class " + args[0]);
-			return 2;
+			scripts[i] = UnityHost.FindScript(typeof(SplashSceneMgr).Assembly, args[i]);
+			if (scripts[i] == null)
+			{
+				Console.Error.WriteLine("no script class " + args[i]);
+				return 2;
+			}
 		}
-		UnityHost.LoadScene(script, items);
+		UnityHost.LoadScene(scripts[0], items, scripts.Skip(1).ToArray());
 
 		string line;
 		while ((line = Console.ReadLine()) != null)

@@ -1,7 +1,12 @@
+using System.IO;
 using UnityEngine;
+using dralelor;
+using ExitGames.Client.Photon;
 
 /// <summary>
-/// The login scene: it follows the SDK's sign-in, which the SDK listeners report to it.
+/// The login scene: it asks the SDK to start its auth and follows the sign-in that the SDK
+/// listeners report to it, then logs in to the game server with the SDK's token and loads the main
+/// scene.
 /// </summary>
 public class LoginSceneMgr : MonoBehaviour
 {
@@ -13,14 +18,43 @@ public class LoginSceneMgr : MonoBehaviour
 		P3GlobalDatas.scriptLoginSceneMgr = this;
 	}
 
+	void OnEnable()
+	{
+		P3NetworkMgr.Instance.SetNetworkObject(eNetworkObjectType.LoginScene, RecvEvent);
+	}
+
+	void OnDisable()
+	{
+		P3NetworkMgr.Instance.SetNetworkObject(eNetworkObjectType.LoginScene, null);
+	}
+
+	void Start()
+	{
+		Fenvirio.FenvirioSDK.Auth.initAuth();
+	}
+
+	// The SDK's sign-in screen.
+	void SignIn()
+	{
+		bFenvirioLoginRunning = true;
+		Fenvirio.FenvirioSDK.Auth.checkCertification();
+	}
+
+	void ShowLoginFailed(string msg)
+	{
+		SystemMsgMgr.Instance.ShowMessage(Util.NSL("로그인 실패"), msg, SystemMsgMgr.Instance.gameObject, "CloseMessage");
+	}
+
 	public void onFenvirioInitAuthSuccess(bool isGuest, bool isFenvirio)
 	{
 		Debug.Log("LoginSceneMgr.onFenvirioInitAuthSuccess guest " + isGuest + ", Fenvirio " + isFenvirio);
+		SignIn();
 	}
 
 	public void onFenvirioInitAuthFailed(string message)
 	{
 		Debug.Log("LoginSceneMgr.onFenvirioInitAuthFailed " + message);
+		ShowLoginFailed(message);
 	}
 
 	public void onFenvirioLoginSuccess(string token)
@@ -28,15 +62,28 @@ public class LoginSceneMgr : MonoBehaviour
 		Debug.Log("LoginSceneMgr.onFenvirioLoginSuccess " + token);
 		bFenvirioLoginRunning = false;
 		strLoginToken = token;
+		P3NetworkMgr.Instance.controller.ReqPlugLogin(token);
 	}
 
 	public void onFenvirioFailure(int code)
 	{
 		Debug.Log("LoginSceneMgr.onFenvirioFailure " + code);
+		ShowLoginFailed(Util.NSL("알려지지 않은 문제가 발생했습니다.") + " (" + code + ")");
 	}
 
 	public void onClosedAgreement()
 	{
 		Debug.Log("LoginSceneMgr.onClosedAgreement");
+		SignIn();
+	}
+
+	// The game server's answer to the login: the main scene, or the refusal and the login scene.
+	public void RecvEvent(OperationResponse response)
+	{
+		ResUserInfo res = P3ProtoBufSerializer.Deserialize<ResUserInfo>(new MemoryStream((byte[])response.Parameters[(byte)1]));
+		if (res.result == ResUserInfo.ResultCode.SUCCESS)
+			PanelBorderMgr.Instance.ChangeScene("MainScene", true);
+		else
+			ShowLoginFailed(Util.NSL("게임서버에 로그인할 수 없습니다."));
 	}
 }

@@ -15,6 +15,12 @@ namespace Assets.Handlers
 			_networkMgr = networkMgr;
 		}
 
+		// The login with the SDK's sign-in token.
+		public void ReqPlugLogin(string token)
+		{
+			_networkMgr.Send(eNetworkObjectType.LoginScene, NETWORK_PROTOCOL.REQ_PLUG_LOGIN, new ReqPlugLogin { session_key = token });
+		}
+
 		// The SDK's new sign-in token: the server moves the session to that account.
 		public void ReqAccountChange(string token)
 		{

@@ -14,6 +14,7 @@ public enum eNetworkObjectType
 	Billing,
 	MainScene_Tower,
 	MainScene_EventNotice,
+	LoginScene,
 }
 
 /// <summary>

@@ -94,10 +94,10 @@ namespace Actoz.ActozSDK
 		public static string pushToken;
 		static int tokens;
 
-		// The device token that registration makes is kept by the SDK too, and answered to the listener.
+		// The device token that registration makes is answered to the listener, which keeps it.
 		public static void registerApns()
 		{
-			string token = pushToken = "apns-device-token-" + ++tokens;
+			string token = "apns-device-token-" + ++tokens;
 			Calls.Log("Push.registerApns");
 			Debug.Log("ActozSDK: registered device token " + token);
 			ActozSDKiOSManager.Answer(l => l.onPushApnsSuccess(token));

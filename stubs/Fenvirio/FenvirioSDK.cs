@@ -1,4 +1,9 @@
 // Plain stand-in for the Fenvirio SDK (the Actoz kit under another name): each call is logged.
+// Auth answers the game's listener on a later frame as the device's SDK does: on Android by
+// UnitySendMessage to the FenvirioAndroidAuthListener object, on iOS through the
+// ActozSDKiOSInterface registered with ActozSDKiOSManager; a desktop player has no SDK, and
+// nothing answers there. Auth starts not signed in; the certification screen signs in as a guest
+// with a token made here.
 // Pay answers on a later frame as the SDK answers Unity, by UnitySendMessage to the listener
 // object named in the call (onPaySuccess with the store's receipt, or onPayFailed). It always
 // answers unpaid; only a test's own call (Pay.testPaid) makes the next answer paid, with a
@@ -21,11 +26,25 @@ namespace Fenvirio.FenvirioSDK
 	{
 		public static bool IsLogin, isGuest, isFenvirio;
 		public static int LoginType;
+		// The sign-in kind: "0" before any sign-in, "3" once signed in as a guest.
+		static string loginInfo = "0";
+		static int tokens;
 
-		// The sign-in kind: "0" before any sign-in.
-		public static object requestLoginInfo() { return "0"; }
-		public static void initAuth() { Calls.Log("Auth.initAuth"); }
-		public static void checkCertification() { Calls.Log("Auth.checkCertification"); }
+		public static object requestLoginInfo() { return loginInfo; }
+
+		public static void initAuth()
+		{
+			Calls.Log("Auth.initAuth");
+			Answers.Listener("onInitAuthSuccess", "false,false", l => l.onAuthInitSuccess("NO,NO"));
+		}
+
+		public static void checkCertification()
+		{
+			Calls.Log("Auth.checkCertification");
+			loginInfo = "3";
+			string token = "fenvirio-token-" + ++tokens;
+			Answers.Listener("onLoginSuccess", token, l => l.onLoginSuccess(token));
+		}
 	}
 
 	public static class InGame
@@ -57,11 +76,7 @@ namespace Fenvirio.FenvirioSDK
 			Answers.Later(() =>
 			{
 				Debug.Log("FenvirioSDK: pay " + productId + (paid ? " paid" : " unpaid"));
-				GameObject listener = GameObject.Find(listenerObject);
-				if (listener == null)
-					Debug.Log("FenvirioSDK: no object " + listenerObject + " for the answer");
-				else
-					listener.SendMessage(paid ? "onPaySuccess" : "onPayFailed", paid ? receipt : "unpaid");
+				Answers.SendTo(listenerObject, paid ? "onPaySuccess" : "onPayFailed", paid ? receipt : "unpaid");
 			});
 		}
 	}
@@ -81,6 +96,24 @@ namespace Fenvirio.FenvirioSDK
 				DontDestroyOnLoad(go);
 			}
 			runner.queue.Add(answer);
+		}
+
+		// UnitySendMessage: the method of the object of that name.
+		internal static void SendTo(string objectName, string method, string value)
+		{
+			GameObject listener = GameObject.Find(objectName);
+			if (listener == null)
+				Debug.Log("FenvirioSDK: no object " + objectName + " for the answer");
+			else
+				listener.SendMessage(method, value);
+		}
+
+		internal static void Listener(string androidMethod, string androidValue, Action<ActozSDKiOSInterface> ios)
+		{
+			if (Application.platform == RuntimePlatform.Android)
+				Later(() => SendTo("FenvirioAndroidAuthListener", androidMethod, androidValue));
+			else if (Application.platform == RuntimePlatform.IPhonePlayer)
+				Later(() => ActozSDKiOSManager.Answer(ios));
 		}
 
 		void Update()

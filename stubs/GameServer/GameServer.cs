@@ -12,7 +12,7 @@ using UnityEngine;
 internal partial class GameServer
 {
 	// The game's protocol ids (NETWORK_PROTOCOL) of the requests served.
-	const int REQ_ACCOUNT_CHANGE = 101, REQ_SHOP_INAPP_BUY_KEY = 1001, REQ_SHOP_INAPP_BUY = 1003, REQ_SHOP_INAPP_BUY_CONSUME = 1005;
+	const int REQ_ACCOUNT_CHANGE = 101, REQ_PLUG_LOGIN = 103, REQ_SHOP_INAPP_BUY_KEY = 1001, REQ_SHOP_INAPP_BUY = 1003, REQ_SHOP_INAPP_BUY_CONSUME = 1005;
 
 	// The in-app products on sale: store product id and the jewels it grants.
 	static readonly Dictionary<string, int> products = new Dictionary<string, int> { { "jewel_100", 100 }, { "jewel_550", 550 }, { "package_1", 0 }, { "package_2", 0 }, { "package_3", 0 } };
@@ -44,7 +44,8 @@ internal partial class GameServer
 		object reply;
 		switch (protocol)
 		{
-			case REQ_ACCOUNT_CHANGE: reply = AccountChange((ReqPlugLogin)model.Deserialize(body, null, typeof(ReqPlugLogin))); break;
+			case REQ_ACCOUNT_CHANGE: reply = PlugLogin((ReqPlugLogin)model.Deserialize(body, null, typeof(ReqPlugLogin)), " (account change)"); break;
+			case REQ_PLUG_LOGIN: reply = PlugLogin((ReqPlugLogin)model.Deserialize(body, null, typeof(ReqPlugLogin)), ""); break;
 			case REQ_SHOP_INAPP_BUY_KEY: reply = BuyKey((ReqShopInappBuyKey)model.Deserialize(body, null, typeof(ReqShopInappBuyKey))); break;
 			case REQ_SHOP_INAPP_BUY: reply = Buy((ReqShopInappBuy)model.Deserialize(body, null, typeof(ReqShopInappBuy))); break;
 			case REQ_SHOP_INAPP_BUY_CONSUME: reply = Consume((ReqShopInappBuyConsume)model.Deserialize(body, null, typeof(ReqShopInappBuyConsume))); break;
@@ -73,11 +74,14 @@ internal partial class GameServer
 		Debug.Log("GameServer: " + request + " -> " + answer);
 	}
 
-	ResUserInfo AccountChange(ReqPlugLogin req)
+	// A sign-in with the SDK's token (a login, or an account change); an empty token is refused.
+	ResUserInfo PlugLogin(ReqPlugLogin req, string kind)
 	{
-		session = req.session_key;
-		Log("ReqPlugLogin (account change) " + session, "SUCCESS");
-		return new ResUserInfo { result = ResUserInfo.ResultCode.SUCCESS };
+		ResUserInfo res = new ResUserInfo { result = string.IsNullOrEmpty(req.session_key) ? ResUserInfo.ResultCode.INVALID_PARAM : ResUserInfo.ResultCode.SUCCESS };
+		if (res.result == ResUserInfo.ResultCode.SUCCESS)
+			session = req.session_key;
+		Log("ReqPlugLogin" + kind + " " + req.session_key, res.result.ToString());
+		return res;
 	}
 
 	ResShopInappBuyKey BuyKey(ReqShopInappBuyKey req)

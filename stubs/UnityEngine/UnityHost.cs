@@ -335,6 +335,10 @@ namespace UnityEngine
 				Application.loadedLevelName = level;
 				Console.WriteLine("Scene: " + level);
 				NewCamera();
+				// The level brings the game's script named like it, made as the start's are.
+				Type script = FindScript(scripts, level) ?? (level.EndsWith("Sample") ? FindScript(scripts, level.Substring(0, level.Length - "Sample".Length)) : null) ?? FindScript(scripts, level + "Mgr");
+				if (script != null)
+					LoadPrefab(script, null, sceneItems);
 			}
 		}
 
@@ -351,14 +355,27 @@ namespace UnityEngine
 			camera.AddComponent<Camera>();
 		}
 
-		// Loads a scene of one object carrying the script, beside the scene's Main Camera. Each
-		// null public field of a Component or GameObject type gets a new object named after the
-		// field, and each empty public array gets `items` elements, before Awake runs.
-		public static MonoBehaviour LoadScene(Type script, int items)
+		// The game's script of that class name, or null.
+		public static Type FindScript(Assembly assembly, string name)
+		{
+			return assembly == null ? null : assembly.GetTypes().FirstOrDefault(t => t.Name == name && typeof(MonoBehaviour).IsAssignableFrom(t));
+		}
+
+		static Assembly scripts;
+
+		// Loads a scene of one object for each script, beside the scene's Main Camera, and returns
+		// the first script. Each null public field of a Component or GameObject type gets a new
+		// object named after the field, and each empty public array gets `items` elements, before
+		// Awake runs. A level loaded later brings its script from the same assembly.
+		public static MonoBehaviour LoadScene(Type script, int items, params Type[] others)
 		{
 			sceneItems = items;
+			scripts = script.Assembly;
 			NewCamera();
-			return LoadPrefab(script, null, items);
+			MonoBehaviour first = LoadPrefab(script, null, items);
+			foreach (Type other in others)
+				LoadPrefab(other, null, items);
+			return first;
 		}
 
 		// What a prefab of the script gives (its art is not part of the scripts): an object carrying
