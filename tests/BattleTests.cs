@@ -9,7 +9,6 @@ public class BattleTests : GameTest
 	public BattleTests()
 	{
 		P3GlobalDatas.bUseServer = false;
-		P3GlobalDatas.BattleSceneType = BattleSceneDefine.cSceneType.eDungeon;
 	}
 
 	[Fact]

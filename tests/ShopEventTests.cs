@@ -12,7 +12,6 @@ public class ShopEventTests : GameTest
 	{
 		Localization.language = "English";
 		Localization.loadFunction = Localization.CustomLoadFunction;
-		P3GlobalDatas._currNoticeEvent = 0;
 		typeof(P3InAppBillingMgr).GetField("_isInited", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
 	}
 

@@ -47,6 +47,35 @@ public class StartTests : GameTest
 		Assert.Equal(string.Empty, Application.loadedLevelName);
 	}
 
+	[Fact]
+	public void TheMainScenesHandlersOpenTheirPanelsAndLeaveTheOneBefore()
+	{
+		SystemSettingMgr.Load();
+		SystemSettingMgr.iAlarm = 511 - 2;
+		MainSceneMgr main = (MainSceneMgr)UnityHost.LoadScene(typeof(MainSceneMgr), 1);
+		Assert.False(main.scriptPanelShopMgr.gameObject.activeSelf);
+		UnityHost.Send("MainSceneMgr", "OnClicked_MenuButton_Shop", null);
+		UnityHost.Frames(5);
+		Assert.Equal(9, main.scriptPanelShopMgr.gridShopItem.transform.childCount);
+
+		UnityHost.Send("MainSceneMgr", "OnClicked_MenuButton_Option", null);
+		UnityHost.Frames(10);
+		Assert.False(main.scriptPanelShopMgr.gameObject.activeSelf);
+		Assert.Equal(new[] { true, false, true }, new[] { main.scriptPanelAlarmOptionMgr.toggleAlarm_DP_OFF.value, main.scriptPanelAlarmOptionMgr.toggleAlarm_DP_ON.value, main.scriptPanelAlarmOptionMgr.toggleAlarm_BP_ON.value });
+
+		UnityHost.Send("Banner102", "OnClicked_GoEvent", null);
+		UnityHost.Frames(40);
+		Assert.True(main.scriptPanelTowerMgr.gameObject.activeSelf);
+		Assert.Contains("GameServer: ReqDungeonFloorList tower 1 area 1", Log.ToString());
+		Assert.False(main.scriptPanelAlarmOptionMgr.gameObject.activeSelf);
+
+		UnityHost.Send("MainSceneMgr", "OnClicked_PrevPanel", null);
+		UnityHost.Frames(20);
+		Assert.Equal(eMainMode.Option, main.mainSceneMode);
+		Assert.True(main.scriptPanelAlarmOptionMgr.gameObject.activeSelf);
+		Assert.False(main.scriptPanelTowerMgr.gameObject.activeSelf);
+	}
+
 	[Theory]
 	[InlineData(RuntimePlatform.Android, true)]
 	[InlineData(RuntimePlatform.IPhonePlayer, false)]

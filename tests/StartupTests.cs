@@ -112,35 +112,39 @@ public class StartupTests : GameTest
 	}
 
 	[Fact]
-	public void WebViewOpensTheConfiguredPageAndClosingItStartsTheDailyNoticeOnce()
+	public void TheMainScenesWebViewOpensTheConfiguredPageAndItsCloseShowsTheEventNoticeOnceADay()
 	{
 		Application.platform = RuntimePlatform.Android;
-		P3GlobalDatas._bTodayShowedNotice = false;
-		WebViewMgr web = (WebViewMgr)UnityHost.LoadScene(typeof(WebViewMgr), 1);
-		MainSceneMgr main = new GameObject("MainSceneMgr").AddComponent<MainSceneMgr>();
-		main.scriptUIEventNotice = new GameObject("UIEventNotice").AddComponent<UIEventNotice>();
+		MainSceneMgr main = (MainSceneMgr)UnityHost.LoadScene(typeof(MainSceneMgr), 1);
+		WebViewMgr web = main.scriptWebViewMgr;
+		UIPanel notice = main.scriptUIEventNotice.GetComponent<UIPanel>();
 		P3GameMgr.Instance.bFirstAttendance = true;
+		UnityHost.Frame();
+		Assert.True(web.goCollider.activeSelf);
+		Assert.Contains("WebViewObject.LoadURL(" + P3Settings.strNewsPageUrl + ")", Log.ToString());
 
 		// Opened by the help button, the page closes without the notice.
 		web.OnClick_HelpWeb();
 		UnityHost.Frame();
 		UnityHost.Send("webViewObject", "Call", "CloseWebView");
 		UnityHost.Frames(2);
-		Assert.Equal(0, main.scriptUIEventNotice.iShowCount);
+		Assert.False(web.goCollider.activeSelf);
+		Assert.Equal(0f, notice.alpha);
 		Assert.True(P3GameMgr.Instance.bFirstAttendance);
 
-		for (int i = 0; i < 2; i++)
-		{
-			web.ActiveWebView();
-			UnityHost.Frame();
-			Assert.True(web.goCollider.activeSelf);
-			UnityHost.Send("webViewObject", "Call", "CloseWebView");
-			UnityHost.Frames(2);
-			Assert.False(web.goCollider.activeSelf);
-		}
-		Assert.Contains("WebViewObject.LoadURL(" + P3Settings.strNewsPageUrl + ")", Log.ToString());
-		Assert.Equal(1, main.scriptUIEventNotice.iShowCount);
+		web.ActiveWebView();
+		UnityHost.Frame();
+		UnityHost.Send("webViewObject", "Call", "CloseWebView");
+		UnityHost.Frames(2);
+		Assert.Equal(1f, notice.alpha);
 		Assert.False(P3GameMgr.Instance.bFirstAttendance);
+
+		notice.alpha = 0f;
+		web.ActiveWebView();
+		UnityHost.Frame();
+		UnityHost.Send("webViewObject", "Call", "CloseWebView");
+		UnityHost.Frames(2);
+		Assert.Equal(0f, notice.alpha);
 	}
 
 	// The panel as its prefab has it: each ON/OFF pair of toggles is a group.

@@ -5,7 +5,7 @@ using ExitGames.Client.Photon;
 using UnityEngine;
 using Xunit;
 
-// The tower screen as the start runs it: the panel alone with the references the start makes,
+// The tower screen as the start runs it: the main scene's panel with the references the start makes,
 // over the shipped tables and user data, its requests answered by the game-server stand-in through
 // Photon and DataSerializer.
 public class TowerTests : GameTest
@@ -14,23 +14,20 @@ public class TowerTests : GameTest
 	{
 		Localization.language = "English";
 		Localization.loadFunction = Localization.CustomLoadFunction;
-		P3GlobalDatas.bUseServer = true;
-		P3GlobalDatas.currTowerType = eTowerType.Normal;
-		P3GlobalDatas.bUsingBattleSimulation = P3GlobalDatas.bOpenNextFloor = false;
-		P3GlobalDatas.currBattleSimulationMode = eBattleSimulationMode.Normal;
-		P3GlobalDatas.currTowerFloor = P3GlobalDatas.currTowerDungeonTableIndex = 0;
 		PanelTutorialMgr.isRunning = false;
 		P3TutorialMgr.iNaviCountFor_HeroSlot = P3TutorialMgr.iNaviCountFor_ItemSlot = 0;
 	}
 
+	// The main scene's tower, opened as the event giant boss opens it.
 	static PanelTower2Mgr Open(int items = 1, System.Action<P3GameMgr> setUp = null)
 	{
-		PanelTower2Mgr panel = (PanelTower2Mgr)UnityHost.LoadScene(typeof(PanelTower2Mgr), items);
+		MainSceneMgr main = (MainSceneMgr)UnityHost.LoadScene(typeof(MainSceneMgr), items);
 		if (setUp != null)
 			setUp(P3GameMgr.Instance);
-		panel.Init();
+		P3GlobalDatas.currTowerType = eTowerType.EventGiant;
+		UnityHost.Send("MainSceneMgr", "OnClicked_MenuButton_EventGiantBoss", null);
 		UnityHost.Frames(40);
-		return panel;
+		return main.scriptPanelTowerMgr;
 	}
 
 	static void Send(string obj, string method, string arg = null, int frames = 3)
@@ -78,11 +75,11 @@ public class TowerTests : GameTest
 	public void TabsSwitchToTheSideTowersWeekAndBackToTheStory()
 	{
 		PanelTower2Mgr panel = Open();
-		Send("PanelTower2Mgr", "OnClicked_TabButton_2", null, 30);
+		Send("scriptPanelTowerMgr", "OnClicked_TabButton_2", null, 30);
 		Assert.Equal("Floor 1, Floor 2, Chapter clear reward", Floors(panel));
 		Assert.Equal("Monday soul dungeon", panel.labelAreaName.text);
 		Assert.Equal("BG_TabSelect01", panel.aButtonTabs[2].normalSprite);
-		Send("PanelTower2Mgr", "OnClicked_TabButton_1", null, 30);
+		Send("scriptPanelTowerMgr", "OnClicked_TabButton_1", null, 30);
 		Assert.Equal("Floor 11, Floor 12, Floor 13, Floor 14, Floor 15, Chapter clear reward", Floors(panel));
 		Assert.Equal("BG_TabSelect00", panel.aButtonTabs[2].normalSprite);
 	}
@@ -95,7 +92,7 @@ public class TowerTests : GameTest
 		Send("ButtonCancel", "OnClick");
 		string[] seen = new[] { "Prev", "Prev", "Prev", "Next", "Next", "Next" }.Select(dir =>
 		{
-			Send("PanelTower2Mgr", "OnClicked_" + dir + "Area");
+			Send("scriptPanelTowerMgr", "OnClicked_" + dir + "Area");
 			return panel.labelAreaName.text;
 		}).ToArray();
 		Assert.Equal("Misty Canyon, Forest of Beginnings, Forest of Beginnings, Misty Canyon, Flame Desert, Flame Desert", string.Join(", ", seen));
@@ -106,12 +103,11 @@ public class TowerTests : GameTest
 	[Fact]
 	public void EnteringAFloorHandsItToTheMainScenesBattleReadyStep()
 	{
-		new GameObject("MainSceneMgr").AddComponent<MainSceneMgr>();
 		Open();
 		Send("FloorObj004_014/buttonEnter", "OnClick");
 		Assert.Equal(new[] { 14, 14 }, new[] { P3GlobalDatas.currTowerFloor, P3GlobalDatas.currTowerDungeonTableIndex });
 		Assert.Equal(eTowerType.Normal, P3GlobalDatas.currTowerType);
-		Assert.Contains("MainSceneMgr: Main -> BattleReady", Log.ToString());
+		Assert.Contains("MainSceneMgr: EventGiantBoss -> BattleReady", Log.ToString());
 	}
 
 	[Theory]
@@ -127,7 +123,7 @@ public class TowerTests : GameTest
 		P3GameMgr user = P3GameMgr.Instance;
 		System.Func<int[]> counts = () => new[] { user.iGold, user.iJewel, user.aElements[(int)eElement.Fir], user.aMaterials[(int)eMaterialType.Feather], user.invenMgr.listItemSlots.Count, user.dicCharacters.Count };
 		int[] before = counts();
-		Send("PanelTower2Mgr", "OnClicked_MissionReward", floor.ToString());
+		Send("scriptPanelTowerMgr", "OnClicked_MissionReward", floor.ToString());
 		Assert.Equal("Floor mission reward / Every mission of floor " + floor + " is done.\nReward: " + reward, Message());
 		Send("ButtonOK", "OnClick");
 		int[] gain = new int[6];
@@ -168,15 +164,15 @@ public class TowerTests : GameTest
 		Assert.Equal("Ice Fortress", panel.labelAreaName.text);
 		Assert.Equal(new[] { true, false }, panel.scriptUITableFloor.GetComponentsInChildren<UIMapFloorMgr>().Take(2).Select(f => f.buttonEnter.isEnabled));
 
-		Send("PanelTower2Mgr", "OnClicked_PrevArea", null, 20);
-		Send("PanelTower2Mgr", "OnClicked_PrevArea", null, 20);
+		Send("scriptPanelTowerMgr", "OnClicked_PrevArea", null, 20);
+		Send("scriptPanelTowerMgr", "OnClicked_PrevArea", null, 20);
 		Send("ScenarioArea002/scriptUIFloorMissionIconMgr", "OnClick");
 		Send("ButtonOK", "OnClick");
 		Assert.Equal(170, user.iJewel);
 		Assert.False(GameObject.Find("ScenarioArea002/spriteRewardReady"));
 
 		// The side tower's week missions are a quest, whose reward pops up on the tab.
-		Send("PanelTower2Mgr", "OnClicked_TabButton_2", null, 30);
+		Send("scriptPanelTowerMgr", "OnClicked_TabButton_2", null, 30);
 		Assert.Equal("Quest reward / Reward: Jewels 5", Message());
 		Send("ButtonOK", "OnClick");
 		Assert.Equal(175, user.iJewel);
@@ -191,11 +187,11 @@ public class TowerTests : GameTest
 	{
 		PanelTower2Mgr panel = Open();
 		if (premium)
-			Send("PanelTower2Mgr", "OnClicked_ButtonBattleSimulationMode02");
-		Send("PanelTower2Mgr", "OnClicked_ButtonBattleSimulation");
+			Send("scriptPanelTowerMgr", "OnClicked_ButtonBattleSimulationMode02");
+		Send("scriptPanelTowerMgr", "OnClicked_ButtonBattleSimulation");
 		Assert.Equal(!premium, P3GlobalDatas.bUsingBattleSimulation);
-		Send("PanelTower2Mgr", "OnClicked_Floor", floor.ToString());
-		Send("PanelTower2Mgr", "ProcBattleSimulation");
+		Send("scriptPanelTowerMgr", "OnClicked_Floor", floor.ToString());
+		Send("scriptPanelTowerMgr", "ProcBattleSimulation");
 		Assert.Equal(shown, panel.scriptUIBattleSimulationMgr.gameObject.activeSelf ? panel.scriptUIBattleSimulationMgr.labelTitle.text : Message());
 		Assert.Equal(new[] { gold, tickets }, new[] { P3GameMgr.Instance.iGold, P3GameMgr.Instance.iBattleSimulationTicket });
 	}
@@ -206,11 +202,10 @@ public class TowerTests : GameTest
 	[InlineData(3, 9, "The hero slots are full.", false)]
 	public void TheTutorialChecksShowTheTutorialDueOrTheSlotHint(int slots, int tutorialDone, string shown, bool backToPrevPanel)
 	{
-		new GameObject("MainSceneMgr").AddComponent<MainSceneMgr>();
 		Open(1, user => { user.iTutorialTypeFlag = tutorialDone; user.iCurrentCharacterSlotCount = slots > 0 ? slots : 20; });
 		Send("ButtonCancel", "OnClick");
 		Assert.Equal(shown, PanelTutorialMgr.Instance.scriptUITutorialTextBoxMgr.GetComponent<UILabel>().text);
-		Assert.Equal(backToPrevPanel, Log.ToString().Contains("MainSceneMgr: Main -> Main"));
+		Assert.Equal(backToPrevPanel, Log.ToString().Contains("MainSceneMgr: EventGiantBoss -> Main"));
 		Send("UITutorialTextBox", "OnClick");
 		Assert.Equal(slots > 0 ? 9 : tutorialDone + 1, P3GameMgr.Instance.iTutorialTypeFlag);
 		Assert.False(PanelTutorialMgr.Instance.gameObject.activeSelf);
@@ -260,12 +255,12 @@ public class TowerTests : GameTest
 	{
 		// Story 2 before story 1 is cleared; the side towers whose tutorial is not reached are hidden.
 		PanelTower2Mgr panel = Open(1, user => user.iTutorialTypeFlag = 6);
-		Send("PanelTower2Mgr", "Tab_Click2");
+		Send("scriptPanelTowerMgr", "Tab_Click2");
 		Assert.Equal("Flame Desert", panel.labelAreaName.text);
 		Assert.Equal(new[] { true, false, false }, panel.aButtonTabs.Skip(2).Take(3).Select(b => b.gameObject.activeSelf));
 
 		// A side floor newly opened stays locked until its opening has been shown.
-		Send("PanelTower2Mgr", "OnClicked_TabButton_3", null, 1);
+		Send("scriptPanelTowerMgr", "OnClicked_TabButton_3", null, 1);
 		UIButton enter = GameObject.Find("FloorObj002_002/buttonEnter").GetComponent<UIButton>();
 		Assert.False(enter.isEnabled);
 		UnityHost.Frames(60);

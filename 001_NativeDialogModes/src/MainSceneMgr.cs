@@ -2,16 +2,54 @@ using UnityEngine;
 
 /// <summary>
 /// The main scene: the menu buttons change its panel (eMainMode), remembering the previous one.
+/// Each mode shows its own panel, where the project has one, and the panel before leaves. The
+/// daily notice's web view and the castle icon's timer start with the scene.
 /// </summary>
 public class MainSceneMgr : MonoBehaviour
 {
 	public UIEventNotice scriptUIEventNotice;
+	public PanelShopMgr scriptPanelShopMgr;
+	public PanelFriendMgr scriptPanelFriendMgr;
+	public PanelUserSkillMgr scriptPanelUserSkillMgr;
+	public PanelAlarmOptionMgr scriptPanelAlarmOptionMgr;
+	public PanelTower2Mgr scriptPanelTowerMgr;
+	public WebViewMgr scriptWebViewMgr;
+	public UICastleIconMgr scriptUICastleIconMgr;
 	public eMainMode mainSceneMode = eMainMode.Main;
 	public eMainMode prevMainSceneMode = eMainMode.Main;
 
 	void Awake()
 	{
 		P3GlobalDatas.scriptMainSceneMgr = this;
+		HidePanels();
+	}
+
+	void Start()
+	{
+		scriptWebViewMgr.ActiveWebView();
+		scriptUICastleIconMgr.CastleTimerStart();
+	}
+
+	// The mode's panel; null for the main screen and the modes whose panels are not in the project.
+	GameObject Panel(eMainMode mode)
+	{
+		switch (mode)
+		{
+		case eMainMode.Shop: return scriptPanelShopMgr.gameObject;
+		case eMainMode.Friend: return scriptPanelFriendMgr.gameObject;
+		case eMainMode.Option: return scriptPanelAlarmOptionMgr.gameObject;
+		case eMainMode.UserSkill: return scriptPanelUserSkillMgr.gameObject;
+		case eMainMode.EventGiantBoss: return scriptPanelTowerMgr.gameObject;
+		default: return null;
+		}
+	}
+
+	// Hides every panel but the mode's own.
+	void HidePanels()
+	{
+		foreach (eMainMode mode in System.Enum.GetValues(typeof(eMainMode)))
+			if (mode != mainSceneMode && Panel(mode) != null)
+				Panel(mode).SetActive(false);
 	}
 
 	void ChangeMainMode(eMainMode mode)
@@ -19,6 +57,24 @@ public class MainSceneMgr : MonoBehaviour
 		prevMainSceneMode = mainSceneMode;
 		mainSceneMode = mode;
 		Debug.Log("MainSceneMgr: " + prevMainSceneMode + " -> " + mainSceneMode);
+
+		// The panel before slides out, where it can, and is hidden.
+		switch (prevMainSceneMode)
+		{
+		case eMainMode.Friend: scriptPanelFriendMgr.PanelMoveExit(false, gameObject, "HidePanels"); break;
+		case eMainMode.Option: scriptPanelAlarmOptionMgr.PanelMoveExit(false, gameObject, "HidePanels"); break;
+		case eMainMode.EventGiantBoss: scriptPanelTowerMgr.PanelMoveExit(false, gameObject, "HidePanels"); break;
+		default: HidePanels(); break;
+		}
+
+		if (Panel(mode) != null)
+			Panel(mode).SetActive(true);
+		switch (mode)
+		{
+		case eMainMode.Friend: scriptPanelFriendMgr.PanelMoveEnter(true); break;
+		case eMainMode.Option: scriptPanelAlarmOptionMgr.Init(); break;
+		case eMainMode.EventGiantBoss: scriptPanelTowerMgr.Init(); break;
+		}
 	}
 
 	void OnClicked_MenuButton_Shop() { ChangeMainMode(eMainMode.Shop); }

@@ -1373,7 +1373,7 @@ public class PanelTower2Mgr : MonoBehaviour
 		_currTowerType = P3GlobalDatas.currTowerType;
 		// Coming back from another tower screen enters from the left. Any other source enters from
 		// the right, which also allows auto reward popups.
-		_bFromRight_PanelMoveEnter = P3GlobalDatas.scriptMainSceneMgr != null && P3GlobalDatas.scriptMainSceneMgr.prevMainSceneMode == eMainMode.Tower ? false : true;
+		_bFromRight_PanelMoveEnter = P3GlobalDatas.scriptMainSceneMgr.prevMainSceneMode == eMainMode.Tower ? false : true;
 		scriptEnterExitMgr.OnEnterReady(true, _bFromRight_PanelMoveEnter);
 
 		if (scriptUIBattleSimulationMgr.gameObject.activeSelf) scriptUIBattleSimulationMgr.gameObject.SetActive(false);

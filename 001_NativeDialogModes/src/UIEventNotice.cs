@@ -6,18 +6,18 @@ using dralelor;
 
 /// <summary>
 /// The daily event notice of the main scene: a banner for each of the user's events, with the
-/// event's sub-button under it.
+/// event's sub-button under it. Its panel is hidden until the day's notice shows it.
 /// </summary>
+[RequireComponent(typeof(UIPanel))]
 public class UIEventNotice : MonoBehaviour
 {
-	public int iShowCount;
-
 	P3NetworkMgr _networkMgr;
 	List<UIEventUseBannerInfo> _listUseBanner = new List<UIEventUseBannerInfo>();
 
 	void Awake()
 	{
 		_networkMgr = P3NetworkMgr.Instance;
+		GetComponent<UIPanel>().alpha = 0f;
 	}
 
 	void OnEnable()
@@ -92,8 +92,7 @@ public class UIEventNotice : MonoBehaviour
 	System.Collections.IEnumerator ShowNotice()
 	{
 		yield return null;
-		iShowCount++;
-		gameObject.SetActive(true);
+		GetComponent<UIPanel>().alpha = 1f;
 		Debug.Log("UIEventNotice: the daily event notice");
 	}
 }

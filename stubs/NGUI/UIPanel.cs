@@ -1,5 +1,7 @@
 // Replacement for NGUI's UIPanel: a point is visible inside its clip region (baseClipRegion:
-// centre and size, moved by clipOffset); a region of no size clips nothing.
+// centre and size, moved by clipOffset); a region of no size clips nothing. Its alpha shows or
+// hides what it holds.
+using System.Globalization;
 using UnityEngine;
 
 public class UIPanel : UIRect
@@ -12,6 +14,11 @@ public class UIPanel : UIRect
 	{
 		get { return mAlpha; }
 		set { mAlpha = value; }
+	}
+
+	internal override string State()
+	{
+		return mAlpha != 1f ? "alpha=" + mAlpha.ToString("0.00", CultureInfo.InvariantCulture) : null;
 	}
 
 	public bool IsVisible(Vector3 worldPos)
