@@ -61,6 +61,56 @@ public class ShopEventTests : GameTest
 	}
 
 	[Fact]
+	public void ABoughtHeroOrItemLandsAsItsRowNamesItAndAHeroIsNotSoldTwice()
+	{
+		Application.platform = RuntimePlatform.Android;
+		UnityHost.LoadScene(typeof(PanelShopMgr), 1);
+		UnityHost.Frames(10);
+		Fenvirio.FenvirioSDK.Pay.testPaid = true;
+		P3InAppBillingMgr.Instance.Purchase("jewel_100");
+		UnityHost.Frames(5);
+		P3GameMgr user = P3GameMgr.Instance;
+		int heroes = user.dicCharacters.Count;
+
+		UnityHost.Send("ShopItem5", "OnClicked_Button", null);
+		UnityHost.Frames(3);
+		Assert.Equal("Notice / The purchase is complete.", Message());
+		Assert.Equal(1, user.dicCharacters.Values.Count(c => c.tiCharacter != null && c.tiCharacter.index == 2 && c.bNew));
+		UnityHost.Send("ShopItem6", "OnClicked_Button", null);
+		UnityHost.Frames(3);
+		Assert.Equal(new[] { 1, 1 }, user.invenMgr.listItemSlots.Select(i => i.iIndex));
+		Assert.Equal(20, user.iJewel);
+
+		UnityHost.Send("ShopItem5", "OnClicked_Button", null);
+		UnityHost.Frames(3);
+		Assert.Equal("The purchase failed / You already have this hero.", Message());
+		Assert.Equal(heroes + 1, user.dicCharacters.Count);
+	}
+
+	[Fact]
+	public void TheEventShopTradesEventPointsForAnOffersRewardAndRefusesWhenThePointsAreShort()
+	{
+		MainSceneMgr main = (MainSceneMgr)UnityHost.LoadScene(typeof(MainSceneMgr), 1);
+		UnityHost.Frames(3);
+		UnityHost.Send("Banner103", "OnClicked_GoEvent", null);
+		UnityHost.Frames(10);
+		Assert.Equal("50 60 200", Text("EventItem1/labelPT") + " " + Text("EventItem2/labelPT") + " " + Text("EventItem3/labelPT"));
+
+		UnityHost.Send("EventItem1", "OnClicked_Button", null);
+		UnityHost.Frames(3);
+		Assert.Equal("6000", main.scriptUIMainTopInfoMgr.labelGold.text);
+		UnityHost.Send("EventItem2", "OnClicked_Button", null);
+		UnityHost.Frames(3);
+		Assert.Equal(2, P3GameMgr.Instance.invenMgr.listItemSlots.Last().iIndex);
+		Assert.Equal(10, P3GameMgr.Instance.eventDungeonMgr.GetEventPT());
+
+		UnityHost.Send("EventItem3", "OnClicked_Button", null);
+		UnityHost.Frames(3);
+		Assert.Equal("The event trade failed / Not enough event points.", Message());
+		Assert.Equal(10, P3GameMgr.Instance.eventDungeonMgr.GetEventPT());
+	}
+
+	[Fact]
 	public void StarterPackagesShowPricesSoldOutAndTheResetAndAPackageIsGivenOnlyOnceTheStoreIsPaid()
 	{
 		Application.platform = RuntimePlatform.Android;

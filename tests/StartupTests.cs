@@ -26,7 +26,7 @@ public class StartupTests : GameTest
 			Assert.Contains(call, log);
 		SystemSettingMgr.language = eP3Language.en;
 		Assert.Equal("Notice", Util.NSL("알림"));
-		Assert.Equal("(none)", Util.NSL("없는 문장", "(none)"));
+		Assert.Equal("없는 문장", Util.NSL("없는 문장", "a note for translators"));
 	}
 
 	[Fact]
@@ -44,10 +44,9 @@ public class StartupTests : GameTest
 	{
 		// The listener that P3SDKInitMgr registers with the kit is the game's iOS listener.
 		Application.platform = RuntimePlatform.IPhonePlayer;
-		UnityHost.LoadScene(typeof(P3SDKInitMgr), 1);
-		LoginSceneMgr login = new GameObject("LoginSceneMgr").AddComponent<LoginSceneMgr>();
-		MainSceneMgr main = new GameObject("MainSceneMgr").AddComponent<MainSceneMgr>();
-		new GameObject("UIMainTopInfoMgr").AddComponent<UIMainTopInfoMgr>();
+		UnityHost.LoadScene(typeof(P3SDKInitMgr), 1, typeof(LoginSceneMgr), typeof(MainSceneMgr));
+		LoginSceneMgr login = GameObject.Find("LoginSceneMgr").GetComponent<LoginSceneMgr>();
+		MainSceneMgr main = GameObject.Find("MainSceneMgr").GetComponent<MainSceneMgr>();
 		UnityHost.Frame();
 		Actoz.ActozSDK.Auth.initAuth();
 		Assert.Contains("LoginSceneMgr.onFenvirioInitAuthSuccess", Log.ToString());
@@ -213,7 +212,7 @@ public class StartupTests : GameTest
 		Assert.Contains("FenvirioSDK.Push.updateFenvirioPush(token-1, True)", Log.ToString());
 
 		// Entered from the main menu, the panel slides in from the right; it slides out to the left.
-		new GameObject("MainSceneMgr").AddComponent<MainSceneMgr>();
+		UnityHost.LoadPrefab(typeof(MainSceneMgr), null);
 		panel.Init();
 		UnityHost.Frame();
 		Assert.InRange(panel.scriptEnterExitMgr.transform.localPosition.x, 1f, 1023f);

@@ -15,6 +15,8 @@ public class EventInfo
 	public int custom_event_battle_count;
 	// The event points a summon (or an NPC's trade or gift) takes.
 	public int need_summon_pt;
+	// A shop event's offers: the NPC's rewards for event points.
+	public System.Collections.Generic.List<dralelor.EventDungeonNpcInfo> npc_info_list = new System.Collections.Generic.List<dralelor.EventDungeonNpcInfo>();
 }
 
 /// <summary>

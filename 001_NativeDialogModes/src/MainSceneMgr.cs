@@ -8,11 +8,13 @@ using UnityEngine;
 public class MainSceneMgr : MonoBehaviour
 {
 	public UIEventNotice scriptUIEventNotice;
+	public UIMainTopInfoMgr scriptUIMainTopInfoMgr;
 	public PanelShopMgr scriptPanelShopMgr;
 	public PanelFriendMgr scriptPanelFriendMgr;
 	public PanelUserSkillMgr scriptPanelUserSkillMgr;
 	public PanelAlarmOptionMgr scriptPanelAlarmOptionMgr;
 	public PanelTower2Mgr scriptPanelTowerMgr;
+	public PanelEventShopMgr scriptPanelEventShopMgr;
 	public WebViewMgr scriptWebViewMgr;
 	public UICastleIconMgr scriptUICastleIconMgr;
 	public eMainMode mainSceneMode = eMainMode.Main;
@@ -40,6 +42,7 @@ public class MainSceneMgr : MonoBehaviour
 		case eMainMode.Option: return scriptPanelAlarmOptionMgr.gameObject;
 		case eMainMode.UserSkill: return scriptPanelUserSkillMgr.gameObject;
 		case eMainMode.EventGiantBoss: return scriptPanelTowerMgr.gameObject;
+		case eMainMode.EventShop: return scriptPanelEventShopMgr.gameObject;
 		default: return null;
 		}
 	}

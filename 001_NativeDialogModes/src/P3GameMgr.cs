@@ -178,21 +178,23 @@ public class P3GameMgr : MonoBehaviour
 	// A new hero of the Character table's row iHeroIndex joins the user's heroes.
 	public void SummonNewCharacter(int iHeroIndex)
 	{
-		P3Character character = new P3Character();
-		character.SetNewInfo(iHeroIndex);
-		AddNewCharacter(character, true);
+		AddNewCharacter(iHeroIndex, ++iNextNewSN, true);
 	}
 
-	// A hero the server gave joins the user's heroes (bNew: shown as new).
+	// A hero the server gave, of the row and serial number it names, joins the user's heroes (bNew:
+	// shown as new).
 	public void NProc_Character(dralelor.Hero hero, bool bNew)
 	{
-		AddNewCharacter(new P3Character(), bNew);
+		AddNewCharacter(hero.index, hero.sn, bNew);
 	}
 
-	private void AddNewCharacter(P3Character character, bool bNew)
+	private void AddNewCharacter(int iHeroIndex, long iSN, bool bNew)
 	{
-		character.iSN = (int)++iNextNewSN;
+		P3Character character = new P3Character();
+		character.SetNewInfo(iHeroIndex);
+		character.iSN = (int)iSN;
 		character.bNew = bNew;
 		dicCharacters[character.iSN] = character;
+		Debug.Log("P3GameMgr: hero " + character.iSN + " " + character.tiCharacter.name + " joins");
 	}
 }

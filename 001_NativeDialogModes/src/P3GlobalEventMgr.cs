@@ -79,8 +79,17 @@ public class P3GlobalEventMgr : MonoBehaviour
 			gameMgr.iDP = res.current_dp;
 			if (tiShop.product_type == (int)eShopProductType.Package)
 				gameMgr.listBuyShopPackage.Add(tiShop.item_index);
+			if (res.newHero != null)
+			{
+				gameMgr.NProc_Character(res.newHero, true);
+				P3GlobalDatas.UpdateNewCharacterCount();
+			}
+			// The reply names no item: the shop row's item is the one bought.
+			if (tiShop.product_type == (int)eShopProductType.Item)
+				gameMgr.invenMgr.NProc_AddItem(new Item { index = tiShop.item_index, count = tiShop.product_amount });
 			if (tiShop.coin_type == (int)eShopProductType.Cash)
 				gameMgr.bShopFirstPurchased = true;
+			P3GlobalDatas.UpdateGold();
 			P3GlobalDatas.UpdateJewel();
 			func = _shopBuySuccFunc;
 		}
@@ -91,6 +100,7 @@ public class P3GlobalEventMgr : MonoBehaviour
 			{
 			case ResShopBuy.ResultCode.BUY_ENOUGH_CASH: errMsg = Util.NSL("재화가 부족합니다."); break;
 			case ResShopBuy.ResultCode.BUY_EXCEED_LIMIT: errMsg = Util.NSL("더 이상 구매할 수 없는 상품입니다."); break;
+			case ResShopBuy.ResultCode.BUY_HERO_AREADY_HAVE: errMsg = Util.NSL("이미 보유한 영웅입니다."); break;
 			default: errMsg = Util.NSL("알려지지 않은 문제가 발생했습니다."); break;
 			}
 			ShowNetworkErrorMessage(Util.NSL("상품 구매 실패"), errMsg);

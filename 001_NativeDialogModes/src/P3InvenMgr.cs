@@ -13,9 +13,11 @@ public class P3InvenMgr
 		listItemSlots.Add(item);
 	}
 
-	// An item the server gave (the protocol's item carries no fields).
+	// An item the server gave: its row, serial number and count.
 	public void NProc_AddItem(dralelor.Item item)
 	{
-		AddItem(new P3Item());
+		P3Item newItem = new P3Item();
+		newItem.Set(item.index, item.sn, item.count);
+		AddItem(newItem);
 	}
 }

@@ -53,6 +53,12 @@ namespace Assets.Handlers
 			_networkMgr.Send(eNetworkObjectType.MainScene_EventNotice, PROTOCOL.EVENT_DUNGEON_GIANT_BOSS_SUMMON_REQ, new ReqEventDungeonGiantBossSummon { event_sn = lEventSN });
 		}
 
+		// Trades the event NPC's offer for event points.
+		public void ReqEventDungeonNpcBuy(long lEventSN, long lOfferSN)
+		{
+			_networkMgr.Send(eNetworkObjectType.MainScene_EventShop, PROTOCOL.EVENT_DUNGEON_NPC_BUY_REQ, new ReqEventDungeonNpcBuy { event_sn = lEventSN, sn = lOfferSN });
+		}
+
 		// The tower's floor list: an area of the story tower, or the week's floors of a side tower.
 		public void ReqDungeonFloorList(int iTowerType, int iAreaType)
 		{

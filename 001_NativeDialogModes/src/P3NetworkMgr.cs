@@ -15,6 +15,7 @@ public enum eNetworkObjectType
 	MainScene_Tower,
 	MainScene_EventNotice,
 	LoginScene,
+	MainScene_EventShop,
 }
 
 /// <summary>

@@ -13,9 +13,19 @@ public class PanelShopMgr : MonoBehaviour
 
 	void Awake()
 	{
-		P3GlobalDatas.scriptPanelShopMgr = this;
 		if (P3GlobalDatas.bUseServer)
 			P3InAppBillingMgr.Instance.Init();
+	}
+
+	// The shop panel is registered while it is open (a shop card taps to it, an event card to its target).
+	void OnEnable()
+	{
+		P3GlobalDatas.scriptPanelShopMgr = this;
+	}
+
+	void OnDisable()
+	{
+		P3GlobalDatas.scriptPanelShopMgr = null;
 	}
 
 	void Start()

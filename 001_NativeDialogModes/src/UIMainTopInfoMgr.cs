@@ -13,6 +13,12 @@ public class UIMainTopInfoMgr : MonoBehaviour
 		P3GlobalDatas.scriptUIMainTopInfoMgr = this;
 	}
 
+	void Start()
+	{
+		UpdateJewel();
+		UpdateGold();
+	}
+
 	public void UpdateJewel()
 	{
 		labelJewel.text = P3GameMgr.Instance.iJewel.ToString();

@@ -14,13 +14,12 @@ public static class Util
 	}
 
 	/// <summary>
-	/// The localized text of key (the Korean source text) in the current language; def, or else
-	/// the key itself, when the language has none.
+	/// The localized text of key (the Korean source text) in the current language, or the key
+	/// itself when the language has none. The note tells a translator what the key is for.
 	/// </summary>
-	public static string NSL(string key, string def = "")
+	public static string NSL(string key, string note = "")
 	{
-		string text = Localization.Get(key);
-		return text != null ? text : (string.IsNullOrEmpty(def) ? key : def);
+		return Localization.Get(key) ?? key;
 	}
 
 	/// <summary>

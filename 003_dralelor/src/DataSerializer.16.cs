@@ -138,28 +138,6 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		}
 		return obj;
 	}
-	private static void Write(global::dralelor.Hero obj, ProtoWriter dest) {
-		if((object)(obj.GetType()) != (object)(typeof(global::dralelor.Hero)))
-		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.Hero), obj.GetType());
-		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
-	}
-	private static global::dralelor.Hero Read(global::dralelor.Hero obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
-				obj = new global::dralelor.Hero();
-				ProtoReader.NoteObject(obj, source);
-			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
-		}
-		if((object)(obj) == null) {
-			obj = new global::dralelor.Hero();
-			ProtoReader.NoteObject(obj, source);
-		}
-		return obj;
-	}
 	private static void Write(global::dralelor.HeroItem obj, ProtoWriter dest) {
 		if((object)(obj.GetType()) != (object)(typeof(global::dralelor.HeroItem)))
 		{
@@ -263,28 +241,6 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		}
 		if((object)(obj) == null) {
 			obj = new global::dralelor.HeroSimpleParty();
-			ProtoReader.NoteObject(obj, source);
-		}
-		return obj;
-	}
-	private static void Write(global::dralelor.Item obj, ProtoWriter dest) {
-		if((object)(obj.GetType()) != (object)(typeof(global::dralelor.Item)))
-		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.Item), obj.GetType());
-		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
-	}
-	private static global::dralelor.Item Read(global::dralelor.Item obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
-				obj = new global::dralelor.Item();
-				ProtoReader.NoteObject(obj, source);
-			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
-		}
-		if((object)(obj) == null) {
-			obj = new global::dralelor.Item();
 			ProtoReader.NoteObject(obj, source);
 		}
 		return obj;

@@ -205,7 +205,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
         { typeof(ReqAchievementReward), 192 },
         { typeof(ResAchievementReward), 193 },
         { typeof(ReqQuestReward), 194 },
-        { typeof(ResQuestReward), 195 }
+        { typeof(ResQuestReward), 195 },
+        { typeof(ReqEventDungeonNpcBuy), 196 },
+        { typeof(ResEventDungeonNpcBuy), 197 }
     };
 
     protected override void Serialize(int key, object value, ProtoWriter dest)
@@ -408,6 +410,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case 193: Write((ResAchievementReward)value, dest); return;
             case 194: Write((ReqQuestReward)value, dest); return;
             case 195: Write((ResQuestReward)value, dest); return;
+            case 196: Write((ReqEventDungeonNpcBuy)value, dest); return;
+            case 197: Write((ResEventDungeonNpcBuy)value, dest); return;
         }
     }
 
@@ -611,6 +615,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             case 193: return Read((ResAchievementReward)value, source);
             case 194: return Read((ReqQuestReward)value, source);
             case 195: return Read((ResQuestReward)value, source);
+            case 196: return Read((ReqEventDungeonNpcBuy)value, source);
+            case 197: return Read((ResEventDungeonNpcBuy)value, source);
         }
         return null;
     }

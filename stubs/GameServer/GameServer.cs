@@ -50,6 +50,7 @@ internal partial class GameServer
 			case REQ_SHOP_INAPP_BUY: reply = Buy((ReqShopInappBuy)model.Deserialize(body, null, typeof(ReqShopInappBuy))); break;
 			case REQ_SHOP_INAPP_BUY_CONSUME: reply = Consume((ReqShopInappBuyConsume)model.Deserialize(body, null, typeof(ReqShopInappBuyConsume))); break;
 			case REQ_SHOP_BUY: reply = ShopBuy((ReqShopBuy)model.Deserialize(body, null, typeof(ReqShopBuy))); break;
+			case EVENT_DUNGEON_NPC_BUY_REQ: reply = NpcBuy((ReqEventDungeonNpcBuy)model.Deserialize(body, null, typeof(ReqEventDungeonNpcBuy))); break;
 			case EVENT_DUNGEON_GIANT_BOSS_SUMMON_REQ: reply = GiantBossSummon((ReqEventDungeonGiantBossSummon)model.Deserialize(body, null, typeof(ReqEventDungeonGiantBossSummon))); break;
 			case DUNGEON_FLOOR_LIST_REQ: reply = DungeonFloorList((ReqDungeonFloorList)model.Deserialize(body, null, typeof(ReqDungeonFloorList))); break;
 			case DUNGEON_FLOOR_OPEN_VIEW_REQ: DungeonFloorOpenView((ReqDungeonFloorOpenView)model.Deserialize(body, null, typeof(ReqDungeonFloorOpenView))); return null;

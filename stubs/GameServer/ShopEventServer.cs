@@ -1,8 +1,9 @@
 // Plain stand-in for the game's server, its shop and event part: it sells the rows of the shipped
 // Shop table for jewels (cash), or a cash-priced row once the store has been paid for it (a
-// purchase of its product granted here and not yet claimed), each starter package once a week,
-// and summons an event's giant boss for its event points. Its state starts from the shipped user
-// data.
+// purchase of its product granted here and not yet claimed), each starter package once a week and
+// a hero only to a user without it, summons an event's giant boss for its event points, and
+// trades the event NPC's offers (the event's npc_info_list) for event points. Its state starts
+// from the shipped user data; the heroes and items it gives take serial numbers after the user's.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,9 +14,9 @@ using dralelor;
 internal partial class GameServer
 {
 	// The protocol ids of the requests served here (NETWORK_PROTOCOL and PROTOCOL).
-	const int REQ_SHOP_BUY = 1007, EVENT_DUNGEON_GIANT_BOSS_SUMMON_REQ = 3001;
+	const int REQ_SHOP_BUY = 1007, EVENT_DUNGEON_GIANT_BOSS_SUMMON_REQ = 3001, EVENT_DUNGEON_NPC_BUY_REQ = 3003;
 	// eShopProductType: what a row sells and what it is paid with.
-	const int Jewel = 1, DP = 2, Gold = 3, Cash = 4, Package = 18;
+	const int Jewel = 1, DP = 2, Gold = 3, Cash = 4, HeroProduct = 12, Package = 18;
 	// A summoned giant boss: the HP of each of its three parts, and how long it stays.
 	const int GiantBossHP = 30000, GiantBossSeconds = 3600;
 
@@ -25,6 +26,20 @@ internal partial class GameServer
 	int eventPT = Int(Get(userData, "eventDungeonMgr"), "iEventPT");
 	readonly HashSet<int> boughtPackages = new HashSet<int>(Get(userData, "listBuyShopPackage").ValueKind == JsonValueKind.Array ? Get(userData, "listBuyShopPackage").EnumerateArray().Select(e => e.GetInt32()) : new int[0]);
 	readonly HashSet<string> claimedKeys = new HashSet<string>();
+	// The Character rows of the heroes given here, and the last serial number given.
+	readonly HashSet<int> heroes = new HashSet<int>();
+	long lastSN = Int(userData, "iNextNewSN");
+
+	Hero NewHero(int index)
+	{
+		heroes.Add(index);
+		return new Hero { sn = ++lastSN, index = index };
+	}
+
+	Item NewItem(int index, int count)
+	{
+		return new Item { sn = ++lastSN, index = index, count = count };
+	}
 
 	static JsonElement Load(string file)
 	{
@@ -58,6 +73,8 @@ internal partial class GameServer
 			int amount = Int(row, "product_amount") + Int(row, "product_amount_bonus"), package = Int(row, "item_index");
 			if (type == Package && boughtPackages.Contains(package))
 				res.result = ResShopBuy.ResultCode.BUY_EXCEED_LIMIT;
+			else if (type == HeroProduct && heroes.Contains(package))
+				res.result = ResShopBuy.ResultCode.BUY_HERO_AREADY_HAVE;
 			else if (coin == Cash ? !ClaimPaidPurchase(Get(row, "product_id").GetString()) : coin != Jewel || cash < price)
 				res.result = ResShopBuy.ResultCode.BUY_ENOUGH_CASH;
 			else
@@ -77,6 +94,8 @@ internal partial class GameServer
 				}
 				else if (type == Package)
 					boughtPackages.Add(package);
+				else if (type == HeroProduct)
+					res.newHero = NewHero(package);
 			}
 		}
 		res.current_cash = cash;
@@ -112,6 +131,37 @@ internal partial class GameServer
 			}
 		res.current_pt = eventPT;
 		Log("ReqEventDungeonGiantBossSummon " + req.event_sn, res.result + " pt " + eventPT);
+		return res;
+	}
+
+	// An offer of the event's NPC, for its event points: gold, jewels, a hero or an item (ePostAddType).
+	ResEventDungeonNpcBuy NpcBuy(ReqEventDungeonNpcBuy req)
+	{
+		ResEventDungeonNpcBuy res = new ResEventDungeonNpcBuy { sn = req.sn, result = ResEventDungeonNpcBuy.ResultCode.FAIL_NOT_FOUND_EVENT };
+		foreach (JsonElement e in Rows(Get(Get(userData, "eventDungeonMgr"), "listEventInfo")).Where(e => Int(e, "sn") == req.event_sn))
+			foreach (JsonElement offer in Rows(Get(e, "npc_info_list")).Where(o => Int(o, "sn") == req.sn))
+			{
+				int type = Int(offer, "reward_type"), index = Int(offer, "reward_index"), count = Int(offer, "reward_count");
+				if (eventPT < Int(offer, "need_pt"))
+					res.result = ResEventDungeonNpcBuy.ResultCode.FAIL_NOT_ENOUGH_PT;
+				else
+				{
+					eventPT -= Int(offer, "need_pt");
+					res.result = ResEventDungeonNpcBuy.ResultCode.OK;
+					if (type == (int)ePostAddType.EMERALD)
+						gold += count;
+					else if (type == (int)ePostAddType.DIAMOND)
+						cash += count;
+					else if (type == (int)ePostAddType.HERO)
+						res.hero = NewHero(index);
+					else
+						res.item = NewItem(index, count);
+				}
+			}
+		res.current_pt = eventPT;
+		res.current_gold = gold;
+		res.current_cash = cash;
+		Log("ReqEventDungeonNpcBuy " + req.event_sn + " offer " + req.sn, res.result + " pt " + eventPT);
 		return res;
 	}
 }

@@ -100,13 +100,13 @@ internal partial class GameServer
 			else if (type == DropJewel)
 				cash += res.gainCash = count;
 			else if (type == DropHero)
-				res.hero.Add(new Hero());
+				res.hero.Add(NewHero(item));
 			else if (item > 100 && item < 100 + elements.Length)
 				elements[item - 100] += gainElement[item - 100] = count;
 			else if (item > 200 && item < 200 + materials.Length)
 				materials[item - 200] += gainMaterial[item - 200] = count;
 			else
-				res.reward_item.Add(new Item());
+				res.reward_item.Add(NewItem(item, count));
 		}
 		res.currentGold = gold;
 		res.currentCash = cash;

@@ -1,7 +1,8 @@
 using ProtoBuf;
 
-// The shop purchase and the event giant boss summon, which the model lacked, and the event NPC's
-// trade offers (EventDungeonNpcInfo) with the reward kinds (ePostAddType) the event shop names.
+// The shop purchase, the event giant boss summon and the event NPC's trade, which the model lacked,
+// and the event NPC's trade offers (EventDungeonNpcInfo) with the reward kinds (ePostAddType) the
+// event shop names.
 namespace dralelor
 {
     [ProtoContract()]
@@ -112,6 +113,111 @@ namespace dralelor
         {
             get { return _remain_time; }
             set { _remain_time = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract()]
+    public partial class ReqEventDungeonNpcBuy : global::ProtoBuf.IExtensible
+    {
+        private long _event_sn;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"event_sn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long event_sn
+        {
+            get { return _event_sn; }
+            set { _event_sn = value; }
+        }
+
+        private long _sn;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long sn
+        {
+            get { return _sn; }
+            set { _sn = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [ProtoContract()]
+    public partial class ResEventDungeonNpcBuy : global::ProtoBuf.IExtensible
+    {
+        [global::ProtoBuf.ProtoContract()]
+        public enum ResultCode
+        {
+            [global::ProtoBuf.ProtoEnum(Name=@"OK")]
+            OK = 0,
+            [global::ProtoBuf.ProtoEnum(Name=@"FAIL_NOT_ENOUGH_PT")]
+            FAIL_NOT_ENOUGH_PT = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"FAIL_NOT_FOUND_EVENT")]
+            FAIL_NOT_FOUND_EVENT = 2
+        }
+
+        private ResEventDungeonNpcBuy.ResultCode _result;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public ResEventDungeonNpcBuy.ResultCode result
+        {
+            get { return _result; }
+            set { _result = value; }
+        }
+
+        private long _sn;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"sn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long sn
+        {
+            get { return _sn; }
+            set { _sn = value; }
+        }
+
+        private int _current_pt;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"current_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int current_pt
+        {
+            get { return _current_pt; }
+            set { _current_pt = value; }
+        }
+
+        private int _current_gold;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"current_gold", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int current_gold
+        {
+            get { return _current_gold; }
+            set { _current_gold = value; }
+        }
+
+        private int _current_cash;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"current_cash", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int current_cash
+        {
+            get { return _current_cash; }
+            set { _current_cash = value; }
+        }
+
+        private Hero _hero;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"hero", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public Hero hero
+        {
+            get { return _hero; }
+            set { _hero = value; }
+        }
+
+        private Item _item;
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public Item item
+        {
+            get { return _item; }
+            set { _item = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

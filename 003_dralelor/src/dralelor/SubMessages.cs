@@ -53,9 +53,28 @@ namespace dralelor
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    // The project's own fields: the first commit names none.
     [ProtoContract()]
     public partial class Hero : global::ProtoBuf.IExtensible
     {
+        private long _sn;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long sn
+        {
+            get { return _sn; }
+            set { _sn = value; }
+        }
+
+        private int _index;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int index
+        {
+            get { return _index; }
+            set { _index = value; }
+        }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -102,9 +121,37 @@ namespace dralelor
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    // The project's own fields: the first commit names none.
     [ProtoContract()]
     public partial class Item : global::ProtoBuf.IExtensible
     {
+        private long _sn;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"sn", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long sn
+        {
+            get { return _sn; }
+            set { _sn = value; }
+        }
+
+        private int _index;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int index
+        {
+            get { return _index; }
+            set { _index = value; }
+        }
+
+        private int _count;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int count
+        {
+            get { return _count; }
+            set { _count = value; }
+        }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
