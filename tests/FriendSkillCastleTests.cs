@@ -88,11 +88,12 @@ public class FriendSkillCastleTests : GameTest
 			rows[i].AddComponent<UIWidget>();
 		}
 		grid.Reposition();
-		UnityHost.Frame();
 		Func<string> shown = () => string.Concat(rows.Values.Select(row => row.activeSelf ? "1" : "0"));
 
+		// As its callers do, before the component's first LateUpdate.
 		cull.Init(view, grid, rows);
 		Assert.Equal("1111000000", shown());
+		UnityHost.Frame();
 		cull.scrollBar.value = 1f;
 		UnityHost.Frame();
 		Assert.Equal("0000001111", shown());

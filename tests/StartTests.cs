@@ -111,14 +111,31 @@ public class StartTests : GameTest
 	public void ShakeSwitchesTheCameraOffAndBackOn()
 	{
 		UnityHost.LoadScene(typeof(cameraShake), 1);
-		RtsCamera rts = Camera.main.gameObject.AddComponent<RtsCamera>();
 		UnityHost.Frame();
+		RtsCamera rts = Camera.main.GetComponent<RtsCamera>();
 		UnityHost.Send("cameraShake", "Shake", null);
 		Assert.False(rts.enabled);
 		UnityHost.Frame();
 		Assert.NotEqual(Quaternion.identity, GameObject.Find("cameraShake").transform.rotation);
 		UnityHost.Frames(8);
 		Assert.True(rts.enabled);
+	}
+
+	[Fact]
+	public void SwapGivesEachSpriteARandomNameOfTheWholeListAndScalesItUp()
+	{
+		SwapTextures swap = (SwapTextures)UnityHost.LoadScene(typeof(SwapTextures), 3);
+		swap.bRandScaleUp = true;
+		UnityHost.Send("SwapTextures", "SwapTexture", null);
+		Assert.InRange(swap.sprites[0].transform.localScale.x, 1.3f, 1.6f);
+		System.Collections.Generic.HashSet<string> seen = new System.Collections.Generic.HashSet<string>();
+		for (int i = 0; i < 20; i++)
+		{
+			UnityHost.Send("SwapTextures", "SwapTexture", null);
+			foreach (UISprite sprite in swap.sprites)
+				seen.Add(sprite.spriteName);
+		}
+		Assert.True(seen.SetEquals(swap.spritenames));
 	}
 
 	[Fact]

@@ -2,7 +2,7 @@
 // Main Camera, then reads commands on standard input:
 //   frames N               runs N frames
 //   click LABEL            presses an IMGUI button in the next OnGUI pass
-//   send OBJECT METHOD [ARG]  what a tapped NGUI button or UnitySendMessage does
+//   send OBJECT METHOD [ARG...]  what a tapped NGUI button or UnitySendMessage does
 //   tree                   prints the objects with their widgets' state
 using System;
 using System.Linq;
@@ -57,7 +57,7 @@ static class Program
 					break;
 				case "send":
 					if (words.Length < 3)
-						Console.WriteLine("send OBJECT METHOD [ARG]");
+						Console.WriteLine("send OBJECT METHOD [ARG...]");
 					else
 						UnityHost.Send(words[1], words[2], words.Length > 3 ? string.Join(" ", words.Skip(3)) : null);
 					break;

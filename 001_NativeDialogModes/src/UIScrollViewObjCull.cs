@@ -48,9 +48,6 @@ public class UIScrollViewObjCull : MonoBehaviour
 			return;
 		}
 
-		_fUpdateScrollValue = -1;
-		enabled = true;
-
 		if(scrollView.verticalScrollBar != null)
 			scrollBar = scrollView.verticalScrollBar;
 		else

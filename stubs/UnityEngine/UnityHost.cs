@@ -351,6 +351,7 @@ namespace UnityEngine
 		static void NewCamera()
 		{
 			GameObject camera = new GameObject("Main Camera");
+			camera.sceneObject = true;
 			camera.tag = "MainCamera";
 			camera.AddComponent<Camera>();
 		}
@@ -553,8 +554,10 @@ namespace UnityEngine
 			pendingClick = label;
 		}
 
-		// `send OBJECT METHOD [ARG]`: what a tapped NGUI button or a native plug-in's
-		// UnitySendMessage does. The argument is converted to the parameter's type.
+		// `send OBJECT METHOD [ARG...]`: what a tapped NGUI button or a native plug-in's
+		// UnitySendMessage does. A method of several parameters takes a word each; a method of one
+		// takes the whole argument, as UnitySendMessage gives it. Each is converted to the
+		// parameter's type; one that does not convert is reported and nothing is sent.
 		public static void Send(string objectName, string method, string arg)
 		{
 			GameObject go = Find(objectName);
@@ -563,14 +566,27 @@ namespace UnityEngine
 				Console.WriteLine("No active object \"" + objectName + "\"");
 				return;
 			}
-			object value = null;
-			if (arg != null)
+			MonoBehaviour target = Behaviours(go).FirstOrDefault(b => FindMethod(b.GetType(), method, 1) != null);
+			ParameterInfo[] ps = target == null ? new ParameterInfo[0] : FindMethod(target.GetType(), method, 1).GetParameters();
+			string[] words = arg == null ? new string[0] : ps.Length > 1 ? arg.Split(' ') : new[] { arg };
+			object[] values = new object[words.Length];
+			for (int i = 0; i < words.Length; ++i)
 			{
-				MethodInfo m = Behaviours(go).Select(b => FindMethod(b.GetType(), method, 1)).FirstOrDefault(x => x != null);
-				ParameterInfo[] ps = m == null ? new ParameterInfo[0] : m.GetParameters();
-				value = ps.Length == 0 ? arg : Convert(arg, ps[0].ParameterType);
+				Type type = i < ps.Length ? ps[i].ParameterType : typeof(string);
+				try
+				{
+					values[i] = Convert(words[i], type);
+				}
+				catch (Exception e) when (e is FormatException || e is ArgumentException || e is InvalidCastException || e is OverflowException)
+				{
+					Console.WriteLine("send: \"" + words[i] + "\" is no " + type.Name + " for " + method);
+					return;
+				}
 			}
-			go.SendMessage(method, value, SendMessageOptions.RequireReceiver);
+			if (values.Length > 1)
+				Call(target, method, values);
+			else
+				go.SendMessage(method, values.Length == 0 ? null : values[0], SendMessageOptions.RequireReceiver);
 		}
 
 		static object Convert(string arg, Type type)
@@ -589,7 +605,7 @@ namespace UnityEngine
 			return System.Convert.ChangeType(arg, type, CultureInfo.InvariantCulture);
 		}
 
-		// `tree`: the objects with their components and widgets' state, then the IMGUI controls
+		// `tree`: the objects with their rotation, components and widgets' state, then the IMGUI controls
 		// that the last OnGUI pass drew.
 		public static void Tree(TextWriter output)
 		{
@@ -604,6 +620,11 @@ namespace UnityEngine
 			if (go.destroyed)
 				return;
 			List<string> parts = new List<string>();
+			// The rotation, to two decimals, unless that is the identity.
+			Quaternion r = go.transform.localRotation;
+			string rotation = string.Join(", ", new[] { r.x, r.y, r.z, r.w }.Select(v => (Math.Round(v, 2) + 0.0).ToString("0.00", CultureInfo.InvariantCulture)));
+			if (rotation != "0.00, 0.00, 0.00, 1.00")
+				parts.Add("rotation=(" + rotation + ")");
 			foreach (Component c in go.components.Skip(1))
 			{
 				if (c.destroyed)
