@@ -42,7 +42,7 @@ public class LoginSceneMgr : MonoBehaviour
 
 	void ShowLoginFailed(string msg)
 	{
-		SystemMsgMgr.Instance.ShowMessage(Util.NSL("로그인 실패"), msg, SystemMsgMgr.Instance.gameObject, "CloseMessage");
+		P3GlobalEventMgr.Instance.ShowNetworkErrorMessage(Util.NSL("로그인 실패"), msg);
 	}
 
 	public void onFenvirioInitAuthSuccess(bool isGuest, bool isFenvirio)
