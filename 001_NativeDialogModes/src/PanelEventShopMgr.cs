@@ -62,7 +62,10 @@ public class PanelEventShopMgr : MonoBehaviour
 		gameMgr.iGold = res.current_gold;
 		gameMgr.iJewel = res.current_cash;
 		if (res.hero != null)
+		{
 			gameMgr.NProc_Character(res.hero, true);
+			P3GlobalDatas.UpdateNewCharacterCount();
+		}
 		if (res.item != null)
 			gameMgr.invenMgr.NProc_AddItem(res.item);
 		P3GlobalDatas.UpdateGold();
