@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -54,6 +55,8 @@ public class StartTests : GameTest
 		SystemSettingMgr.iAlarm = 511 - 2;
 		MainSceneMgr main = (MainSceneMgr)UnityHost.LoadScene(typeof(MainSceneMgr), 1);
 		Assert.False(main.scriptPanelShopMgr.gameObject.activeSelf);
+		UnityHost.Send("MainSceneMgr", "OnClicked_MenuButton_Friend", null);
+		UnityHost.Frames(30);
 		UnityHost.Send("MainSceneMgr", "OnClicked_MenuButton_Shop", null);
 		UnityHost.Frames(5);
 		Assert.Equal(9, main.scriptPanelShopMgr.gridShopItem.transform.childCount);
@@ -69,10 +72,21 @@ public class StartTests : GameTest
 		Assert.Contains("GameServer: ReqDungeonFloorList tower 1 area 1", Log.ToString());
 		Assert.False(main.scriptPanelAlarmOptionMgr.gameObject.activeSelf);
 
+		// The battle-ready step of a chosen floor stands over the tower.
+		UnityHost.Send("FloorObj004_014/buttonEnter", "OnClick", null);
+		UnityHost.Frames(40);
+		Assert.Equal(eMainMode.BattleReady, main.mainSceneMode);
+		Assert.True(main.scriptPanelTowerMgr.gameObject.activeSelf);
+
 		UnityHost.Send("MainSceneMgr", "OnClicked_PrevPanel", null);
 		UnityHost.Frames(20);
-		Assert.Equal(eMainMode.Option, main.mainSceneMode);
-		Assert.True(main.scriptPanelAlarmOptionMgr.gameObject.activeSelf);
+		Assert.Equal(eMainMode.EventGiantBoss, main.mainSceneMode);
+		Assert.True(main.scriptPanelTowerMgr.gameObject.activeSelf);
+
+		// The friend screen opened again shows its rows.
+		UnityHost.Send("MainSceneMgr", "OnClicked_MenuButton_Friend", null);
+		UnityHost.Frames(30);
+		Assert.Equal("Mira Rowan Tobin", string.Join(" ", main.scriptPanelFriendMgr.GetComponentsInChildren<UIFriendListObjMgr>().Select(row => row.labelName.text)));
 		Assert.False(main.scriptPanelTowerMgr.gameObject.activeSelf);
 	}
 

@@ -33,6 +33,7 @@ public class MainSceneMgr : MonoBehaviour
 	}
 
 	// The mode's panel; null for the main screen and the modes whose panels are not in the project.
+	// The battle-ready step stands over the tower, which stays shown under it.
 	GameObject Panel(eMainMode mode)
 	{
 		switch (mode)
@@ -41,7 +42,8 @@ public class MainSceneMgr : MonoBehaviour
 		case eMainMode.Friend: return scriptPanelFriendMgr.gameObject;
 		case eMainMode.Option: return scriptPanelAlarmOptionMgr.gameObject;
 		case eMainMode.UserSkill: return scriptPanelUserSkillMgr.gameObject;
-		case eMainMode.EventGiantBoss: return scriptPanelTowerMgr.gameObject;
+		case eMainMode.EventGiantBoss:
+		case eMainMode.BattleReady: return scriptPanelTowerMgr.gameObject;
 		case eMainMode.EventShop: return scriptPanelEventShopMgr.gameObject;
 		default: return null;
 		}
@@ -51,7 +53,7 @@ public class MainSceneMgr : MonoBehaviour
 	void HidePanels()
 	{
 		foreach (eMainMode mode in System.Enum.GetValues(typeof(eMainMode)))
-			if (mode != mainSceneMode && Panel(mode) != null)
+			if (Panel(mode) != null && Panel(mode) != Panel(mainSceneMode))
 				Panel(mode).SetActive(false);
 	}
 
@@ -66,7 +68,10 @@ public class MainSceneMgr : MonoBehaviour
 		{
 		case eMainMode.Friend: scriptPanelFriendMgr.PanelMoveExit(false, gameObject, "HidePanels"); break;
 		case eMainMode.Option: scriptPanelAlarmOptionMgr.PanelMoveExit(false, gameObject, "HidePanels"); break;
-		case eMainMode.EventGiantBoss: scriptPanelTowerMgr.PanelMoveExit(false, gameObject, "HidePanels"); break;
+		case eMainMode.EventGiantBoss:
+			if (mode != eMainMode.BattleReady)
+				scriptPanelTowerMgr.PanelMoveExit(false, gameObject, "HidePanels");
+			break;
 		default: HidePanels(); break;
 		}
 
@@ -89,10 +94,11 @@ public class MainSceneMgr : MonoBehaviour
 	void OnClicked_MenuButton_EventGiantBoss() { ChangeMainMode(eMainMode.EventGiantBoss); }
 	void OnClicked_MenuButton_EventShop() { ChangeMainMode(eMainMode.EventShop); }
 	void OnClicked_MenuButton_EventNpcPresent() { ChangeMainMode(eMainMode.EventNpcPresent); }
-	// The previous panel again; the shop; the battle-ready step of the tower floor chosen.
+	// The previous panel again; the shop; the battle-ready step of the tower floor chosen (another
+	// floor chosen under it stays in the step, whose previous panel is still the tower).
 	void OnClicked_PrevPanel() { ChangeMainMode(prevMainSceneMode); }
 	void OnClicked_SubMenuButton_Shop() { ChangeMainMode(eMainMode.Shop); }
-	void OnClicked_SubMenuButton_BattleReady() { ChangeMainMode(eMainMode.BattleReady); }
+	void OnClicked_SubMenuButton_BattleReady() { if (mainSceneMode != eMainMode.BattleReady) ChangeMainMode(eMainMode.BattleReady); }
 
 	// The screen of the event chosen on the notice (P3GlobalDatas._EventType); both giant boss
 	// events are fought in the event tower.

@@ -15,7 +15,8 @@ public class PanelFriendMgr : MonoBehaviour
 
 	private eFriendListType _friendListType = eFriendListType.FriendList;
 
-	void Start()
+	// Each opening shows the tab's list again: the lists clear their rows when hidden.
+	void OnEnable()
 	{
 		OnClicked_Tab(_friendListType);
 	}
