@@ -72,12 +72,22 @@ public class StartTests : GameTest
 		Assert.Contains("GameServer: ReqDungeonFloorList tower 1 area 1", Log.ToString());
 		Assert.False(main.scriptPanelAlarmOptionMgr.gameObject.activeSelf);
 
-		// The battle-ready step of a chosen floor stands over the tower.
+		UnityHost.Send("MainSceneMgr", "OnClicked_PrevPanel", null);
+		UnityHost.Frames(20);
+		Assert.Equal(eMainMode.Option, main.mainSceneMode);
+		Assert.True(main.scriptPanelAlarmOptionMgr.gameObject.activeSelf);
+		Assert.False(main.scriptPanelTowerMgr.gameObject.activeSelf);
+
+		// The battle-ready step of a chosen floor stands over the tower; another floor chosen under
+		// it keeps the tower as the panel to go back to.
+		UnityHost.Send("MainSceneMgr", "OnClicked_PrevPanel", null);
+		UnityHost.Frames(40);
 		UnityHost.Send("FloorObj004_014/buttonEnter", "OnClick", null);
 		UnityHost.Frames(40);
 		Assert.Equal(eMainMode.BattleReady, main.mainSceneMode);
 		Assert.True(main.scriptPanelTowerMgr.gameObject.activeSelf);
-
+		UnityHost.Send("FloorObj002_012/buttonEnter", "OnClick", null);
+		Assert.Contains("OnClicked_Floor : 12", Log.ToString());
 		UnityHost.Send("MainSceneMgr", "OnClicked_PrevPanel", null);
 		UnityHost.Frames(20);
 		Assert.Equal(eMainMode.EventGiantBoss, main.mainSceneMode);
