@@ -100,6 +100,26 @@ public class FriendSkillCastleTests : GameTest
 		cull.scrollBar.value = 0f;
 		UnityHost.Frame();
 		Assert.Equal("1111000000", shown());
+
+		// A list filled again at the same scroll value is culled at once.
+		foreach (GameObject row in rows.Values)
+			row.SetActive(true);
+		cull.Init(view, grid, rows);
+		Assert.Equal("1111000000", shown());
+
+		// Cleared and disabled by its LateUpdate, it culls again once given its list.
+		cull.Clear();
+		UnityHost.Frame();
+		cull.Init(view, grid, rows);
+		cull.scrollBar.value = 1f;
+		UnityHost.Frame();
+		Assert.Equal("0000001111", shown());
+
+		// A scroll view with no scroll bar leaves its rows as they are.
+		view.verticalScrollBar = view.horizontalScrollBar = null;
+		cull.Init(view, grid, rows);
+		UnityHost.Frame();
+		Assert.Equal("0000001111", shown());
 	}
 
 	[Fact]

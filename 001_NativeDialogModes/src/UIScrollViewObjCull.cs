@@ -56,6 +56,11 @@ public class UIScrollViewObjCull : MonoBehaviour
 		else
 			scrollBar = null;
 
+		// A new list is culled at once, whatever the bar value last measured, and culling runs again
+		// after a LateUpdate that disabled the component.
+		_fUpdateScrollValue = -1;
+		enabled = true;
+
 		_listObjTransform.Clear();
 
 		GameObject eventObj;
@@ -73,7 +78,9 @@ public class UIScrollViewObjCull : MonoBehaviour
 		// 10 cells of 100 give a height of 1000, and the widget is raised by half a cell (50).
 		SetScrollViewRectBound((int)(grid.cellWidth), (int)(grid.cellHeight), _listObjTransform.Count);
 
-		UpdateScrollViewObjCull();
+		// Without a scroll bar no scrolling is measured, so the objects are left as they are.
+		if(scrollBar != null)
+			UpdateScrollViewObjCull();
 	}
 
 	public void SetScrollViewRectBound(int iWidth, int iHeight, int iObjCount)
@@ -88,7 +95,7 @@ public class UIScrollViewObjCull : MonoBehaviour
 	private void UpdateScrollViewObjCull()
 	{
 		// Skips the whole pass while the scroll bar value is unchanged. Visibility is only
-		// rechecked after scrolling.
+		// rechecked after scrolling or a new Init.
 		if(_fUpdateScrollValue.Equals(scrollBar.value))
 			return;
 		
