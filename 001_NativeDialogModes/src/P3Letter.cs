@@ -53,7 +53,7 @@ public class P3Letter
         strSendUserName = GetPostNSLNick(post);
         strMessage = GetPostNSLMessage(post);
 
-        letterAttachType = post.add_type;
+        letterAttachType = (eLetterAttachType)post.add_type;
 		iLetterAttachType2 = post.add_code;
 		iLetterAttachValue = post.add_count;
 

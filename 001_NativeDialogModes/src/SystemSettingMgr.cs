@@ -88,6 +88,8 @@ public static class SystemSettingMgr
     	}
     	set
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _bScreenSave != value )
 			{
 				_bScreenSave = value;
@@ -106,6 +108,8 @@ public static class SystemSettingMgr
     	}
     	set
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _bFPSDown != value )
 			{
 				_bFPSDown = value;
@@ -125,6 +129,8 @@ public static class SystemSettingMgr
     	}
     	set
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _bScreenEffectOff != value )
 			{
 				_bScreenEffectOff = value;
@@ -145,6 +151,8 @@ public static class SystemSettingMgr
     	}
     	set
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _bAutoPuzzle != value )
 			{
 				_bAutoPuzzle = value;
@@ -162,6 +170,8 @@ public static class SystemSettingMgr
     	}
     	set
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _bAutoQAPuzzle != value )
 			{
 				_bAutoQAPuzzle = value;
@@ -182,6 +192,8 @@ public static class SystemSettingMgr
     	}
     	set
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _bAutoSkill != value )
 			{
 				_bAutoSkill= value;
@@ -202,6 +214,8 @@ public static class SystemSettingMgr
     	}
     	set
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _bTurboMode != value )
 			{
 				_bTurboMode= value;
@@ -222,6 +236,8 @@ public static class SystemSettingMgr
 		}
 		set
 		{
+			if( _bLoaded == false )
+				Load();
 			if( _bBattleDecoHide != value )
 			{
 				_bBattleDecoHide = value;
@@ -240,6 +256,8 @@ public static class SystemSettingMgr
 		}
 		set
 		{
+			if( _bLoaded == false )
+				Load();
 			if( _ChatOption != value )
 			{
 				_ChatOption = value;
@@ -320,6 +338,8 @@ public static class SystemSettingMgr
     	}
     	set
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _iAlarm != value )
 			{
 				_iAlarm = value;
@@ -445,6 +465,8 @@ public static class SystemSettingMgr
     	}
     	set 
     	{
+			if( _bLoaded == false )
+				Load();
 			if( _language != value )
 			{
 				_language = value;
@@ -627,7 +649,7 @@ public static class SystemSettingMgr
 	
 	public static void UpdateScreenSleep()
 	{
-		Screen.sleepTimeout = SleepTimeout.NeverSleep;
+		Screen.sleepTimeout = bScreenSave ? SleepTimeout.NeverSleep : SleepTimeout.SystemSetting;
 	}
 	
 	public static void UpdateFPS()

@@ -100,7 +100,9 @@ public class UIEventBannerInfo : MonoBehaviour
                 wwwTexture = new WWW(title_image);
                 yield return wwwTexture;
                 textureNotice.mainTexture = wwwTexture.texture;
-                textureNotice.mainTexture.name = strImageName;
+                // A failed download keeps the error texture's own name, so a later load tries again.
+                if (wwwTexture.error == null)
+                    textureNotice.mainTexture.name = strImageName;
             }
         }
     }

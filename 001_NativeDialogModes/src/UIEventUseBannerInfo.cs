@@ -135,7 +135,9 @@ public class UIEventUseBannerInfo : MonoBehaviour
                 wwwTexture = new WWW(title_image);
                 yield return wwwTexture;
                 textureNotice.mainTexture = wwwTexture.texture;
-                textureNotice.mainTexture.name = strImageName;
+                // A failed download keeps the error texture's own name, so a later load tries again.
+                if (wwwTexture.error == null)
+                    textureNotice.mainTexture.name = strImageName;
                 // Every loaded banner is forced to 600x150, whatever the downloaded size.
                 textureNotice.width = 600;
                 textureNotice.height = 150;

@@ -499,6 +499,7 @@ public class UIShopItemListObjMgr : MonoBehaviour
                 yield return wwwTexture;
                 texturePT.mainTexture = wwwTexture.texture;
                 texturePT.mainTexture.name = strImageName;
+                wwwTexture.Dispose();
             }
         }
     }

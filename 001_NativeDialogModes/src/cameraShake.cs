@@ -33,6 +33,9 @@ public class cameraShake : MonoBehaviour {
 			
 			// Decay is per frame, not per second. 0.13 lasts 7 frames and 0.07 lasts 4.
 			shake_intensity -= shake_decay;
+			// The shake's last frame puts the saved rotation back.
+			if (shake_intensity <= 0)
+				transform.rotation = originRotation;
 		}
 		else
 		{
