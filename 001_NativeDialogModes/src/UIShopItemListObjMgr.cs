@@ -498,7 +498,9 @@ public class UIShopItemListObjMgr : MonoBehaviour
                 wwwTexture = new WWW(strPT);
                 yield return wwwTexture;
                 texturePT.mainTexture = wwwTexture.texture;
-                texturePT.mainTexture.name = strImageName;
+                // A failed download keeps the error texture's own name, so a later enable tries again.
+                if (wwwTexture.error == null)
+                    texturePT.mainTexture.name = strImageName;
                 wwwTexture.Dispose();
             }
         }
