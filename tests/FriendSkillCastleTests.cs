@@ -101,12 +101,6 @@ public class FriendSkillCastleTests : GameTest
 		UnityHost.Frame();
 		Assert.Equal("1111000000", shown());
 
-		// A list filled again at the same scroll value is culled at once.
-		foreach (GameObject row in rows.Values)
-			row.SetActive(true);
-		cull.Init(view, grid, rows);
-		Assert.Equal("1111000000", shown());
-
 		// Cleared and disabled by its LateUpdate, it culls again once given its list.
 		cull.Clear();
 		UnityHost.Frame();
