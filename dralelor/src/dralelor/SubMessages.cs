@@ -3,8 +3,8 @@ using ProtoBuf;
 
 namespace dralelor
 {
-    // No slice names the fields of the classes below that declare no members, so they keep all they
-    // receive as extension data and write it back unchanged.
+    // The classes below that declare no members keep all they receive as extension data and write
+    // it back unchanged.
     [ProtoContract()]
     public partial class BattleStatus : global::ProtoBuf.IExtensible
     {
@@ -53,7 +53,6 @@ namespace dralelor
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    // The project's own fields: the first commit names none.
     [ProtoContract()]
     public partial class Hero : global::ProtoBuf.IExtensible
     {
@@ -121,7 +120,6 @@ namespace dralelor
           { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    // The project's own fields: the first commit names none.
     [ProtoContract()]
     public partial class Item : global::ProtoBuf.IExtensible
     {

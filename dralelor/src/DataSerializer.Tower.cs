@@ -3,7 +3,7 @@ using System;
 using ProtoBuf;
 
 // The Write/Read pairs of the tower screen's messages (floor lists, the floor-open notice, the
-// reward and simulation requests and the reward replies), which the model lacked. Tower types
+// reward and simulation requests and the reward replies). Tower types
 // take the wire numbers 0 to 13 and weeks 0 to 8, as in the model's other tower messages.
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 	private static void WriteTowerField(int field, int value, ProtoWriter dest) {

@@ -1,8 +1,7 @@
 using ProtoBuf;
 
-// The shop purchase, the event giant boss summon and the event NPC's trade, which the model lacked,
-// and the event NPC's trade offers (EventDungeonNpcInfo) with the reward kinds (ePostAddType) the
-// event shop names.
+// The shop purchase, the event giant boss summon and the event NPC's trade, and the event NPC's
+// trade offers (EventDungeonNpcInfo) with the reward kinds (ePostAddType) the event shop names.
 namespace dralelor
 {
     [ProtoContract()]

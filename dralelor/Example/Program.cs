@@ -10,7 +10,7 @@ static class Program
 	{
 		if (args.Length != 1)
 		{
-			Console.Error.WriteLine("usage: dotnet run --project 003_dralelor/Example -- <MessageType> < message.json");
+			Console.Error.WriteLine("usage: dotnet run --project dralelor/Example -- <MessageType> < message.json");
 			return 2;
 		}
 		Type type = typeof(DataSerializer).Assembly.GetType("dralelor." + args[0]);

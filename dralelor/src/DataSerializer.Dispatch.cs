@@ -6,7 +6,7 @@ using dralelor;
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 {
     // One key per model type, in the model's order: full names compared case-insensitively, each
-    // X.ResultCode right after X; the contracts that the game's jobs added come after them. Keys never
+    // X.ResultCode right after X; the purchase, event and tower contracts come after them. Keys never
     // reach the wire; Serialize and Deserialize switch on them.
     private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>
     {

@@ -3,8 +3,7 @@ using System;
 using ProtoBuf;
 
 // The Write/Read pairs of the shop purchase request, of the event giant boss summon request and
-// reply and of the event NPC's trade request and reply, which the model lacked, and of the Hero and
-// Item sub-messages with the fields the project gives them.
+// reply and of the event NPC's trade request and reply, and of the Hero and Item sub-messages.
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 	private static void WriteVariant(int field, long value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(field, global::ProtoBuf.WireType.Variant, dest);

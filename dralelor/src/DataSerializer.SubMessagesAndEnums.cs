@@ -2,7 +2,7 @@ using System;
 
 using ProtoBuf;
 
-// The Write/Read pairs that no slice had: the sub-messages whose fields nothing names (they keep
+// The Write/Read pairs of the sub-messages whose fields nothing names (they keep
 // what they receive as extension data), and the enums read and written only inline elsewhere, each
 // accepting the same wire numbers as that inline code.
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {

@@ -2,8 +2,8 @@ using System;
 
 using ProtoBuf;
 
-// The Write/Read pairs of the in-app purchase requests (key, purchase with its receipt, consume),
-// which the model lacked. provider_type accepts the wire numbers 1 to 11, as in ResShopInappBuyKey.
+// The Write/Read pairs of the in-app purchase requests (key, purchase with its receipt, consume).
+// provider_type accepts the wire numbers 1 to 11, as in ResShopInappBuyKey.
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 	private static void WriteProviderType(int field, global::dralelor.eProviderType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(field, global::ProtoBuf.WireType.Variant, dest);

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ProtoBuf;
 
-// The tower screen's messages, which the model lacked: the floor list of a tower (an area of the
+// The tower screen's messages: the floor list of a tower (an area of the
 // story tower, or the week's floors of a side tower) with each floor's progress, the floor-open
 // notice, the floor-mission, achievement and quest rewards, and the battle simulation request.
 namespace dralelor

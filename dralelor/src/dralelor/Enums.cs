@@ -138,7 +138,7 @@ namespace dralelor
     [global::ProtoBuf.ProtoContract()]
     public enum eTowerWeek
     {
-        // Two slices name these numbers differently; each number carries both names
+        // Each of these numbers goes by two names, and both stand
         [global::ProtoBuf.ProtoEnum(Name=@"SUN")]
         SUN = 0,
         [global::ProtoBuf.ProtoEnum(Name=@"TowerWeek1")]
