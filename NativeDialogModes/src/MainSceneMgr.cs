@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// The main scene: the menu buttons change its panel (eMainMode), remembering the previous one.
-/// Each mode shows its own panel, where the project has one, and the panel before leaves. The
+/// Each mode shows its own panel, where it has one, and the panel before leaves. The
 /// daily notice's web view and the castle icon's timer start with the scene.
 /// </summary>
 public class MainSceneMgr : MonoBehaviour
@@ -32,7 +32,7 @@ public class MainSceneMgr : MonoBehaviour
 		scriptUICastleIconMgr.CastleTimerStart();
 	}
 
-	// The mode's panel; null for the main screen and the modes whose panels are not in the project.
+	// The mode's panel; null for the main screen and the modes without a panel.
 	// The battle-ready step stands over the tower, which stays shown under it.
 	GameObject Panel(eMainMode mode)
 	{

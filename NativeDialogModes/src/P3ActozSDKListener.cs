@@ -1,6 +1,6 @@
 /// <summary>
-/// The game's SDK listener under the kit's older name: P3FenvirioSDKiOSListener, registered with
-/// the kit's iOS manager as its ActozSDKiOSInterface.
+/// The game's SDK listener, P3FenvirioSDKiOSListener, as the ActozSDKiOSInterface that the kit's
+/// iOS event listener is given.
 /// </summary>
 public class P3ActozSDKListener : P3FenvirioSDKiOSListener, ActozSDKiOSInterface
 {
