@@ -12,24 +12,24 @@ static class Program
 {
 	static int Main(string[] args)
 	{
-		int count = Array.FindIndex(args, a => a.StartsWith("--"));
-		if (count < 0)
-			count = args.Length;
-		if (count == 0)
+		int scriptCount = Array.FindIndex(args, a => a.StartsWith("--"));
+		if (scriptCount < 0)
+			scriptCount = args.Length;
+		if (scriptCount == 0)
 		{
 			Console.Error.WriteLine("usage: Example <ScriptClass>... [--platform Android|IPhonePlayer|...] [--items N]");
 			return 2;
 		}
 		int items = 1;
-		for (int i = count; i + 1 < args.Length; i += 2)
+		for (int i = scriptCount; i + 1 < args.Length; i += 2)
 		{
 			if (args[i] == "--platform")
 				Application.platform = (RuntimePlatform)Enum.Parse(typeof(RuntimePlatform), args[i + 1]);
 			else if (args[i] == "--items")
 				items = int.Parse(args[i + 1]);
 		}
-		Type[] scripts = new Type[count];
-		for (int i = 0; i < count; ++i)
+		Type[] scripts = new Type[scriptCount];
+		for (int i = 0; i < scriptCount; ++i)
 		{
 			scripts[i] = UnityHost.FindScript(typeof(SplashSceneMgr).Assembly, args[i]);
 			if (scripts[i] == null)

@@ -32,8 +32,8 @@ public class HPUIMan : MonoBehaviour
 	member_exp GetExp()
 	{
 		StageLogic logic = transform.root.GetComponentInChildren<StageLogic>();
-		P3Character c = P3GameMgr.Instance.GetMemberCharacter(System.Array.IndexOf(logic.GageBarObjs, gameObject) + 1);
-		return logic.GetHeroExp(c.iSN);
+		P3Character character = P3GameMgr.Instance.GetMemberCharacter(System.Array.IndexOf(logic.GageBarObjs, gameObject) + 1);
+		return logic.GetHeroExp(character.iSN);
 	}
 
 	void SetPer(float fPer)
@@ -60,9 +60,9 @@ public class HPUIMan : MonoBehaviour
 	{
 		if (_fAniStart < 0f)
 			return;
-		float f = Mathf.Clamp01((Time.time - _fAniStart) / fExpAniTime);
-		SetPer(_exp.current_exp - _exp.gain_exp * (1f - f));
-		if (f < 1f)
+		float fProgress = Mathf.Clamp01((Time.time - _fAniStart) / fExpAniTime);
+		SetPer(_exp.current_exp - _exp.gain_exp * (1f - fProgress));
+		if (fProgress < 1f)
 			return;
 		_fAniStart = -1f;
 		if (_exp.is_level_up)
