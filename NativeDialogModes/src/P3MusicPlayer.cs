@@ -69,7 +69,7 @@ public class P3MusicPlayer : MonoBehaviour {
         // short; a looping clip blocks it until Stop.
         if (_nextAudioClip != null && !audio.isPlaying)
         {
-            audio.clip = (AudioClip)_nextAudioClip;
+            audio.clip = _nextAudioClip;
             audio.loop = true;
             audio.Play();
 
@@ -238,7 +238,7 @@ public class P3MusicPlayer : MonoBehaviour {
         {
             m_SharedAudioClip[(int)musicType] = P3BundleMgr.Instance.m_BGMBundle.Load(musicFileNames[(int)musicType], typeof(AudioClip)) as AudioClip;
             
-            _nextAudioClip = (AudioClip)m_SharedAudioClip[(int)musicType];
+            _nextAudioClip = m_SharedAudioClip[(int)musicType];
         }
         else
         {
