@@ -108,11 +108,11 @@ public class P3FenvirioSDKiOSListener:MonoBehaviour,FenvirioSDKiOSInterface {
 			P3GlobalDatas.scriptLoginSceneMgr.bFenvirioLoginRunning = false;
 		}
 
-		int resultJson = 0;
+		int iResultCode = 0;
 
-		if (int.TryParse (result, out resultJson))
+		if (int.TryParse (result, out iResultCode))
 		{
-			switch( resultJson )
+			switch( iResultCode )
 			{
 			// Only codes 0 and 1 reach the login scene; 2 to 4, other numbers and non-numeric text
 			// are ignored.
@@ -120,7 +120,7 @@ public class P3FenvirioSDKiOSListener:MonoBehaviour,FenvirioSDKiOSInterface {
 			case 1:
 				if(P3GlobalDatas.scriptLoginSceneMgr != null)
 				{
-					P3GlobalDatas.scriptLoginSceneMgr.onFenvirioFailure(resultJson);
+					P3GlobalDatas.scriptLoginSceneMgr.onFenvirioFailure(iResultCode);
 				}
 				break;
 			case 2:
@@ -171,13 +171,13 @@ public class P3FenvirioSDKiOSListener:MonoBehaviour,FenvirioSDKiOSInterface {
 		Debug.Log("P3FenvirioSDKiOSListener : onBannerClick");
 		Debug.Log("json : " + json);
 
-		int resultJson = 0;
+		int iPromotionCode = 0;
 
 		// Codes 1 to 6 map to menu handlers invoked by name. DontRequireReceiver makes a missing
 		// handler a silent no-op. Code 2 goes to the top info manager, not the main scene.
-		if (int.TryParse (json, out resultJson))
+		if (int.TryParse (json, out iPromotionCode))
 		{
-			switch( resultJson )
+			switch( iPromotionCode )
 			{
 				case 1:
 					if(P3GlobalDatas.scriptMainSceneMgr != null)
@@ -216,7 +216,7 @@ public class P3FenvirioSDKiOSListener:MonoBehaviour,FenvirioSDKiOSInterface {
 					}
 					break;
 				default:
-					Debug.LogError("@@@ onMoveInGame. iPromotionCode : " + resultJson );
+					Debug.LogError("@@@ onMoveInGame. iPromotionCode : " + iPromotionCode );
 				break;
 			}
 		}
@@ -301,9 +301,9 @@ public class P3FenvirioSDKiOSListener:MonoBehaviour,FenvirioSDKiOSInterface {
 		// Expects at least two comma-separated fields, e.g. "YES,NO" gives isGuest true and
 		// isFenvirio false. With no comma, indexing [1] throws. The match is exact and
 		// case-sensitive, so "yes" counts as false.
-		string[] a_kJson = result.Split(',');
+		string[] tokens = result.Split(',');
 
-		if(a_kJson[0].ToString() == "YES")
+		if(tokens[0].ToString() == "YES")
 		{
 			Fenvirio.FenvirioSDK.Auth.isGuest = true;
 		}
@@ -312,7 +312,7 @@ public class P3FenvirioSDKiOSListener:MonoBehaviour,FenvirioSDKiOSInterface {
 			Fenvirio.FenvirioSDK.Auth.isGuest = false;
 		}
 
-		if(a_kJson[1].ToString() == "YES")
+		if(tokens[1].ToString() == "YES")
 		{
 			Fenvirio.FenvirioSDK.Auth.isFenvirio = true;
 		}
@@ -419,17 +419,17 @@ public class FenvirioAndroidAuthListener : MonoBehaviour {
 			P3GlobalDatas.scriptLoginSceneMgr.bFenvirioLoginRunning = false;
 		}
 
-		int resultJson = 0;
+		int iResultCode = 0;
 
-		if (int.TryParse (resultCode, out resultJson))
+		if (int.TryParse (resultCode, out iResultCode))
 		{
-			switch( resultJson )
+			switch( iResultCode )
 			{
 			// Unlike iOS, only code 1 is forwarded here; 0 is ignored.
 			case 1:
 				if(P3GlobalDatas.scriptLoginSceneMgr != null)
 				{
-					P3GlobalDatas.scriptLoginSceneMgr.onFenvirioFailure(resultJson);
+					P3GlobalDatas.scriptLoginSceneMgr.onFenvirioFailure(iResultCode);
 				}
 				break;
 			case 2:
@@ -478,8 +478,8 @@ public class FenvirioAndroidAuthListener : MonoBehaviour {
 
 		// Expects two fields such as "true,false". The match is exact lowercase "true", not iOS's
 		// "YES". A string without a comma throws at index [1].
-		string[] a_kJson = splitBoolean.Split(',');
-		if(a_kJson[0].Equals("true"))
+		string[] tokens = splitBoolean.Split(',');
+		if(tokens[0].Equals("true"))
 		{
 			isGuest = true;
 		}
@@ -488,7 +488,7 @@ public class FenvirioAndroidAuthListener : MonoBehaviour {
 			isGuest = false;
 		}
 		
-		if(a_kJson[1].Equals("true"))
+		if(tokens[1].Equals("true"))
 		{
 			isFenvirio = true;
 		}
