@@ -88,27 +88,27 @@ public class P3Letter
 		if (a == null || b == null)
 			return 0;
 		
-		Int64 aIndex = 0;
-		Int64 bIndex = 0;
+		Int64 aSN = 0;
+		Int64 bSN = 0;
 		// Always true, so the else branch below never runs.
-		bool bAscending = true;
+		bool bDescending = true;
 		
-		aIndex = a.iLetterSN;
-		bIndex = b.iLetterSN;
-		if (aIndex == bIndex)
+		aSN = a.iLetterSN;
+		bSN = b.iLetterSN;
+		if (aSN == bSN)
 			return 0;
-		if (bAscending)
+		if (bDescending)
 		{
 			// Returning 1 when a is smaller puts it after b, giving newest-first order. For
 			// example, serials 5 and 9 sort as 9, 5.
-			if (aIndex < bIndex)
+			if (aSN < bSN)
 				return 1;
 			else
 				return -1;
 		}
 		else
 		{
-			if (aIndex > bIndex)
+			if (aSN > bSN)
 				return 1;
 			else
 				return -1;
@@ -157,9 +157,9 @@ public class P3Letter
             case ePostAddType.ePost_Character:
                 // Looks the hero up in the character table. If the row is missing, the generic
                 // hero word is shown instead of failing.
-                P3TICharacter charTicket = (P3TICharacter)P3TableMgr.Instance.GetData(eTableType.Character, post.add_code);
-                if (charTicket != null)
-                    itemNSL = charTicket.NSL_name();
+                P3TICharacter tiCharacter = (P3TICharacter)P3TableMgr.Instance.GetData(eTableType.Character, post.add_code);
+                if (tiCharacter != null)
+                    itemNSL = tiCharacter.NSL_name();
                 else
                     itemNSL = Util.NSL("영웅");
                 break;

@@ -62,9 +62,9 @@ public class P3LetterBoxMgr
 				continue;
 			}
 
-			P3Letter obj = new P3Letter();
-			obj.SetInfo(sPost);
-			AddLetter(obj);
+			P3Letter letter = new P3Letter();
+			letter.SetInfo(sPost);
+			AddLetter(letter);
 
 		}
 
