@@ -214,10 +214,10 @@ public class UIShopItemListObjMgr : MonoBehaviour
     }
 
 	/// <summary>
-	/// The parameter hides the _iCount field, so the tween delay uses the argument, not the stored
-	/// index. An empty slot still plays the entry tween so it staggers in step with its neighbours.
+	/// The tween delay uses the given index, not the stored one. An empty slot still plays the
+	/// entry tween so it staggers in step with its neighbours.
 	/// </summary>
-	public void HideContents(int _iCount)
+	public void HideContents(int iCount)
 	{
 		spriteBG.spriteName = "BG_ShopCard01";
 		labelName.text = string.Empty;
@@ -238,7 +238,7 @@ public class UIShopItemListObjMgr : MonoBehaviour
 		gameObject.transform.localScale = new Vector3(0, 1, 1);
 		var comp = TweenScale.Begin(gameObject, 0.25f, Vector3.one);
 		comp.method = UITweener.Method.BounceIn;
-		comp.delay = 0.05f * _iCount;
+		comp.delay = 0.05f * iCount;
 	}
 
     /// <summary>
@@ -522,9 +522,9 @@ public class UIShopItemListObjMgr : MonoBehaviour
 
         goButton.SetActive(true);
 
-        // Product types 12 and 19 get pooled hero and item icons. Every other type uses a sprite
+        // Hero and Item products get pooled hero and item icons. Every other type uses a sprite
         // from GetShopProductItemIconName.
-        if (_tiShop.product_type == 12)
+        if (_tiShop.product_type == (int)eShopProductType.Hero)
         {
             if (goIconRoot.activeSelf)
             {
@@ -551,7 +551,7 @@ public class UIShopItemListObjMgr : MonoBehaviour
             character.SetNewInfo(_tiShop.item_index);
             scriptHeroIconMgr.Init(character, false, null, null, false, false, true);
         }
-        else if(_tiShop.product_type == 19)
+        else if(_tiShop.product_type == (int)eShopProductType.Item)
         {
             if (goIconRoot.activeSelf)
             {
