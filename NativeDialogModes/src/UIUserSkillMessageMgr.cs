@@ -88,7 +88,7 @@ public class UIUserSkillMessageMgr : MonoBehaviour
 		
 		labelTitle.text = string.Format("{0} : {1}/{2}", Util.NSL("유저 스킬 강화", string.Empty), iUserSkillLevel, tiUserSkill.max_lv);
 		
-		bool isMaxLevel = false;
+		bool cannotLevelUp = false;
 		bool isConfirmMode = false;
 		// Checks run in priority order: max level, then a locked floor, then no points left; only
 		// the first match sets the message.
@@ -96,30 +96,29 @@ public class UIUserSkillMessageMgr : MonoBehaviour
 		{
 			labelMessage.text = string.Format("[c][ff0000]{0}[-][/c]", Util.NSL("유저 스킬이 최대 레벨입니다.", string.Empty));
 			
-			isMaxLevel = true;
+			cannotLevelUp = true;
 			isConfirmMode = false;
 		}
 		else if (P3GameMgr.Instance.userSkillMgr.IsOpenFloor((eUserSkillGroupType)tiUserSkill.tab, tiUserSkill.floor) == false)
 		{
 			labelMessage.text = string.Format("[c][ff0000]{0}[-][/c]", Util.NSL("상위 단계의 유저 스킬 포인트가 부족합니다.", string.Empty));
 			
-			// isMaxLevel here means "cannot level up", so a locked floor or a lack of points also
-			// shows only the Ok button.
-			isMaxLevel = true;
+			// A locked floor or a lack of points also shows only the Ok button.
+			cannotLevelUp = true;
 			isConfirmMode = true;
 		}
 		else if (P3GameMgr.Instance.userSkillMgr.iLeftUserSkillPoint <= 0)
 		{
 			labelMessage.text = string.Format("[c][ff0000]{0}[-][/c]", Util.NSL("유저 스킬 포인트가 부족합니다.", string.Empty));
 			
-			isMaxLevel = true;
+			cannotLevelUp = true;
 			isConfirmMode = true;
 		}
 		else
 		{
 			labelMessage.text = Util.NSL("강화하시겠습니까?", string.Empty);
 			
-			isMaxLevel = false;
+			cannotLevelUp = false;
 			isConfirmMode = true;
 		}
 		
@@ -128,7 +127,7 @@ public class UIUserSkillMessageMgr : MonoBehaviour
 		
 		
 		
-		if (isMaxLevel == true)
+		if (cannotLevelUp == true)
 		{
 			if (btnModeBuy_Ok.gameObject.activeSelf == true)
 				btnModeBuy_Ok.gameObject.SetActive(false);
