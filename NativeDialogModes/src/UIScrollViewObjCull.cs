@@ -63,12 +63,9 @@ public class UIScrollViewObjCull : MonoBehaviour
 
 		_listObjTransform.Clear();
 
-		GameObject eventObj;
-
 		foreach( KeyValuePair<long, GameObject> pair in dic )
 		{
-			eventObj = pair.Value;
-			_listObjTransform.Add(eventObj.transform);
+			_listObjTransform.Add(pair.Value.transform);
 		}
 
 		//오름차순 정렬 보장!
