@@ -7,9 +7,9 @@ public sealed partial class DataSerializer : TypeModel {
         if (type != typeof(global::dralelor.ResLoginEventList)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResLoginEventList), type);
         }
-        global::dralelor.ResLoginEventList.ResultCode oneofResult_ = instance.result;
+        global::dralelor.ResLoginEventList.ResultCode result = instance.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (oneofResult_) {
+        switch (result) {
             case global::dralelor.ResLoginEventList.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -23,7 +23,7 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, oneofResult_);
+                ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         List<global::dralelor.LoginEventInfo> __items__ = instance.list;
@@ -61,7 +61,7 @@ public sealed partial class DataSerializer : TypeModel {
     private static global::dralelor.ResLoginEventList Read(global::dralelor.ResLoginEventList instance, ProtoReader source) {
         // The result is assigned only when field 1 is present. If it is absent, the instance keeps
         // whatever result it already had.
-        global::dralelor.ResLoginEventList.ResultCode oneofResult_ = default;
+        global::dralelor.ResLoginEventList.ResultCode result = default;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
             switch (fieldNumber) {
@@ -90,16 +90,16 @@ public sealed partial class DataSerializer : TypeModel {
                         int enumVal_ = source.ReadInt32();
                         switch (enumVal_) {
                             case 0:
-                                oneofResult_ = global::dralelor.ResLoginEventList.ResultCode.Ok;
+                                result = global::dralelor.ResLoginEventList.ResultCode.Ok;
                                 break;
                             case 1:
-                                oneofResult_ = global::dralelor.ResLoginEventList.ResultCode.Error;
+                                result = global::dralelor.ResLoginEventList.ResultCode.Error;
                                 break;
                             case 2:
-                                oneofResult_ = global::dralelor.ResLoginEventList.ResultCode.OpenOut;
+                                result = global::dralelor.ResLoginEventList.ResultCode.OpenOut;
                                 break;
                             case 3:
-                                oneofResult_ = global::dralelor.ResLoginEventList.ResultCode.NotSession;
+                                result = global::dralelor.ResLoginEventList.ResultCode.NotSession;
                                 break;
                             default:
                                 // A result code outside 0 to 3 throws here, so a reply carrying a
@@ -108,7 +108,7 @@ public sealed partial class DataSerializer : TypeModel {
                                 source.ThrowEnumException(typeof(global::dralelor.ResLoginEventList.ResultCode), enumVal_);
                                 break;
                         }
-                        instance.result = oneofResult_;
+                        instance.result = result;
                         continue;
                     }
                 case 2: {
@@ -186,11 +186,11 @@ public sealed partial class DataSerializer : TypeModel {
     /// Writes only the field 1 header and the code; the caller writes the rest of the message. A
     /// value not named below throws instead of writing an unmapped number.
     /// </summary>
-    private static void Write(global::dralelor.ResLoginEventList.ResultCode NullName, ProtoWriter dest) {
+    private static void Write(global::dralelor.ResLoginEventList.ResultCode value, ProtoWriter dest) {
         // The header byte for field 1 as a varint is (1 << 3) | 0 = 8. For example, Error is
         // written as the bytes 08 01.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (NullName) {
+        switch (value) {
             case global::dralelor.ResLoginEventList.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -204,7 +204,7 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)3, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, NullName);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -212,27 +212,27 @@ public sealed partial class DataSerializer : TypeModel {
     /// The caller must already have read the field header; this reads only the varint value. The
     /// parameter is unused and only selects this overload.
     /// </summary>
-    private static global::dralelor.ResLoginEventList.ResultCode Read(global::dralelor.ResLoginEventList.ResultCode NullName, ProtoReader source) {
-        global::dralelor.ResLoginEventList.ResultCode NullName_ = default;
+    private static global::dralelor.ResLoginEventList.ResultCode Read(global::dralelor.ResLoginEventList.ResultCode value, ProtoReader source) {
+        global::dralelor.ResLoginEventList.ResultCode result = default;
         int enumVal_ = source.ReadInt32();
         switch (enumVal_) {
             case 0:
-                NullName_ = global::dralelor.ResLoginEventList.ResultCode.Ok;
+                result = global::dralelor.ResLoginEventList.ResultCode.Ok;
                 break;
             case 1:
-                NullName_ = global::dralelor.ResLoginEventList.ResultCode.Error;
+                result = global::dralelor.ResLoginEventList.ResultCode.Error;
                 break;
             case 2:
-                NullName_ = global::dralelor.ResLoginEventList.ResultCode.OpenOut;
+                result = global::dralelor.ResLoginEventList.ResultCode.OpenOut;
                 break;
             case 3:
-                NullName_ = global::dralelor.ResLoginEventList.ResultCode.NotSession;
+                result = global::dralelor.ResLoginEventList.ResultCode.NotSession;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResLoginEventList.ResultCode), enumVal_);
                 break;
         }
-        return NullName_;
+        return result;
     }
     private static void Write(global::dralelor.ResMissionComplete instance, ProtoWriter dest) {
         // The exact-type check rejects subclasses. Only the fields declared here are written, so
@@ -241,11 +241,11 @@ public sealed partial class DataSerializer : TypeModel {
         if (type != typeof(global::dralelor.ResMissionComplete)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResMissionComplete), type);
         }
-        global::dralelor.ResMissionComplete.ResultCode oneofResult_ = instance.result;
+        global::dralelor.ResMissionComplete.ResultCode result = instance.result;
         // Fields are written unconditionally, even when zero. For example, floor = 0 still costs
         // two bytes, 10 00 (header 2 << 3 = 16, then the value 0).
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (oneofResult_) {
+        switch (result) {
             case global::dralelor.ResMissionComplete.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -256,7 +256,7 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, oneofResult_);
+                ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         int val_floor = instance.floor;
@@ -276,7 +276,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// current values untouched.
     /// </summary>
     private static global::dralelor.ResMissionComplete Read(global::dralelor.ResMissionComplete instance, ProtoReader source) {
-        global::dralelor.ResMissionComplete.ResultCode oneofResult_ = default;
+        global::dralelor.ResMissionComplete.ResultCode result = default;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
             switch (fieldNumber) {
@@ -299,19 +299,19 @@ public sealed partial class DataSerializer : TypeModel {
                         int enumVal_ = source.ReadInt32();
                         switch (enumVal_) {
                             case 0:
-                                oneofResult_ = global::dralelor.ResMissionComplete.ResultCode.Ok;
+                                result = global::dralelor.ResMissionComplete.ResultCode.Ok;
                                 break;
                             case 1:
-                                oneofResult_ = global::dralelor.ResMissionComplete.ResultCode.NoReceipe;
+                                result = global::dralelor.ResMissionComplete.ResultCode.NoReceipe;
                                 break;
                             case 2:
-                                oneofResult_ = global::dralelor.ResMissionComplete.ResultCode.OtherError;
+                                result = global::dralelor.ResMissionComplete.ResultCode.OtherError;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::dralelor.ResMissionComplete.ResultCode), enumVal_);
                                 break;
                         }
-                        instance.result = oneofResult_;
+                        instance.result = result;
                         continue;
                     }
                 case 2: {
@@ -346,9 +346,9 @@ public sealed partial class DataSerializer : TypeModel {
     /// Standalone writer for the mission result. The mapping must stay identical to the one inside
     /// the message Write and Read, or round trips would change the code.
     /// </summary>
-    private static void Write(global::dralelor.ResMissionComplete.ResultCode NullName, ProtoWriter dest) {
+    private static void Write(global::dralelor.ResMissionComplete.ResultCode value, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (NullName) {
+        switch (value) {
             case global::dralelor.ResMissionComplete.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -359,28 +359,28 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, NullName);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
-    private static global::dralelor.ResMissionComplete.ResultCode Read(global::dralelor.ResMissionComplete.ResultCode NullName, ProtoReader source) {
-        global::dralelor.ResMissionComplete.ResultCode NullName_ = default;
+    private static global::dralelor.ResMissionComplete.ResultCode Read(global::dralelor.ResMissionComplete.ResultCode value, ProtoReader source) {
+        global::dralelor.ResMissionComplete.ResultCode result = default;
         int enumVal_ = source.ReadInt32();
         switch (enumVal_) {
             case 0:
-                NullName_ = global::dralelor.ResMissionComplete.ResultCode.Ok;
+                result = global::dralelor.ResMissionComplete.ResultCode.Ok;
                 break;
             case 1:
-                NullName_ = global::dralelor.ResMissionComplete.ResultCode.NoReceipe;
+                result = global::dralelor.ResMissionComplete.ResultCode.NoReceipe;
                 break;
             case 2:
-                NullName_ = global::dralelor.ResMissionComplete.ResultCode.OtherError;
+                result = global::dralelor.ResMissionComplete.ResultCode.OtherError;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResMissionComplete.ResultCode), enumVal_);
                 break;
         }
-        return NullName_;
+        return result;
     }
     /// <summary>
     /// ResMyAge carries only the result code plus any extension data.
@@ -390,9 +390,9 @@ public sealed partial class DataSerializer : TypeModel {
         if (type != typeof(global::dralelor.ResMyAge)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResMyAge), type);
         }
-        global::dralelor.ResMyAge.ResultCode oneofResult_ = instance.result;
+        global::dralelor.ResMyAge.ResultCode result = instance.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (oneofResult_) {
+        switch (result) {
             case global::dralelor.ResMyAge.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -409,7 +409,7 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, oneofResult_);
+                ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -418,7 +418,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// Only field 1 is known here. Every other field number is kept as extension data.
     /// </summary>
     private static global::dralelor.ResMyAge Read(global::dralelor.ResMyAge instance, ProtoReader source) {
-        global::dralelor.ResMyAge.ResultCode oneofResult_ = default;
+        global::dralelor.ResMyAge.ResultCode result = default;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
             switch (fieldNumber) {
@@ -441,25 +441,25 @@ public sealed partial class DataSerializer : TypeModel {
                         // than the other replies.
                         switch (enumVal_) {
                             case 0:
-                                oneofResult_ = global::dralelor.ResMyAge.ResultCode.Ok;
+                                result = global::dralelor.ResMyAge.ResultCode.Ok;
                                 break;
                             case 1:
-                                oneofResult_ = global::dralelor.ResMyAge.ResultCode.Error;
+                                result = global::dralelor.ResMyAge.ResultCode.Error;
                                 break;
                             case 2:
-                                oneofResult_ = global::dralelor.ResMyAge.ResultCode.NeedSigUp;
+                                result = global::dralelor.ResMyAge.ResultCode.NeedSigUp;
                                 break;
                             case 3:
-                                oneofResult_ = global::dralelor.ResMyAge.ResultCode.AgeError;
+                                result = global::dralelor.ResMyAge.ResultCode.AgeError;
                                 break;
                             case 4:
-                                oneofResult_ = global::dralelor.ResMyAge.ResultCode.NotSession;
+                                result = global::dralelor.ResMyAge.ResultCode.NotSession;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::dralelor.ResMyAge.ResultCode), enumVal_);
                                 break;
                         }
-                        instance.result = oneofResult_;
+                        instance.result = result;
                         continue;
                     }
             }
@@ -470,9 +470,9 @@ public sealed partial class DataSerializer : TypeModel {
         }
         return instance;
     }
-    private static void Write(global::dralelor.ResMyAge.ResultCode NullName, ProtoWriter dest) {
+    private static void Write(global::dralelor.ResMyAge.ResultCode value, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (NullName) {
+        switch (value) {
             case global::dralelor.ResMyAge.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -489,34 +489,34 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)4, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, NullName);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
-    private static global::dralelor.ResMyAge.ResultCode Read(global::dralelor.ResMyAge.ResultCode NullName, ProtoReader source) {
-        global::dralelor.ResMyAge.ResultCode NullName_ = default;
+    private static global::dralelor.ResMyAge.ResultCode Read(global::dralelor.ResMyAge.ResultCode value, ProtoReader source) {
+        global::dralelor.ResMyAge.ResultCode result = default;
         int enumVal_ = source.ReadInt32();
         switch (enumVal_) {
             case 0:
-                NullName_ = global::dralelor.ResMyAge.ResultCode.Ok;
+                result = global::dralelor.ResMyAge.ResultCode.Ok;
                 break;
             case 1:
-                NullName_ = global::dralelor.ResMyAge.ResultCode.Error;
+                result = global::dralelor.ResMyAge.ResultCode.Error;
                 break;
             case 2:
-                NullName_ = global::dralelor.ResMyAge.ResultCode.NeedSigUp;
+                result = global::dralelor.ResMyAge.ResultCode.NeedSigUp;
                 break;
             case 3:
-                NullName_ = global::dralelor.ResMyAge.ResultCode.AgeError;
+                result = global::dralelor.ResMyAge.ResultCode.AgeError;
                 break;
             case 4:
-                NullName_ = global::dralelor.ResMyAge.ResultCode.NotSession;
+                result = global::dralelor.ResMyAge.ResultCode.NotSession;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResMyAge.ResultCode), enumVal_);
                 break;
         }
-        return NullName_;
+        return result;
     }
     /// <summary>
     /// Both counts are always written, so a reply with zero new posts and zero friend requests
@@ -527,9 +527,9 @@ public sealed partial class DataSerializer : TypeModel {
         if (type != typeof(global::dralelor.ResNewEventCount)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResNewEventCount), type);
         }
-        global::dralelor.ResNewEventCount.ResultCode oneofResult_ = instance.result;
+        global::dralelor.ResNewEventCount.ResultCode result = instance.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (oneofResult_) {
+        switch (result) {
             case global::dralelor.ResNewEventCount.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -540,7 +540,7 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, oneofResult_);
+                ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         int val_post_count = instance.post_count;
@@ -556,7 +556,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// occurrence wins.
     /// </summary>
     private static global::dralelor.ResNewEventCount Read(global::dralelor.ResNewEventCount instance, ProtoReader source) {
-        global::dralelor.ResNewEventCount.ResultCode oneofResult_ = default;
+        global::dralelor.ResNewEventCount.ResultCode result = default;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
             switch (fieldNumber) {
@@ -577,19 +577,19 @@ public sealed partial class DataSerializer : TypeModel {
                         int enumVal_ = source.ReadInt32();
                         switch (enumVal_) {
                             case 0:
-                                oneofResult_ = global::dralelor.ResNewEventCount.ResultCode.Ok;
+                                result = global::dralelor.ResNewEventCount.ResultCode.Ok;
                                 break;
                             case 1:
-                                oneofResult_ = global::dralelor.ResNewEventCount.ResultCode.Error;
+                                result = global::dralelor.ResNewEventCount.ResultCode.Error;
                                 break;
                             case 2:
-                                oneofResult_ = global::dralelor.ResNewEventCount.ResultCode.NotSessionCode;
+                                result = global::dralelor.ResNewEventCount.ResultCode.NotSessionCode;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::dralelor.ResNewEventCount.ResultCode), enumVal_);
                                 break;
                         }
-                        instance.result = oneofResult_;
+                        instance.result = result;
                         continue;
                     }
                 case 2: {
@@ -624,9 +624,9 @@ public sealed partial class DataSerializer : TypeModel {
     /// The wire numbers 0 to 2 must match the message reader; changing one side alone would make
     /// stored or sent replies decode to a different code.
     /// </summary>
-    private static void Write(global::dralelor.ResNewEventCount.ResultCode NullName, ProtoWriter dest) {
+    private static void Write(global::dralelor.ResNewEventCount.ResultCode value, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (NullName) {
+        switch (value) {
             case global::dralelor.ResNewEventCount.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -637,37 +637,37 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, NullName);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
-    private static global::dralelor.ResNewEventCount.ResultCode Read(global::dralelor.ResNewEventCount.ResultCode NullName, ProtoReader source) {
-        global::dralelor.ResNewEventCount.ResultCode NullName_ = default;
+    private static global::dralelor.ResNewEventCount.ResultCode Read(global::dralelor.ResNewEventCount.ResultCode value, ProtoReader source) {
+        global::dralelor.ResNewEventCount.ResultCode result = default;
         int enumVal_ = source.ReadInt32();
         switch (enumVal_) {
             case 0:
-                NullName_ = global::dralelor.ResNewEventCount.ResultCode.Ok;
+                result = global::dralelor.ResNewEventCount.ResultCode.Ok;
                 break;
             case 1:
-                NullName_ = global::dralelor.ResNewEventCount.ResultCode.Error;
+                result = global::dralelor.ResNewEventCount.ResultCode.Error;
                 break;
             case 2:
-                NullName_ = global::dralelor.ResNewEventCount.ResultCode.NotSessionCode;
+                result = global::dralelor.ResNewEventCount.ResultCode.NotSessionCode;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResNewEventCount.ResultCode), enumVal_);
                 break;
         }
-        return NullName_;
+        return result;
     }
     private static void Write(global::dralelor.ResNotice instance, ProtoWriter dest) {
         global::System.Type type = instance.GetType();
         if (type != typeof(global::dralelor.ResNotice)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResNotice), type);
         }
-        global::dralelor.ResNotice.ResultCode oneofResult_ = instance.result;
+        global::dralelor.ResNotice.ResultCode result = instance.result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (oneofResult_) {
+        switch (result) {
             case global::dralelor.ResNotice.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -678,7 +678,7 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, oneofResult_);
+                ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         // A null list and an empty list both write nothing for field 2, so after reading they
@@ -699,7 +699,7 @@ public sealed partial class DataSerializer : TypeModel {
     /// Notices are read as a repeated string field. Strings are appended in stream order.
     /// </summary>
     private static global::dralelor.ResNotice Read(global::dralelor.ResNotice instance, ProtoReader source) {
-        global::dralelor.ResNotice.ResultCode oneofResult_ = default;
+        global::dralelor.ResNotice.ResultCode result = default;
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
             switch (fieldNumber) {
@@ -720,19 +720,19 @@ public sealed partial class DataSerializer : TypeModel {
                         int enumVal_ = source.ReadInt32();
                         switch (enumVal_) {
                             case 0:
-                                oneofResult_ = global::dralelor.ResNotice.ResultCode.Ok;
+                                result = global::dralelor.ResNotice.ResultCode.Ok;
                                 break;
                             case 1:
-                                oneofResult_ = global::dralelor.ResNotice.ResultCode.Error;
+                                result = global::dralelor.ResNotice.ResultCode.Error;
                                 break;
                             case 2:
-                                oneofResult_ = global::dralelor.ResNotice.ResultCode.NotSessionCode;
+                                result = global::dralelor.ResNotice.ResultCode.NotSessionCode;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::dralelor.ResNotice.ResultCode), enumVal_);
                                 break;
                         }
-                        instance.result = oneofResult_;
+                        instance.result = result;
                         continue;
                     }
                 case 2: {
@@ -765,9 +765,9 @@ public sealed partial class DataSerializer : TypeModel {
     /// Writes the field 1 header itself, so it must not be combined with a separate header write
     /// for the same field.
     /// </summary>
-    private static void Write(global::dralelor.ResNotice.ResultCode NullName, ProtoWriter dest) {
+    private static void Write(global::dralelor.ResNotice.ResultCode value, ProtoWriter dest) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        switch (NullName) {
+        switch (value) {
             case global::dralelor.ResNotice.ResultCode.Ok:
                 ProtoWriter.WriteInt32((int)0, dest);
                 break;
@@ -778,30 +778,30 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, NullName);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
     /// <summary>
     /// Expects the reader to sit just past the field 1 header. A value outside 0 to 2 throws.
     /// </summary>
-    private static global::dralelor.ResNotice.ResultCode Read(global::dralelor.ResNotice.ResultCode NullName, ProtoReader source) {
-        global::dralelor.ResNotice.ResultCode NullName_ = default;
+    private static global::dralelor.ResNotice.ResultCode Read(global::dralelor.ResNotice.ResultCode value, ProtoReader source) {
+        global::dralelor.ResNotice.ResultCode result = default;
         int enumVal_ = source.ReadInt32();
         switch (enumVal_) {
             case 0:
-                NullName_ = global::dralelor.ResNotice.ResultCode.Ok;
+                result = global::dralelor.ResNotice.ResultCode.Ok;
                 break;
             case 1:
-                NullName_ = global::dralelor.ResNotice.ResultCode.Error;
+                result = global::dralelor.ResNotice.ResultCode.Error;
                 break;
             case 2:
-                NullName_ = global::dralelor.ResNotice.ResultCode.NotSessionCode;
+                result = global::dralelor.ResNotice.ResultCode.NotSessionCode;
                 break;
             default:
                 source.ThrowEnumException(typeof(global::dralelor.ResNotice.ResultCode), enumVal_);
                 break;
         }
-        return NullName_;
+        return result;
     }
 }
