@@ -37,8 +37,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static global::dralelor.ResTryHeroLevelUp.ResultCode Read(global::dralelor.ResTryHeroLevelUp.ResultCode obj, global::ProtoBuf.ProtoReader source)
 	{
-		int __ReadInt32_info_0 = source.ReadInt32();
-		switch(__ReadInt32_info_0)
+		int rawValue = source.ReadInt32();
+		switch(rawValue)
 		{
 		case 0:
 			{
@@ -68,7 +68,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			{
 				// The return after ThrowEnumException only satisfies the compiler; the call throws
 				// for any value other than 0 to 5.
-				source.ThrowEnumException(typeof(global::dralelor.ResTryHeroLevelUp.ResultCode), __ReadInt32_info_0); return default(global::dralelor.ResTryHeroLevelUp.ResultCode);
+				source.ThrowEnumException(typeof(global::dralelor.ResTryHeroLevelUp.ResultCode), rawValue); return default(global::dralelor.ResTryHeroLevelUp.ResultCode);
 			}
 		}
 	}
@@ -103,9 +103,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					// reference tracking.
 					if(obj == null)
 					{
-						global::dralelor.ResTutorialBoolFlag newObj_noname = new global::dralelor.ResTutorialBoolFlag();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResTutorialBoolFlag newObj = new global::dralelor.ResTutorialBoolFlag();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					long _flag = source.ReadInt64();
 					obj.flag = _flag;
@@ -117,9 +117,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResTutorialBoolFlag newObj_noname = new global::dralelor.ResTutorialBoolFlag();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResTutorialBoolFlag newObj = new global::dralelor.ResTutorialBoolFlag();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					source.AppendExtensionData(obj);
 					break;
@@ -129,9 +129,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		// An empty message still yields an object with default values, never null.
 		if(obj == null)
 		{
-			global::dralelor.ResTutorialBoolFlag newObj_noname = new global::dralelor.ResTutorialBoolFlag();
-			global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-			obj = newObj_noname;
+			global::dralelor.ResTutorialBoolFlag newObj = new global::dralelor.ResTutorialBoolFlag();
+			global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -189,12 +189,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResTutorialReward newObj_noname = new global::dralelor.ResTutorialReward();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResTutorialReward newObj = new global::dralelor.ResTutorialReward();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
-					int __ReadInt32_info_0 = source.ReadInt32();
-					switch(__ReadInt32_info_0)
+					int rawValue = source.ReadInt32();
+					switch(rawValue)
 					{
 					case 0:
 						{
@@ -225,7 +225,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 						{
 							// ThrowEnumException is expected to throw, so the break here is never
 							// reached with an invalid code stored.
-							source.ThrowEnumException(typeof(global::dralelor.ResTutorialReward.ResultCode), __ReadInt32_info_0);
+							source.ThrowEnumException(typeof(global::dralelor.ResTutorialReward.ResultCode), rawValue);
 							break;
 						}
 					}
@@ -236,9 +236,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResTutorialReward newObj_noname = new global::dralelor.ResTutorialReward();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResTutorialReward newObj = new global::dralelor.ResTutorialReward();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int _tutorial_seq = source.ReadInt32();
 					obj.tutorial_seq = _tutorial_seq;
@@ -248,9 +248,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResTutorialReward newObj_noname = new global::dralelor.ResTutorialReward();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResTutorialReward newObj = new global::dralelor.ResTutorialReward();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					source.AppendExtensionData(obj);
 					break;
@@ -259,9 +259,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if(obj == null)
 		{
-			global::dralelor.ResTutorialReward newObj_noname = new global::dralelor.ResTutorialReward();
-			global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-			obj = newObj_noname;
+			global::dralelor.ResTutorialReward newObj = new global::dralelor.ResTutorialReward();
+			global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -296,8 +296,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static global::dralelor.ResTutorialReward.ResultCode Read(global::dralelor.ResTutorialReward.ResultCode obj, global::ProtoBuf.ProtoReader source)
 	{
-		int __ReadInt32_info_0 = source.ReadInt32();
-		switch(__ReadInt32_info_0)
+		int rawValue = source.ReadInt32();
+		switch(rawValue)
 		{
 		case 0:
 			{
@@ -321,7 +321,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			}
 		default:
 			{
-				source.ThrowEnumException(typeof(global::dralelor.ResTutorialReward.ResultCode), __ReadInt32_info_0); return default(global::dralelor.ResTutorialReward.ResultCode);
+				source.ThrowEnumException(typeof(global::dralelor.ResTutorialReward.ResultCode), rawValue); return default(global::dralelor.ResTutorialReward.ResultCode);
 			}
 		}
 	}
@@ -374,12 +374,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResUserCashInfo newObj_noname = new global::dralelor.ResUserCashInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResUserCashInfo newObj = new global::dralelor.ResUserCashInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
-					int __ReadInt32_info_0 = source.ReadInt32();
-					switch(__ReadInt32_info_0)
+					int rawValue = source.ReadInt32();
+					switch(rawValue)
 					{
 					case 0:
 						{
@@ -398,7 +398,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 						}
 					default:
 						{
-							source.ThrowEnumException(typeof(global::dralelor.ResUserCashInfo.ResultCode), __ReadInt32_info_0);
+							source.ThrowEnumException(typeof(global::dralelor.ResUserCashInfo.ResultCode), rawValue);
 							break;
 						}
 					}
@@ -409,9 +409,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResUserCashInfo newObj_noname = new global::dralelor.ResUserCashInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResUserCashInfo newObj = new global::dralelor.ResUserCashInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int _free_cash = source.ReadInt32();
 					obj.free_cash = _free_cash;
@@ -421,9 +421,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResUserCashInfo newObj_noname = new global::dralelor.ResUserCashInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResUserCashInfo newObj = new global::dralelor.ResUserCashInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int _charged_cash = source.ReadInt32();
 					obj.charged_cash = _charged_cash;
@@ -433,9 +433,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResUserCashInfo newObj_noname = new global::dralelor.ResUserCashInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResUserCashInfo newObj = new global::dralelor.ResUserCashInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					source.AppendExtensionData(obj);
 					break;
@@ -444,9 +444,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if(obj == null)
 		{
-			global::dralelor.ResUserCashInfo newObj_noname = new global::dralelor.ResUserCashInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-			obj = newObj_noname;
+			global::dralelor.ResUserCashInfo newObj = new global::dralelor.ResUserCashInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -474,8 +474,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static global::dralelor.ResUserCashInfo.ResultCode Read(global::dralelor.ResUserCashInfo.ResultCode obj, global::ProtoBuf.ProtoReader source)
 	{
-		int __ReadInt32_info_0 = source.ReadInt32();
-		switch(__ReadInt32_info_0)
+		int rawValue = source.ReadInt32();
+		switch(rawValue)
 		{
 		case 0:
 			{
@@ -491,7 +491,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			}
 		default:
 			{
-				source.ThrowEnumException(typeof(global::dralelor.ResUserCashInfo.ResultCode), __ReadInt32_info_0); return default(global::dralelor.ResUserCashInfo.ResultCode);
+				source.ThrowEnumException(typeof(global::dralelor.ResUserCashInfo.ResultCode), rawValue); return default(global::dralelor.ResUserCashInfo.ResultCode);
 			}
 		}
 	}
@@ -524,21 +524,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		if(local_user != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken __value_token_n = global::ProtoBuf.ProtoWriter.StartSubItem(local_user, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(local_user, dest);
 			Write(local_user, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(__value_token_n, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		List<global::dralelor.Tower> local_tower = obj.tower;
 		if(local_tower != null)
 		{
 			// Each tower is its own length-delimited field-3 entry; an empty list writes nothing,
 			// which reads back the same as a null list only if the reader's default list is empty.
-			foreach(global::dralelor.Tower __value_item_n in local_tower)
+			foreach(global::dralelor.Tower tower in local_tower)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken __value_token_n = global::ProtoBuf.ProtoWriter.StartSubItem(__value_item_n, dest);
-				Write(__value_item_n, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(__value_token_n, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tower, dest);
+				Write(tower, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -556,12 +556,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResUserInfo newObj_noname = new global::dralelor.ResUserInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResUserInfo newObj = new global::dralelor.ResUserInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
-					int __ReadInt32_info_0 = source.ReadInt32();
-					switch(__ReadInt32_info_0)
+					int rawValue = source.ReadInt32();
+					switch(rawValue)
 					{
 					case 0:
 						{
@@ -575,7 +575,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 						}
 					default:
 						{
-							source.ThrowEnumException(typeof(global::dralelor.ResUserInfo.ResultCode), __ReadInt32_info_0);
+							source.ThrowEnumException(typeof(global::dralelor.ResUserInfo.ResultCode), rawValue);
 							break;
 						}
 					}
@@ -586,21 +586,20 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResUserInfo newObj_noname = new global::dralelor.ResUserInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResUserInfo newObj = new global::dralelor.ResUserInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
-					global::dralelor.User rcm__value_user = obj.user;
-					global::ProtoBuf.SubItemToken __value_token_n = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::dralelor.User local_user = obj.user;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing the existing user lets a repeated field 2 merge into the same
 					// instance instead of replacing it, as protobuf merge semantics require.
-					global::dralelor.User _user = Read(rcm__value_user, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(__value_token_n, source);
-					global::dralelor.User _rcm__value_user = _user;
+					global::dralelor.User _user = Read(local_user, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// A null result from the nested read never overwrites a user already held.
-					if(_rcm__value_user != null)
+					if(_user != null)
 					{
-						obj.user = _rcm__value_user;
+						obj.user = _user;
 					}
 					break;
 				}
@@ -608,40 +607,39 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResUserInfo newObj_noname = new global::dralelor.ResUserInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResUserInfo newObj = new global::dralelor.ResUserInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					// Towers are appended to any list the caller already filled, so reading into
 					// an existing object accumulates rather than replaces.
-					List<global::dralelor.Tower> rcm__value_tower = obj.tower;
-					if(rcm__value_tower == null)
+					List<global::dralelor.Tower> local_tower = obj.tower;
+					if(local_tower == null)
 					{
-						rcm__value_tower = new List<global::dralelor.Tower>();
+						local_tower = new List<global::dralelor.Tower>();
 					}
 					// Consecutive field-3 entries are consumed in one loop; TryReadFieldHeader
 					// only advances when the next header has this same field number, otherwise the
 					// outer loop sees it.
-					int __value_fieldNumber_n = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<global::dralelor.Tower> global___RepeatedTypeList_variable_3_noname = rcm__value_tower;
-						global::ProtoBuf.SubItemToken __value_token_n = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each tower is read fresh from default, so towers never merge with one
 						// another, unlike the single user field.
-						global::dralelor.Tower __value_data_n = Read(default(global::dralelor.Tower), source);
-						global::ProtoBuf.ProtoReader.EndSubItem(__value_token_n, source);
-						global___RepeatedTypeList_variable_3_noname.Add(__value_data_n);
-					} while(source.TryReadFieldHeader(__value_fieldNumber_n));
+						global::dralelor.Tower _tower = Read(default(global::dralelor.Tower), source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						local_tower.Add(_tower);
+					} while(source.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 			default:
 				{
 					if(obj == null)
 					{
-						global::dralelor.ResUserInfo newObj_noname = new global::dralelor.ResUserInfo();
-						global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-						obj = newObj_noname;
+						global::dralelor.ResUserInfo newObj = new global::dralelor.ResUserInfo();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					source.AppendExtensionData(obj);
 					break;
@@ -650,9 +648,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if(obj == null)
 		{
-			global::dralelor.ResUserInfo newObj_noname = new global::dralelor.ResUserInfo();
-			global::ProtoBuf.ProtoReader.NoteObject(newObj_noname, source);
-			obj = newObj_noname;
+			global::dralelor.ResUserInfo newObj = new global::dralelor.ResUserInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -677,8 +675,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static global::dralelor.ResUserInfo.ResultCode Read(global::dralelor.ResUserInfo.ResultCode obj, global::ProtoBuf.ProtoReader source)
 	{
-		int __ReadInt32_info_0 = source.ReadInt32();
-		switch(__ReadInt32_info_0)
+		int rawValue = source.ReadInt32();
+		switch(rawValue)
 		{
 		case 0:
 			{
@@ -690,7 +688,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			}
 		default:
 			{
-				source.ThrowEnumException(typeof(global::dralelor.ResUserInfo.ResultCode), __ReadInt32_info_0); return default(global::dralelor.ResUserInfo.ResultCode);
+				source.ThrowEnumException(typeof(global::dralelor.ResUserInfo.ResultCode), rawValue); return default(global::dralelor.ResUserInfo.ResultCode);
 			}
 		}
 	}
