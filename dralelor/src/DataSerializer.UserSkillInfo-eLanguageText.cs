@@ -10,16 +10,16 @@ using ProtoBuf.Meta;
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.UserSkillInfo), obj.GetType());
 			}
-			int baseKey = obj.code;
+			int code = obj.code;
 			// Both fields are always written, even when zero, so the encoded size never shrinks
 			// for default values.
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 on a negative code is sign-extended to a 10-byte varint; for example -1
 			// costs ten bytes, not one.
-			ProtoWriter.WriteInt32(baseKey, dest);
-			int derivedKey = obj.count;
+			ProtoWriter.WriteInt32(code, dest);
+			int count = obj.count;
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			ProtoWriter.WriteInt32(derivedKey, dest);
+			ProtoWriter.WriteInt32(count, dest);
 			// Unknown fields captured on read are written back after fields 1 and 2, so a message
 			// relayed through this code keeps data newer peers added.
 			ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -42,8 +42,8 @@ using ProtoBuf.Meta;
 						// fields are read, keeping the reader's object tracking in step.
 						ProtoReader.NoteObject(obj, source);
 					}
-					int key = source.ReadInt32();
-					obj.code = key;
+					int code = source.ReadInt32();
+					obj.code = code;
 				}
 				break;
 				case 2:
@@ -52,8 +52,8 @@ using ProtoBuf.Meta;
 						obj = new global::dralelor.UserSkillInfo();
 						ProtoReader.NoteObject(obj, source);
 					}
-					int key1 = source.ReadInt32();
-					obj.count = key1;
+					int count = source.ReadInt32();
+					obj.count = count;
 				}
 				break;
 				default:
