@@ -107,7 +107,7 @@ public sealed partial class DataSerializer : TypeModel
 	/// Reads a bare result code with the same mapping and rejection as the message reader above.
 	/// The two switches must be kept in step.
 	/// </summary>
-	private static dralelor.ResUserSkillReset.ResultCode Read(dralelor.ResUserSkillReset.ResultCode enum_, ProtoReader source)
+	private static dralelor.ResUserSkillReset.ResultCode Read(dralelor.ResUserSkillReset.ResultCode value, ProtoReader source)
 	{
 		dralelor.ResUserSkillReset.ResultCode result = default(dralelor.ResUserSkillReset.ResultCode);
 		int rawValue = source.ReadInt32();
@@ -231,7 +231,7 @@ public sealed partial class DataSerializer : TypeModel
 				break;
 		}
 	}
-	private static dralelor.ResUseSkill.ResultCode Read(dralelor.ResUseSkill.ResultCode enum_, ProtoReader source)
+	private static dralelor.ResUseSkill.ResultCode Read(dralelor.ResUseSkill.ResultCode value, ProtoReader source)
 	{
 		dralelor.ResUseSkill.ResultCode result = default(dralelor.ResUseSkill.ResultCode);
 		int rawValue = source.ReadInt32();
@@ -701,13 +701,13 @@ public sealed partial class DataSerializer : TypeModel
 		List<dralelor.Reward> reward = object_.reward;
 		if ((reward != null))
 		{
-			foreach (dralelor.Reward mgReward in reward)
+			foreach (dralelor.Reward entry in reward)
 			{
 				// WireType.String marks the value as length-delimited, which every nested message
 				// needs, not only text.
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				SubItemToken token = ProtoWriter.StartSubItem(mgReward, dest);
-				DataSerializer.Write(mgReward, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(entry, dest);
+				DataSerializer.Write(entry, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
