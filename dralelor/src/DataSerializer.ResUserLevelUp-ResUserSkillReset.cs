@@ -9,9 +9,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// overwrites the earlier value, so the last value on the wire wins. The instance is created
     /// only when the first field arrives, or at the end if there are none.
     /// </summary>
-    private static dralelor.ResUserLevelUp Read(dralelor.ResUserLevelUp instance, ProtoBuf.ProtoReader reader)
+    private static dralelor.ResUserLevelUp Read(dralelor.ResUserLevelUp instance, ProtoBuf.ProtoReader source)
     {
-        ProtoBuf.ProtoReader source = (ProtoBuf.ProtoReader) reader;
         int field;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Field numbers are always positive, so a value above zero is a real field.
@@ -350,9 +349,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Reads the sign-out reply. The result is decoded inline with the same 0 to 2 mapping as the
     /// standalone enum reader.
     /// </summary>
-    private static dralelor.ResUserSignOutForKakao Read(dralelor.ResUserSignOutForKakao instance, ProtoBuf.ProtoReader reader)
+    private static dralelor.ResUserSignOutForKakao Read(dralelor.ResUserSignOutForKakao instance, ProtoBuf.ProtoReader source)
     {
-        ProtoBuf.ProtoReader source = (ProtoBuf.ProtoReader) reader;
         // This starts at the enum default, and it is only ever assigned from a recognised wire
         // value. Any other value throws before the assignment to the instance happens.
         ResUserSignOutForKakao.ResultCode resultCode = default(ResUserSignOutForKakao.ResultCode);
@@ -382,9 +380,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         source.ThrowEnumException(typeof (ResUserSignOutForKakao.ResultCode), num);
                         break;
                 }
-                ResUserSignOutForKakao resUserSignOutForKakao = instance;
-                ResUserSignOutForKakao.ResultCode resultCode1 = resultCode;
-                resUserSignOutForKakao.result = resultCode1;
+                instance.result = resultCode;
             }
             else
             {
@@ -510,9 +506,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Reads the skill-add reply. Fields 1 to 4 map to members, and anything else goes to extension
     /// data.
     /// </summary>
-    private static dralelor.ResUserSkillAdd Read(dralelor.ResUserSkillAdd instance, ProtoBuf.ProtoReader reader)
+    private static dralelor.ResUserSkillAdd Read(dralelor.ResUserSkillAdd instance, ProtoBuf.ProtoReader source)
     {
-        ProtoBuf.ProtoReader source = (ProtoBuf.ProtoReader) reader;
         int field;
         while ((field = ((ProtoBuf.ProtoReader) source).ReadFieldHeader()) > 0)
         {
@@ -679,16 +674,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // cannot tell the two apart.
         if (info != null)
         {
-            global::System.Collections.Generic.List<dralelor.UserSkillInfo> userSkillInfoList = info;
-            foreach (dralelor.UserSkillInfo instance in userSkillInfoList)
+            foreach (dralelor.UserSkillInfo skillInfo in info)
             {
                 // Each entry is length-delimited. The header byte is (2 << 3) | 2 = 0x12, and
                 // StartSubItem and EndSubItem fill in the byte length of the entry written between
                 // them. The entries must be written one after another for the reader's loop to
                 // gather them.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) instance, dest);
-                Write(instance, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(skillInfo, dest);
+                Write(skillInfo, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -699,9 +693,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Reads the skill-list reply. Field 1 is the result, decoded inline with the 0 to 2 mapping,
     /// and field 2 is a repeated skill entry.
     /// </summary>
-    private static dralelor.ResUserSkillList Read(dralelor.ResUserSkillList instance, ProtoBuf.ProtoReader reader)
+    private static dralelor.ResUserSkillList Read(dralelor.ResUserSkillList instance, ProtoBuf.ProtoReader source)
     {
-        ProtoBuf.ProtoReader source = (ProtoBuf.ProtoReader) reader;
         ResUserSkillList.ResultCode resultCode = default(ResUserSkillList.ResultCode);
         int field;
         while ((field = ((ProtoBuf.ProtoReader) source).ReadFieldHeader()) > 0)
@@ -729,9 +722,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         source.ThrowEnumException(typeof (ResUserSkillList.ResultCode), num);
                         break;
                 }
-                ResUserSkillList resUserSkillList = instance;
-                ResUserSkillList.ResultCode resultCode1 = resultCode;
-                resUserSkillList.result = resultCode1;
+                instance.result = resultCode;
             }
             else if (field != 2)
             {
@@ -757,14 +748,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 int fieldNumber = ((ProtoBuf.ProtoReader) source).FieldNumber;
                 do
                 {
-                    global::System.Collections.Generic.List<dralelor.UserSkillInfo> userSkillInfoList1 = userSkillInfoList;
                     // Every entry sits inside its own length-prefixed sub-item. EndSubItem must
                     // pair with this StartSubItem so the reader stops exactly at the entry's end.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // A null instance is passed so that each entry is read into a new object.
-                    dralelor.UserSkillInfo instance1 = Read((dralelor.UserSkillInfo) null, reader);
+                    dralelor.UserSkillInfo skillInfo = Read((dralelor.UserSkillInfo) null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    userSkillInfoList1.Add(instance1);
+                    userSkillInfoList.Add(skillInfo);
                 }
                 while (((ProtoBuf.ProtoReader) source).TryReadFieldHeader(fieldNumber));
             }
