@@ -108,12 +108,12 @@
                     case 4:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResHeroItemUse(), source);
                         global::dralelor.Hero __pbn__hero = obj.hero;
-                        var __pbn__subtype0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var __pbn__token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Read merges into the existing hero when one is present. If field 4
                         // appears twice, the second copy merges into the first rather than
                         // replacing it.
                         global::dralelor.Hero __pbn__hero_reuse = Read(__pbn__hero, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__pbn__subtype0, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(__pbn__token, source);
                         // The read result is assigned only when it is non-null, so a reused
                         // instance is kept.
                         if (__pbn__hero_reuse != null) obj.hero = __pbn__hero_reuse;
@@ -329,27 +329,27 @@
                         }
                         else
                         {
-                            var __pbn__subtype0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var __pbn__token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) __pbn__resource_hero_sn.Add(source.ReadInt64());
-                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__subtype0, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__token, source);
                         }
                         break;
                     case 4:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResHeroLevelUp(), source);
                         global::dralelor.Stat __pbn__up_stat = obj.up_stat;
-                        var __pbn__subtype1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var __pbn__up_stat_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Same merge rule as the hero: an existing Stat is filled in place rather
                         // than replaced.
                         global::dralelor.Stat __pbn__up_stat_reuse = Read(__pbn__up_stat, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__pbn__subtype1, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(__pbn__up_stat_token, source);
                         if (__pbn__up_stat_reuse != null) obj.up_stat = __pbn__up_stat_reuse;
                         break;
                     case 5:
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::dralelor.ResHeroLevelUp(), source);
                         global::dralelor.Stat __pbn__current_stat = obj.current_stat;
-                        var __pbn__subtype2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        var __pbn__current_stat_token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         global::dralelor.Stat __pbn__current_stat_reuse = Read(__pbn__current_stat, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__pbn__subtype2, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(__pbn__current_stat_token, source);
                         if (__pbn__current_stat_reuse != null) obj.current_stat = __pbn__current_stat_reuse;
                         break;
                     case 6:
@@ -509,9 +509,9 @@
                         var __pbn__declaredField = source.FieldNumber;
                         do
                         {
-                            var __pbn__subtype0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            var __pbn__token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             __pbn__hero.Add(Read((global::dralelor.HeroLevelUpSimple)null, source));
-                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__subtype0, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__token, source);
                         }
                         while (source.TryReadFieldHeader(__pbn__declaredField));
                         break;
