@@ -288,13 +288,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     int fieldNumber_info = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<dralelor.HeroSimpleParty> items = list_info;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each item is read fresh from null inside its own sub-item bounds;
                         // EndSubItem checks that exactly the declared length was consumed.
                         dralelor.HeroSimpleParty item = Read((dralelor.HeroSimpleParty) null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        items.Add(item);
+                        list_info.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber_info));
                     break;
                 default:
