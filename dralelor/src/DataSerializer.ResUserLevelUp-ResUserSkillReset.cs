@@ -14,7 +14,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int field;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Field numbers are always positive, so a value above zero is a real field.
-        while ((field = ((ProtoBuf.ProtoReader) source).ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             if (field != 1)
             {
@@ -64,7 +64,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                                                     // of steps.
                                                                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                                 }
-                                                                                ((ProtoBuf.ProtoReader) source).AppendExtensionData((ProtoBuf.IExtensible) instance);
+                                                                                source.AppendExtensionData(instance);
                                                                             }
                                                                             else
                                                                             {
@@ -77,7 +77,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                                                 // negative value such as -1 takes 10 bytes on the
                                                                                 // wire, because int32 is sign-extended to 64 bits
                                                                                 // before encoding.
-                                                                                instance.current_save_dp = (int) source.ReadInt32();
+                                                                                instance.current_save_dp = source.ReadInt32();
                                                                             }
                                                                         }
                                                                         else
@@ -87,7 +87,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                                                 instance = new dralelor.ResUserLevelUp();
                                                                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                             }
-                                                                            instance.gain_save_dp = (int) source.ReadInt32();
+                                                                            instance.gain_save_dp = source.ReadInt32();
                                                                         }
                                                                     }
                                                                     else
@@ -97,7 +97,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                                             instance = new dralelor.ResUserLevelUp();
                                                                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                         }
-                                                                        instance.current_usp = (int) source.ReadInt32();
+                                                                        instance.current_usp = source.ReadInt32();
                                                                     }
                                                                 }
                                                                 else
@@ -107,7 +107,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                                         instance = new dralelor.ResUserLevelUp();
                                                                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                     }
-                                                                    instance.gain_usp = (int) source.ReadInt32();
+                                                                    instance.gain_usp = source.ReadInt32();
                                                                 }
                                                             }
                                                             else
@@ -117,7 +117,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                                     instance = new dralelor.ResUserLevelUp();
                                                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                 }
-                                                                instance.current_cash = (int) source.ReadInt32();
+                                                                instance.current_cash = source.ReadInt32();
                                                             }
                                                         }
                                                         else
@@ -127,7 +127,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                                 instance = new dralelor.ResUserLevelUp();
                                                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                             }
-                                                            instance.gain_cash = (int) source.ReadInt32();
+                                                            instance.gain_cash = source.ReadInt32();
                                                         }
                                                     }
                                                     else
@@ -137,7 +137,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                             instance = new dralelor.ResUserLevelUp();
                                                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                         }
-                                                        instance.current_gold = (int) source.ReadInt32();
+                                                        instance.current_gold = source.ReadInt32();
                                                     }
                                                 }
                                                 else
@@ -147,7 +147,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                         instance = new dralelor.ResUserLevelUp();
                                                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                     }
-                                                    instance.gain_gold = (int) source.ReadInt32();
+                                                    instance.gain_gold = source.ReadInt32();
                                                 }
                                             }
                                             else
@@ -157,7 +157,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                     instance = new dralelor.ResUserLevelUp();
                                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                 }
-                                                instance.current_bp = (int) source.ReadInt32();
+                                                instance.current_bp = source.ReadInt32();
                                             }
                                         }
                                         else
@@ -167,7 +167,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                                 instance = new dralelor.ResUserLevelUp();
                                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                                             }
-                                            instance.current_max_bp = (int) source.ReadInt32();
+                                            instance.current_max_bp = source.ReadInt32();
                                         }
                                     }
                                     else
@@ -177,7 +177,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                             instance = new dralelor.ResUserLevelUp();
                                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                                         }
-                                        instance.add_max_bp = (int) source.ReadInt32();
+                                        instance.add_max_bp = source.ReadInt32();
                                     }
                                 }
                                 else
@@ -187,7 +187,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                         instance = new dralelor.ResUserLevelUp();
                                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                                     }
-                                    instance.current_dp = (int) source.ReadInt32();
+                                    instance.current_dp = source.ReadInt32();
                                 }
                             }
                             else
@@ -197,7 +197,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                     instance = new dralelor.ResUserLevelUp();
                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                 }
-                                instance.current_max_dp = (int) source.ReadInt32();
+                                instance.current_max_dp = source.ReadInt32();
                             }
                         }
                         else
@@ -207,7 +207,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                 instance = new dralelor.ResUserLevelUp();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            instance.add_max_dp = (int) source.ReadInt32();
+                            instance.add_max_dp = source.ReadInt32();
                         }
                     }
                     else
@@ -217,7 +217,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                             instance = new dralelor.ResUserLevelUp();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        instance.exp = (int) source.ReadInt32();
+                        instance.exp = source.ReadInt32();
                     }
                 }
                 else
@@ -227,7 +227,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         instance = new dralelor.ResUserLevelUp();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    instance.level = (int) source.ReadInt32();
+                    instance.level = source.ReadInt32();
                 }
             }
             else
@@ -263,8 +263,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ResUserLevelUp.ResultCode resultCode = value;
-        switch (resultCode)
+        switch (value)
         {
             case ResUserLevelUp.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -324,8 +323,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSignOutForKakao), ((global::System.Object) value).GetType());
         ResUserSignOutForKakao.ResultCode result = value.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ResUserSignOutForKakao.ResultCode resultCode = result;
-        switch (resultCode)
+        switch (result)
         {
             case ResUserSignOutForKakao.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -355,7 +353,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // value. Any other value throws before the assignment to the instance happens.
         ResUserSignOutForKakao.ResultCode resultCode = default(ResUserSignOutForKakao.ResultCode);
         int field;
-        while ((field = ((ProtoBuf.ProtoReader) source).ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             if (field == 1)
             {
@@ -364,7 +362,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     instance = new dralelor.ResUserSignOutForKakao();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int num = ((ProtoBuf.ProtoReader) source).ReadInt32();
+                int num = source.ReadInt32();
                 switch (num)
                 {
                     case 0:
@@ -390,7 +388,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     instance = new dralelor.ResUserSignOutForKakao();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                ((ProtoBuf.ProtoReader) source).AppendExtensionData((ProtoBuf.IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
         }
         // With no fields present, the reply still comes back as a new instance with the default
@@ -410,8 +408,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(ResUserSignOutForKakao.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ResUserSignOutForKakao.ResultCode resultCode = value;
-        switch (resultCode)
+        switch (value)
         {
             case ResUserSignOutForKakao.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -460,8 +457,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // change together if a code is added.
         ResUserSkillAdd.ResultCode result = value.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ResUserSkillAdd.ResultCode resultCode = result;
-        switch (resultCode)
+        switch (result)
         {
             case ResUserSkillAdd.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -509,7 +505,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     private static dralelor.ResUserSkillAdd Read(dralelor.ResUserSkillAdd instance, ProtoBuf.ProtoReader source)
     {
         int field;
-        while ((field = ((ProtoBuf.ProtoReader) source).ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             if (field != 1)
             {
@@ -524,7 +520,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                 instance = new dralelor.ResUserSkillAdd();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ((ProtoBuf.ProtoReader) source).AppendExtensionData((ProtoBuf.IExtensible) instance);
+                            source.AppendExtensionData(instance);
                         }
                         else
                         {
@@ -533,7 +529,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                                 instance = new dralelor.ResUserSkillAdd();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            instance.current_usp = (int) source.ReadInt32();
+                            instance.current_usp = source.ReadInt32();
                         }
                     }
                     else
@@ -543,7 +539,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                             instance = new dralelor.ResUserSkillAdd();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        instance.count = (int) source.ReadInt32();
+                        instance.count = source.ReadInt32();
                     }
                 }
                 else
@@ -553,7 +549,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                         instance = new dralelor.ResUserSkillAdd();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    instance.code = (int) source.ReadInt32();
+                    instance.code = source.ReadInt32();
                 }
             }
             else
@@ -584,8 +580,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(ResUserSkillAdd.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ResUserSkillAdd.ResultCode resultCode = value;
-        switch (resultCode)
+        switch (value)
         {
             case ResUserSkillAdd.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -653,8 +648,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillList), ((global::System.Object) value).GetType());
         ResUserSkillList.ResultCode result = value.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ResUserSkillList.ResultCode resultCode = result;
-        switch (resultCode)
+        switch (result)
         {
             case ResUserSkillList.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -697,7 +691,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
         ResUserSkillList.ResultCode resultCode = default(ResUserSkillList.ResultCode);
         int field;
-        while ((field = ((ProtoBuf.ProtoReader) source).ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             if (field == 1)
             {
@@ -706,7 +700,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     instance = new dralelor.ResUserSkillList();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int num = ((ProtoBuf.ProtoReader) source).ReadInt32();
+                int num = source.ReadInt32();
                 switch (num)
                 {
                     case 0:
@@ -731,7 +725,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     instance = new dralelor.ResUserSkillList();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                ((ProtoBuf.ProtoReader) source).AppendExtensionData((ProtoBuf.IExtensible) instance);
+                source.AppendExtensionData(instance);
             }
             else
             {
@@ -745,7 +739,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     userSkillInfoList = new global::System.Collections.Generic.List<dralelor.UserSkillInfo>();
                 // The current field number is saved so that the loop below keeps reading only
                 // while the next header repeats the same field.
-                int fieldNumber = ((ProtoBuf.ProtoReader) source).FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
                     // Every entry sits inside its own length-prefixed sub-item. EndSubItem must
@@ -756,7 +750,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     userSkillInfoList.Add(skillInfo);
                 }
-                while (((ProtoBuf.ProtoReader) source).TryReadFieldHeader(fieldNumber));
+                while (source.TryReadFieldHeader(fieldNumber));
             }
         }
         // A reply with no fields comes back as a new instance.
@@ -774,8 +768,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(ResUserSkillList.ResultCode value, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ResUserSkillList.ResultCode resultCode = value;
-        switch (resultCode)
+        switch (value)
         {
             case ResUserSkillList.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -824,9 +817,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillReset), ((global::System.Object) value).GetType());
         ResUserSkillReset.ResultCode result = value.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ResUserSkillReset.ResultCode resultCode = result;
         // The four result codes are written as 0 to 3. A value outside these throws.
-        switch (resultCode)
+        switch (result)
         {
             case ResUserSkillReset.ResultCode.RESULT_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
