@@ -712,17 +712,16 @@
                             // a new pass through this case and appended after the earlier items.
                             int num0 = source.FieldNumber;
                             do {
-                                System.Collections.Generic.List<dralelor.Item> list0 = list;
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 // A default (null) Item is passed so that the item reader creates
                                 // a new instance for every entry instead of merging into an
                                 // earlier one.
-                                dralelor.Item tmp4 = Read(default(dralelor.Item), source);
+                                dralelor.Item item = Read(default(dralelor.Item), source);
                                 // The sub-item must be closed before the next header is tried.
                                 // Otherwise the reader would still be positioned inside the nested
                                 // item's length.
                                 ProtoReader.EndSubItem(token, source);
-                                list0.Add(tmp4);
+                                list.Add(item);
                             } while (source.TryReadFieldHeader(num0));
                         }
                         continue;
