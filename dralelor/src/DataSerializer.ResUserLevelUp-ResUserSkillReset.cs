@@ -280,7 +280,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             // A value that is not one of the four named codes throws instead of writing an
             // arbitrary number. This covers casts from out-of-range integers.
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -319,8 +319,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this writer knows
         // nothing about, so it is rejected with an exception rather than written partly.
-        if (((global::System.Object) value).GetType() != typeof (dralelor.ResUserSignOutForKakao))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSignOutForKakao), ((global::System.Object) value).GetType());
+        if (value.GetType() != typeof (dralelor.ResUserSignOutForKakao))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSignOutForKakao), value.GetType());
         ResUserSignOutForKakao.ResultCode result = value.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (result)
@@ -335,12 +335,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) result);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         // Extension data is appended last. Unknown fields kept by Read are then written back after
         // the known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -420,7 +420,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -451,8 +451,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(dralelor.ResUserSkillAdd value, ProtoBuf.ProtoWriter dest)
     {
-        if (((global::System.Object) value).GetType() != typeof (dralelor.ResUserSkillAdd))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillAdd), ((global::System.Object) value).GetType());
+        if (value.GetType() != typeof (dralelor.ResUserSkillAdd))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillAdd), value.GetType());
         // This uses the same 0 to 6 mapping as the standalone skill-add result writer. Both must
         // change together if a code is added.
         ResUserSkillAdd.ResultCode result = value.result;
@@ -481,7 +481,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) result);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         // code, count and current_usp are always written, even when they are zero. A reader
@@ -495,7 +495,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         int currentUsp = value.current_usp;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(currentUsp, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -604,7 +604,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -644,8 +644,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(dralelor.ResUserSkillList value, ProtoBuf.ProtoWriter dest)
     {
-        if (((global::System.Object) value).GetType() != typeof (dralelor.ResUserSkillList))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillList), ((global::System.Object) value).GetType());
+        if (value.GetType() != typeof (dralelor.ResUserSkillList))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillList), value.GetType());
         ResUserSkillList.ResultCode result = value.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (result)
@@ -660,7 +660,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) result);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         global::System.Collections.Generic.List<dralelor.UserSkillInfo> info = value.info;
@@ -680,7 +680,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -780,7 +780,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
@@ -813,8 +813,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(dralelor.ResUserSkillReset value, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact reply type is written. A subclass is rejected with an exception.
-        if (((global::System.Object) value).GetType() != typeof (dralelor.ResUserSkillReset))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillReset), ((global::System.Object) value).GetType());
+        if (value.GetType() != typeof (dralelor.ResUserSkillReset))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (dralelor.ResUserSkillReset), value.GetType());
         ResUserSkillReset.ResultCode result = value.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The four result codes are written as 0 to 3. A value outside these throws.
@@ -833,7 +833,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) result);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
                 break;
         }
         // The gold and skill point amounts are always written, even when they are zero. Negative
@@ -849,6 +849,6 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(currentUsp, dest);
         // Extension data goes last, so that fields carried through from a read are written again
         // after the known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }
