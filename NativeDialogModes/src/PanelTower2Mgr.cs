@@ -845,17 +845,14 @@ public class PanelTower2Mgr : MonoBehaviour
 
 	private void OnClicked_Area(int iAreaIndex)
 	{
-		// The local compValue stays 0, so the area index is stored as the grid reports it.
 		if (_aCurrentTowerAreaIndex[(int)_currTowerType] == iAreaIndex) return;
 
-		int compValue = 0;
-
-		_aCurrentTowerAreaIndex[(int)_currTowerType] = iAreaIndex + compValue;
+		_aCurrentTowerAreaIndex[(int)_currTowerType] = iAreaIndex;
 
 		UpdateMinMaxFloorIndexInArea();
 
 		// Selecting an area starts at its first floor.
-		_aCurrentTowerFloorTableIndex[(int)_currTowerType] = _iMinFloorTableIndexInArea + compValue;
+		_aCurrentTowerFloorTableIndex[(int)_currTowerType] = _iMinFloorTableIndexInArea;
 
 		UpdateAreaIndex();
 		UpdateAreaName();
@@ -1534,13 +1531,13 @@ public class PanelTower2Mgr : MonoBehaviour
 
 	private void UpdateAreaIndex()
 	{
-		int compValue = 0;
+		int areaOffset = 0;
 
 		// Story 2 area indices are global, so the story 1 area count is subtracted to find the dot
 		// of the visible chapter.
 		if (_currTowerType == eTowerType.Normal && _iCurrentStoryIndex == (int)eStoryLevel.Hard)
 		{
-			compValue = P3GameMgr.Instance.iStory1MaxArea;
+			areaOffset = P3GameMgr.Instance.iStory1MaxArea;
 		}
 
 		// Index 0 is the null placeholder and is skipped.
@@ -1548,7 +1545,7 @@ public class PanelTower2Mgr : MonoBehaviour
 		{
 			if (_listSpriteAreaIndex[i] != null)
 			{
-				if (i == _aCurrentTowerAreaIndex[(int)_currTowerType] - compValue)
+				if (i == _aCurrentTowerAreaIndex[(int)_currTowerType] - areaOffset)
 				{
 					_listSpriteAreaIndex[i].spriteName = "UI_SliderThumb_B01";
 
@@ -1627,12 +1624,12 @@ public class PanelTower2Mgr : MonoBehaviour
 	/// </summary>
 	private GameObject GetAreaObject(int iAreaIndex)
 	{
-		int compValue = iAreaIndex;
+		int globalAreaIndex = iAreaIndex;
 
 		if (_currTowerType == eTowerType.Normal && _iCurrentStoryIndex == (int)eStoryLevel.Hard)
 		{
 			iAreaIndex -= P3GameMgr.Instance.iStory1MaxArea;
-			if (iAreaIndex <= 0) iAreaIndex = compValue;
+			if (iAreaIndex <= 0) iAreaIndex = globalAreaIndex;
 		}
 
 		// The first growth call must be with index 1, because the null placeholder at slot 0 is
@@ -1657,11 +1654,11 @@ public class PanelTower2Mgr : MonoBehaviour
 
 	private UISprite GetAreaIndexSprite(int iAreaIndex)
 	{
-		int compValue = iAreaIndex;
+		int globalAreaIndex = iAreaIndex;
 		if (_currTowerType == eTowerType.Normal && _iCurrentStoryIndex == (int)eStoryLevel.Hard)
 		{
 			iAreaIndex -= P3GameMgr.Instance.iStory1MaxArea;
-			if (iAreaIndex <= 0) iAreaIndex = compValue;
+			if (iAreaIndex <= 0) iAreaIndex = globalAreaIndex;
 		}
 
 		while (_listSpriteAreaIndex.Count <= iAreaIndex)
@@ -1797,26 +1794,26 @@ public class PanelTower2Mgr : MonoBehaviour
 			}
 		}
 
-		int compValue = 0;
+		int areaOffset = 0;
 		if (_currTowerType == eTowerType.Normal && _iCurrentStoryIndex == (int)eStoryLevel.Hard)
 		{
-			// In story 2, the area count becomes local, and compValue converts back to global
+			// In story 2, the area count becomes local, and areaOffset converts back to global
 			// indices when hiding extra slots.
 			currentMaxArea = currentMaxArea - P3GameMgr.Instance.iStory1MaxArea;
-			compValue = P3GameMgr.Instance.iStory1MaxArea;
+			areaOffset = P3GameMgr.Instance.iStory1MaxArea;
 		}
 
 		GameObject tempAreaObj = null;
 		for (int i = currentMaxArea + 1; i < _listAreaObj.Count; i++)
 		{
-			tempAreaObj = GetAreaObject(i + compValue);
+			tempAreaObj = GetAreaObject(i + areaOffset);
 			if (tempAreaObj != null && tempAreaObj.activeSelf) tempAreaObj.SetActive(false);
 		}
 
 		UISprite tempAreaIndexSprite = null;
 		for (int i = currentMaxArea + 1; i < _listSpriteAreaIndex.Count; i++)
 		{
-			tempAreaIndexSprite = GetAreaIndexSprite(i + compValue);
+			tempAreaIndexSprite = GetAreaIndexSprite(i + areaOffset);
 			if (tempAreaIndexSprite != null && tempAreaIndexSprite.gameObject.activeSelf) tempAreaIndexSprite.gameObject.SetActive(false);
 		}
 
