@@ -1673,7 +1673,7 @@ public class PanelTower2Mgr : MonoBehaviour
 				GameObject newAreaIndex = Util.AddPrefabsObject(goAreaIndex01, goAreaIndex01.transform.parent);
 				newAreaIndex.GetComponentInChildren<UILabel>().text = (iAreaIndex).ToString();
 				// Index dots are 44 units apart. The root is shifted by half that per extra area
-				// (22 at line 1666) to keep the row centred.
+				// (22 in UpdateAreaInfos) to keep the row centred.
 				newAreaIndex.transform.localPosition = new Vector3(44 * (iAreaIndex - 1), newAreaIndex.transform.localPosition.y, newAreaIndex.transform.localPosition.z);
 				_listSpriteAreaIndex.Add(newAreaIndex.GetComponentInChildren<UISprite>());
 			}
@@ -2088,9 +2088,8 @@ public class PanelTower2Mgr : MonoBehaviour
 			}
 			else
 			{
-				// 2 is the story 2 slot. Without a floor, its first area follows the last story 1
-				// area.
-				if (_iCurrentStoryIndex == 2)
+				// Without a floor, story 2's first area follows the last story 1 area.
+				if (_iCurrentStoryIndex == (int)eStoryLevel.Hard)
 				{
 					_aCurrentTowerAreaIndex[(int)_currTowerType] = P3GameMgr.Instance.iStory1MaxArea + 1;
 				}
@@ -2481,7 +2480,7 @@ public class PanelTower2Mgr : MonoBehaviour
 							// If the server keeps returning an area whose floors all stay below
 							// max_floor, including an empty area, requests continue one area
 							// higher each time.
-							_networkMgr.controller.ReqDungeonFloorList((int)eTowerType.Normal, (int)(resDungeonFloorList.tower_area_type) + 1);
+							_networkMgr.controller.ReqDungeonFloorList((int)eTowerType.Normal, resDungeonFloorList.tower_area_type + 1);
 						}
 					}
 				}
