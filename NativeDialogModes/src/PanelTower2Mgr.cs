@@ -1596,22 +1596,22 @@ public class PanelTower2Mgr : MonoBehaviour
 		_iMaxFloorInArea = int.MinValue;
 
 		int iDungeonCount = P3TableMgr.Instance.GetCount(eTableType.Dungeon);
-		P3TIDungeon iTempDungeon = null;
+		P3TIDungeon tiDungeon = null;
 		for (int i = 1; i <= iDungeonCount; i++)
 		{
-			iTempDungeon = (P3TIDungeon)P3TableMgr.Instance.GetData(eTableType.Dungeon, i);
+			tiDungeon = (P3TIDungeon)P3TableMgr.Instance.GetData(eTableType.Dungeon, i);
 
-			if (iTempDungeon.tower_type == (int)_currTowerType)
+			if (tiDungeon.tower_type == (int)_currTowerType)
 			{
-				if ((_currTowerType == eTowerType.Normal && _aCurrentTowerAreaIndex[(int)_currTowerType] == iTempDungeon.area_type)
-					|| (_currTowerType == eTowerType.Week && P3GameMgr.Instance.floorClearMissionMgr.iCurrentWeekIndex == iTempDungeon.week)
-					|| (_currTowerType == eTowerType.Element && P3GameMgr.Instance.floorClearMissionMgr.iCurrentWeekIndex == iTempDungeon.week)
-					|| (_currTowerType == eTowerType.Elite && P3GameMgr.Instance.floorClearMissionMgr.iCurrentWeekIndex == iTempDungeon.week))
+				if ((_currTowerType == eTowerType.Normal && _aCurrentTowerAreaIndex[(int)_currTowerType] == tiDungeon.area_type)
+					|| (_currTowerType == eTowerType.Week && P3GameMgr.Instance.floorClearMissionMgr.iCurrentWeekIndex == tiDungeon.week)
+					|| (_currTowerType == eTowerType.Element && P3GameMgr.Instance.floorClearMissionMgr.iCurrentWeekIndex == tiDungeon.week)
+					|| (_currTowerType == eTowerType.Elite && P3GameMgr.Instance.floorClearMissionMgr.iCurrentWeekIndex == tiDungeon.week))
 				{
 					if (_iMinFloorTableIndexInArea > i) _iMinFloorTableIndexInArea = i;
 					if (_iMaxFloorTableIndexInArea < i) _iMaxFloorTableIndexInArea = i;
-					if (_iMinFloorInArea > iTempDungeon.floor) _iMinFloorInArea = iTempDungeon.floor;
-					if (_iMaxFloorInArea < iTempDungeon.floor) _iMaxFloorInArea = iTempDungeon.floor;
+					if (_iMinFloorInArea > tiDungeon.floor) _iMinFloorInArea = tiDungeon.floor;
+					if (_iMaxFloorInArea < tiDungeon.floor) _iMaxFloorInArea = tiDungeon.floor;
 				}
 			}
 		}
@@ -1870,21 +1870,21 @@ public class PanelTower2Mgr : MonoBehaviour
 		int iDungeonCount = P3TableMgr.Instance.GetCount(eTableType.Dungeon);
 		for (int i = 1; i <= iDungeonCount; i++)
 		{
-			P3TIDungeon iTempDungeon = null;
-			iTempDungeon = (P3TIDungeon)P3TableMgr.Instance.GetData(eTableType.Dungeon, i);
+			P3TIDungeon tiDungeon = null;
+			tiDungeon = (P3TIDungeon)P3TableMgr.Instance.GetData(eTableType.Dungeon, i);
 
-			if (iTempDungeon == null) continue;
+			if (tiDungeon == null) continue;
 
-			if (iTempDungeon.tower_type != (int)_currTowerType) continue;
+			if (tiDungeon.tower_type != (int)_currTowerType) continue;
 			switch (_currTowerType)
 			{
 				case eTowerType.Normal:
-					if (iTempDungeon.area_type != _aCurrentTowerAreaIndex[(int)_currTowerType]) continue;
+					if (tiDungeon.area_type != _aCurrentTowerAreaIndex[(int)_currTowerType]) continue;
 					break;
 				case eTowerType.Week:
 				case eTowerType.Elite:
 				case eTowerType.Element:
-					if (iTempDungeon.week != iCurrentWeek) continue;
+					if (tiDungeon.week != iCurrentWeek) continue;
 					break;
 				default:
 					continue;
@@ -1895,11 +1895,11 @@ public class PanelTower2Mgr : MonoBehaviour
 
 			GameObject floorObj = GetNextFloorListObj();
 
-			floorObj.name = string.Format("FloorObj{0:D03}_{1:D03}", _iFloorObjCount, iTempDungeon.floor);
+			floorObj.name = string.Format("FloorObj{0:D03}_{1:D03}", _iFloorObjCount, tiDungeon.floor);
 			switch (_currTowerType)
 			{
 				case eTowerType.Normal:
-					P3Achievement achievement = P3GameMgr.Instance.achievementMgr.GetAchievementForClearFloor(iTempDungeon.floor);
+					P3Achievement achievement = P3GameMgr.Instance.achievementMgr.GetAchievementForClearFloor(tiDungeon.floor);
 					floorObj.GetComponent<UIMapFloorMgr>().Init(i, base.gameObject, "OnClicked_Floor", achievement, null);
 					// The auto clear popup is kept only for the floor just played whose
 					// achievement is complete but unclaimed.
@@ -1913,7 +1913,7 @@ public class PanelTower2Mgr : MonoBehaviour
 				case eTowerType.Elite:
 				case eTowerType.Week:
 				case eTowerType.Element:
-					P3Quest quest = P3GameMgr.Instance.questMgr.GetQuestForClearChapter(_currTowerType, iTempDungeon.floor, iTempDungeon.floor, iTempDungeon.week);
+					P3Quest quest = P3GameMgr.Instance.questMgr.GetQuestForClearChapter(_currTowerType, tiDungeon.floor, tiDungeon.floor, tiDungeon.week);
 					floorObj.GetComponent<UIMapFloorMgr>().Init(i, base.gameObject, "OnClicked_Floor", null, quest);
 					if (quest != null && quest.state == eQuestState.Complete && P3GameMgr.Instance.aLastPlayedFloorTableIndex[(int)_currTowerType] == i)
 					{
@@ -1930,11 +1930,11 @@ public class PanelTower2Mgr : MonoBehaviour
 				case eTowerType.Week:
 				case eTowerType.Element:
 					//본장비,정수.영혼의경우 미션을 클리어 하여 새롭게 오픈할 경우. 오픈 팝업 출력.
-					if (iTempDungeon.parents_index > P3GameMgr.Instance.aTowerFloorOpenView[(int)_currTowerType] && iTempDungeon.parents_index <= P3GameMgr.Instance.aClearedMaxFloor[(int)eTowerType.Normal])
+					if (tiDungeon.parents_index > P3GameMgr.Instance.aTowerFloorOpenView[(int)_currTowerType] && tiDungeon.parents_index <= P3GameMgr.Instance.aClearedMaxFloor[(int)eTowerType.Normal])
 					{
 						_bWaitUntilFloorOpenView = true;
 						_mapFloorMgrForFloorOpenView = floorObj.GetComponent<UIMapFloorMgr>();
-						_iCurrentShowFloorTableIndex = iTempDungeon.index;
+						_iCurrentShowFloorTableIndex = tiDungeon.index;
 					}
 					break;
 			}
@@ -2083,8 +2083,8 @@ public class PanelTower2Mgr : MonoBehaviour
 
 			if (_iCurrentShowFloorTableIndex > 0)
 			{
-				P3TIDungeon iTempDungeon = (P3TIDungeon)P3TableMgr.Instance.GetData(eTableType.Dungeon, _iCurrentShowFloorTableIndex);
-				_aCurrentTowerAreaIndex[(int)_currTowerType] = iTempDungeon.area_type;
+				P3TIDungeon tiDungeon = (P3TIDungeon)P3TableMgr.Instance.GetData(eTableType.Dungeon, _iCurrentShowFloorTableIndex);
+				_aCurrentTowerAreaIndex[(int)_currTowerType] = tiDungeon.area_type;
 			}
 			else
 			{
