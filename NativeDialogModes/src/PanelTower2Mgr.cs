@@ -2248,7 +2248,7 @@ public class PanelTower2Mgr : MonoBehaviour
 					// floor gets marked.
 					P3GameMgr.Instance.floorClearMissionMgr.RewardRecvComplete(_aCurrentTowerFloorTableIndex[(int)_currTowerType]);
 
-					bool bNewCost = false;
+					bool bSentToPost = false;
 
 					if (resFloorMissionReward.gainGold > 0)
 					{
@@ -2274,9 +2274,9 @@ public class PanelTower2Mgr : MonoBehaviour
 
 						if (resFloorMissionReward.post_hero_count > 0)
 						{
-							// Any of hero, item or summon stone overflow sets bNewCost, which
+							// Any of hero, item or summon stone overflow sets bSentToPost, which
 							// shows one mail notice after all fields are applied.
-							bNewCost = true;
+							bSentToPost = true;
 						}
 						else
 						{
@@ -2295,7 +2295,7 @@ public class PanelTower2Mgr : MonoBehaviour
 
 						if (resFloorMissionReward.post_item_count > 0)
 						{
-							bNewCost = true;
+							bSentToPost = true;
 						}
 					}
 
@@ -2320,7 +2320,7 @@ public class PanelTower2Mgr : MonoBehaviour
 					}
 					if (resFloorMissionReward.post_summon_stone_count > 0)
 					{
-						bNewCost = true;
+						bSentToPost = true;
 					}
 					for(int i = (int)eElement.Fir; i <= (int)eElement.Lig; ++i)
 					{
@@ -2330,7 +2330,7 @@ public class PanelTower2Mgr : MonoBehaviour
 						}
 					}
 
-					if (bNewCost)
+					if (bSentToPost)
 					{
 						SystemMsgMgr.Instance.ShowMessage(Util.NSL("알림"), Util.NSL("보상이 우편으로 발송되었습니다. 우편함을 확인해주세요."), SystemMsgMgr.Instance.gameObject, "CloseMessage");
 					}
