@@ -81,7 +81,7 @@ public class StageLogic : MonoBehaviour
             member_exp e = (member_exp)hero_exp[i];
             if (e.sn == sn)
             {
-                return (member_exp)hero_exp[i];
+                return e;
             }
         }
         return null;
