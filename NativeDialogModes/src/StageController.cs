@@ -52,13 +52,13 @@ public class StageController : MonoBehaviour
 		_stageview.AddAction(StageViewItemState.ShowExp, NewBattleManager.Instance.gameObject, "PlayAllIdleAni", NewBattleManager.Instance.gameObject, sParm);		
 	}
 
-	public void ShowSkillName(string str, int skillIndex, string comment)	// 스킬 사용시 스킬 이름 표기
+	public void ShowSkillName(string skillName, int skillIndex, string comment)	// 스킬 사용시 스킬 이름 표기
 	{
 		// Unity's bool check skips the update when the bottom UI is unassigned or destroyed;
 		// skillIndex is not used.
 		if (UIBattleBottomMgr)
 		{
-			UIBattleBottomMgr.UpdateSkillInfo(str, comment);
+			UIBattleBottomMgr.UpdateSkillInfo(skillName, comment);
 		}
 			
 	}
