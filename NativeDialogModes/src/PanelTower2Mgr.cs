@@ -2200,7 +2200,7 @@ public class PanelTower2Mgr : MonoBehaviour
 	/// </summary>
 	private void PanelAddMoveObjects()
 	{
-		int idx = 0;
+		int movedCount = 0;
 		int maxMoveObjectCount = 5;
 
 		foreach (GameObject obj in _listFloorObj)
@@ -2208,18 +2208,18 @@ public class PanelTower2Mgr : MonoBehaviour
 			if (obj == null) continue;
 			if (!obj.activeSelf) continue;
 
-			if (idx == 0)
+			if (movedCount == 0)
 			{
 				if (scriptScrollViewPanelFloor.gameObject.GetComponent<UIPanel>().IsVisible(obj.transform.position) == true)
 				{
 					scriptEnterExitMgr.AddMoveObjects(obj);
-					idx++;
+					movedCount++;
 				}
 			}
-			else if (idx < maxMoveObjectCount)
+			else if (movedCount < maxMoveObjectCount)
 			{
 				scriptEnterExitMgr.AddMoveObjects(obj);
-				idx++;
+				movedCount++;
 			}
 		}
 	}
