@@ -15,21 +15,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqShopBuy), obj.GetType());
 		}
 		WriteVariant(1, obj.shop_index, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqShopBuy Read(global::dralelor.ReqShopBuy obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqShopBuy();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.shop_index = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqShopBuy();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -41,21 +41,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqEventDungeonGiantBossSummon), obj.GetType());
 		}
 		WriteVariant(1, obj.event_sn, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqEventDungeonGiantBossSummon Read(global::dralelor.ReqEventDungeonGiantBossSummon obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqEventDungeonGiantBossSummon();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.event_sn = source.ReadInt64(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqEventDungeonGiantBossSummon();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -74,12 +74,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		WriteVariant(5, obj.hp2, dest);
 		WriteVariant(6, obj.hp3, dest);
 		WriteVariant(7, obj.remain_time, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResEventDungeonGiantBossSummon Read(global::dralelor.ResEventDungeonGiantBossSummon obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ResEventDungeonGiantBossSummon();
 				ProtoReader.NoteObject(obj, source);
 			}
@@ -95,10 +95,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				case 5: obj.hp2 = source.ReadInt32(); break;
 				case 6: obj.hp3 = source.ReadInt32(); break;
 				case 7: obj.remain_time = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ResEventDungeonGiantBossSummon();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -111,22 +111,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		}
 		WriteVariant(1, obj.sn, dest);
 		WriteVariant(2, obj.index, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.Hero Read(global::dralelor.Hero obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.Hero();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.sn = source.ReadInt64(); break;
 				case 2: obj.index = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.Hero();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -140,12 +140,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		WriteVariant(1, obj.sn, dest);
 		WriteVariant(2, obj.index, dest);
 		WriteVariant(3, obj.count, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.Item Read(global::dralelor.Item obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.Item();
 				ProtoReader.NoteObject(obj, source);
 			}
@@ -153,10 +153,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				case 1: obj.sn = source.ReadInt64(); break;
 				case 2: obj.index = source.ReadInt32(); break;
 				case 3: obj.count = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.Item();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -169,22 +169,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		}
 		WriteVariant(1, obj.event_sn, dest);
 		WriteVariant(2, obj.sn, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqEventDungeonNpcBuy Read(global::dralelor.ReqEventDungeonNpcBuy obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqEventDungeonNpcBuy();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.event_sn = source.ReadInt64(); break;
 				case 2: obj.sn = source.ReadInt64(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqEventDungeonNpcBuy();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -213,12 +213,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			Write(obj.item, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResEventDungeonNpcBuy Read(global::dralelor.ResEventDungeonNpcBuy obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ResEventDungeonNpcBuy();
 				ProtoReader.NoteObject(obj, source);
 			}
@@ -246,10 +246,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					ProtoReader.EndSubItem(token, source);
 					break;
 				}
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ResEventDungeonNpcBuy();
 			ProtoReader.NoteObject(obj, source);
 		}

@@ -11,18 +11,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.BattleStatus), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.BattleStatus Read(global::dralelor.BattleStatus obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.BattleStatus();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.BattleStatus();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -33,18 +33,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.BattleStatusHero), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.BattleStatusHero Read(global::dralelor.BattleStatusHero obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.BattleStatusHero();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.BattleStatusHero();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -55,18 +55,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.BossFloor), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.BossFloor Read(global::dralelor.BossFloor obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.BossFloor();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.BossFloor();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -77,18 +77,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.DevilCastleParty), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.DevilCastleParty Read(global::dralelor.DevilCastleParty obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.DevilCastleParty();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.DevilCastleParty();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -99,18 +99,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.FloorMission), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.FloorMission Read(global::dralelor.FloorMission obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.FloorMission();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.FloorMission();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -121,18 +121,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.FriendUserSimple), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.FriendUserSimple Read(global::dralelor.FriendUserSimple obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.FriendUserSimple();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.FriendUserSimple();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -143,18 +143,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.HeroItem), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroItem Read(global::dralelor.HeroItem obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.HeroItem();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.HeroItem();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -168,7 +168,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		long key = obj.hero_sn;
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		ProtoWriter.WriteInt64(key, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroLevelUpSimple Read(global::dralelor.HeroLevelUpSimple obj, ProtoReader source) {
 		int num;
@@ -176,7 +176,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			switch(num) {
 				case 1:
 				{
-					if((object)(obj) == null) {
+					if(obj == null) {
 						obj = new global::dralelor.HeroLevelUpSimple();
 						ProtoReader.NoteObject(obj, source);
 					}
@@ -186,16 +186,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				break;
 				default:
 				{
-					if((object)(obj) == null) {
+					if(obj == null) {
 						obj = new global::dralelor.HeroLevelUpSimple();
 						ProtoReader.NoteObject(obj, source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+					source.AppendExtensionData(obj);
 				}
 				break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.HeroLevelUpSimple();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -206,18 +206,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.HeroSimpleExp), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroSimpleExp Read(global::dralelor.HeroSimpleExp obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.HeroSimpleExp();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.HeroSimpleExp();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -228,18 +228,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.HeroSimpleParty), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroSimpleParty Read(global::dralelor.HeroSimpleParty obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.HeroSimpleParty();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.HeroSimpleParty();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -250,18 +250,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.LoginEventInfo), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.LoginEventInfo Read(global::dralelor.LoginEventInfo obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.LoginEventInfo();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.LoginEventInfo();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -272,18 +272,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.MaterialBox), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.MaterialBox Read(global::dralelor.MaterialBox obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.MaterialBox();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.MaterialBox();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -294,18 +294,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.OnlyJapanCommSeed), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.OnlyJapanCommSeed Read(global::dralelor.OnlyJapanCommSeed obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.OnlyJapanCommSeed();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.OnlyJapanCommSeed();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -316,18 +316,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.OnlyKakaoLoginInfo), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.OnlyKakaoLoginInfo Read(global::dralelor.OnlyKakaoLoginInfo obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.OnlyKakaoLoginInfo();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.OnlyKakaoLoginInfo();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -338,18 +338,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.PvPMatchingSimple), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.PvPMatchingSimple Read(global::dralelor.PvPMatchingSimple obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.PvPMatchingSimple();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.PvPMatchingSimple();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -360,18 +360,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ResTryHeroLevelUp), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResTryHeroLevelUp Read(global::dralelor.ResTryHeroLevelUp obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ResTryHeroLevelUp();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ResTryHeroLevelUp();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -382,18 +382,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.Tower), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.Tower Read(global::dralelor.Tower obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.Tower();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.Tower();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -404,18 +404,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.TreasureBoxReward), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.TreasureBoxReward Read(global::dralelor.TreasureBoxReward obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.TreasureBoxReward();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.TreasureBoxReward();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -426,18 +426,18 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.User), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.User Read(global::dralelor.User obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.User();
 				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.User();
 			ProtoReader.NoteObject(obj, source);
 		}

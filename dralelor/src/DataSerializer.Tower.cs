@@ -23,22 +23,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		if((int)obj.tower_type < 0 || (int)obj.tower_type > 13) ProtoWriter.ThrowEnumException(dest, obj.tower_type);
 		WriteTowerField(1, (int)obj.tower_type, dest);
 		WriteTowerField(2, obj.tower_area_type, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqDungeonFloorList Read(global::dralelor.ReqDungeonFloorList obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqDungeonFloorList();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.tower_type = (global::dralelor.eTowerType)ReadTowerEnum(typeof(global::dralelor.eTowerType), 13, source); break;
 				case 2: obj.tower_area_type = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqDungeonFloorList();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -65,12 +65,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			Write(floor, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResDungeonFloorList Read(global::dralelor.ResDungeonFloorList obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ResDungeonFloorList();
 				ProtoReader.NoteObject(obj, source);
 			}
@@ -87,10 +87,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					obj.floor.Add(Read((global::dralelor.Floor)null, source));
 					ProtoReader.EndSubItem(token, source);
 					break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ResDungeonFloorList();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -106,12 +106,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		WriteTowerField(3, obj.is_all_clear_monster ? 1 : 0, dest);
 		WriteTowerField(4, obj.bit_mission, dest);
 		WriteTowerField(5, obj.is_reward ? 1 : 0, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.Floor Read(global::dralelor.Floor obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.Floor();
 				ProtoReader.NoteObject(obj, source);
 			}
@@ -121,10 +121,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				case 3: obj.is_all_clear_monster = source.ReadBoolean(); break;
 				case 4: obj.bit_mission = source.ReadInt32(); break;
 				case 5: obj.is_reward = source.ReadBoolean(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.Floor();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -138,22 +138,22 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		if((int)obj.tower_type < 0 || (int)obj.tower_type > 13) ProtoWriter.ThrowEnumException(dest, obj.tower_type);
 		WriteTowerField(1, (int)obj.tower_type, dest);
 		WriteTowerField(2, obj.floor, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqDungeonFloorOpenView Read(global::dralelor.ReqDungeonFloorOpenView obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqDungeonFloorOpenView();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.tower_type = (global::dralelor.eTowerType)ReadTowerEnum(typeof(global::dralelor.eTowerType), 13, source); break;
 				case 2: obj.floor = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqDungeonFloorOpenView();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -165,21 +165,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqFloorMissionReward), obj.GetType());
 		}
 		WriteTowerField(1, obj.index, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqFloorMissionReward Read(global::dralelor.ReqFloorMissionReward obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqFloorMissionReward();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.index = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqFloorMissionReward();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -194,12 +194,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		WriteTowerField(1, (int)obj.type, dest);
 		WriteTowerField(2, obj.floor, dest);
 		WriteTowerField(3, obj.is_premium ? 1 : 0, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqSimulation Read(global::dralelor.ReqSimulation obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqSimulation();
 				ProtoReader.NoteObject(obj, source);
 			}
@@ -207,10 +207,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				case 1: obj.type = (global::dralelor.eTowerType)ReadTowerEnum(typeof(global::dralelor.eTowerType), 13, source); break;
 				case 2: obj.floor = source.ReadInt32(); break;
 				case 3: obj.is_premium = source.ReadBoolean(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqSimulation();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -222,21 +222,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqAchievementReward), obj.GetType());
 		}
 		WriteTowerField(1, obj.index, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqAchievementReward Read(global::dralelor.ReqAchievementReward obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqAchievementReward();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.index = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqAchievementReward();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -254,12 +254,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		WriteTowerField(4, obj.currentGold, dest);
 		WriteTowerField(5, obj.gainCash, dest);
 		WriteTowerField(6, obj.currentCash, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResAchievementReward Read(global::dralelor.ResAchievementReward obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ResAchievementReward();
 				ProtoReader.NoteObject(obj, source);
 			}
@@ -270,10 +270,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				case 4: obj.currentGold = source.ReadInt32(); break;
 				case 5: obj.gainCash = source.ReadInt32(); break;
 				case 6: obj.currentCash = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ResAchievementReward();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -285,21 +285,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.ReqQuestReward), obj.GetType());
 		}
 		WriteTowerField(1, obj.index, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqQuestReward Read(global::dralelor.ReqQuestReward obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ReqQuestReward();
 				ProtoReader.NoteObject(obj, source);
 			}
 			switch(num) {
 				case 1: obj.index = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ReqQuestReward();
 			ProtoReader.NoteObject(obj, source);
 		}
@@ -317,12 +317,12 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		WriteTowerField(4, obj.currentGold, dest);
 		WriteTowerField(5, obj.gainCash, dest);
 		WriteTowerField(6, obj.currentCash, dest);
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResQuestReward Read(global::dralelor.ResQuestReward obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
-			if((object)(obj) == null) {
+			if(obj == null) {
 				obj = new global::dralelor.ResQuestReward();
 				ProtoReader.NoteObject(obj, source);
 			}
@@ -333,10 +333,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				case 4: obj.currentGold = source.ReadInt32(); break;
 				case 5: obj.gainCash = source.ReadInt32(); break;
 				case 6: obj.currentCash = source.ReadInt32(); break;
-				default: source.AppendExtensionData((global::ProtoBuf.IExtensible)obj); break;
+				default: source.AppendExtensionData(obj); break;
 			}
 		}
-		if((object)(obj) == null) {
+		if(obj == null) {
 			obj = new global::dralelor.ResQuestReward();
 			ProtoReader.NoteObject(obj, source);
 		}
