@@ -18,13 +18,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqShopBuy Read(global::dralelor.ReqShopBuy obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqShopBuy();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.shop_index = source.ReadInt32(); break;
 				default: source.AppendExtensionData(obj); break;
 			}
@@ -44,13 +44,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqEventDungeonGiantBossSummon Read(global::dralelor.ReqEventDungeonGiantBossSummon obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqEventDungeonGiantBossSummon();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.event_sn = source.ReadInt64(); break;
 				default: source.AppendExtensionData(obj); break;
 			}
@@ -77,13 +77,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResEventDungeonGiantBossSummon Read(global::dralelor.ResEventDungeonGiantBossSummon obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ResEventDungeonGiantBossSummon();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1:
 					int result = source.ReadInt32();
 					if(result < 0 || result > 2) source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonGiantBossSummon.ResultCode), result);
@@ -114,13 +114,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.Hero Read(global::dralelor.Hero obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.Hero();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.sn = source.ReadInt64(); break;
 				case 2: obj.index = source.ReadInt32(); break;
 				default: source.AppendExtensionData(obj); break;
@@ -143,13 +143,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.Item Read(global::dralelor.Item obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.Item();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.sn = source.ReadInt64(); break;
 				case 2: obj.index = source.ReadInt32(); break;
 				case 3: obj.count = source.ReadInt32(); break;
@@ -172,13 +172,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqEventDungeonNpcBuy Read(global::dralelor.ReqEventDungeonNpcBuy obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqEventDungeonNpcBuy();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.event_sn = source.ReadInt64(); break;
 				case 2: obj.sn = source.ReadInt64(); break;
 				default: source.AppendExtensionData(obj); break;
@@ -216,13 +216,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResEventDungeonNpcBuy Read(global::dralelor.ResEventDungeonNpcBuy obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ResEventDungeonNpcBuy();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1:
 					int result = source.ReadInt32();
 					if(result < 0 || result > 2) source.ThrowEnumException(typeof(global::dralelor.ResEventDungeonNpcBuy.ResultCode), result);

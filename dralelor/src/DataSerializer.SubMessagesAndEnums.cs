@@ -14,8 +14,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.BattleStatus Read(global::dralelor.BattleStatus obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.BattleStatus();
 				ProtoReader.NoteObject(obj, source);
@@ -36,8 +35,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.BattleStatusHero Read(global::dralelor.BattleStatusHero obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.BattleStatusHero();
 				ProtoReader.NoteObject(obj, source);
@@ -58,8 +56,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.BossFloor Read(global::dralelor.BossFloor obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.BossFloor();
 				ProtoReader.NoteObject(obj, source);
@@ -80,8 +77,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.DevilCastleParty Read(global::dralelor.DevilCastleParty obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.DevilCastleParty();
 				ProtoReader.NoteObject(obj, source);
@@ -102,8 +98,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.FloorMission Read(global::dralelor.FloorMission obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.FloorMission();
 				ProtoReader.NoteObject(obj, source);
@@ -124,8 +119,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.FriendUserSimple Read(global::dralelor.FriendUserSimple obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.FriendUserSimple();
 				ProtoReader.NoteObject(obj, source);
@@ -146,8 +140,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroItem Read(global::dralelor.HeroItem obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.HeroItem();
 				ProtoReader.NoteObject(obj, source);
@@ -171,9 +164,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroLevelUpSimple Read(global::dralelor.HeroLevelUpSimple obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
-			switch(num) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
 				case 1:
 				{
 					if(obj == null) {
@@ -209,8 +202,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroSimpleExp Read(global::dralelor.HeroSimpleExp obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.HeroSimpleExp();
 				ProtoReader.NoteObject(obj, source);
@@ -231,8 +223,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroSimpleParty Read(global::dralelor.HeroSimpleParty obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.HeroSimpleParty();
 				ProtoReader.NoteObject(obj, source);
@@ -253,8 +244,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.LoginEventInfo Read(global::dralelor.LoginEventInfo obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.LoginEventInfo();
 				ProtoReader.NoteObject(obj, source);
@@ -275,8 +265,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.MaterialBox Read(global::dralelor.MaterialBox obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.MaterialBox();
 				ProtoReader.NoteObject(obj, source);
@@ -297,8 +286,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.OnlyJapanCommSeed Read(global::dralelor.OnlyJapanCommSeed obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.OnlyJapanCommSeed();
 				ProtoReader.NoteObject(obj, source);
@@ -319,8 +307,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.OnlyKakaoLoginInfo Read(global::dralelor.OnlyKakaoLoginInfo obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.OnlyKakaoLoginInfo();
 				ProtoReader.NoteObject(obj, source);
@@ -341,8 +328,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.PvPMatchingSimple Read(global::dralelor.PvPMatchingSimple obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.PvPMatchingSimple();
 				ProtoReader.NoteObject(obj, source);
@@ -363,8 +349,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResTryHeroLevelUp Read(global::dralelor.ResTryHeroLevelUp obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ResTryHeroLevelUp();
 				ProtoReader.NoteObject(obj, source);
@@ -385,8 +370,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.Tower Read(global::dralelor.Tower obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.Tower();
 				ProtoReader.NoteObject(obj, source);
@@ -407,8 +391,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.TreasureBoxReward Read(global::dralelor.TreasureBoxReward obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.TreasureBoxReward();
 				ProtoReader.NoteObject(obj, source);
@@ -429,8 +412,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.User Read(global::dralelor.User obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		while(source.ReadFieldHeader() > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.User();
 				ProtoReader.NoteObject(obj, source);

@@ -26,13 +26,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqDungeonFloorList Read(global::dralelor.ReqDungeonFloorList obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqDungeonFloorList();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.tower_type = (global::dralelor.eTowerType)ReadTowerEnum(typeof(global::dralelor.eTowerType), 13, source); break;
 				case 2: obj.tower_area_type = source.ReadInt32(); break;
 				default: source.AppendExtensionData(obj); break;
@@ -68,13 +68,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResDungeonFloorList Read(global::dralelor.ResDungeonFloorList obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ResDungeonFloorList();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.result = (global::dralelor.ResDungeonFloorList.ResultCode)ReadTowerEnum(typeof(global::dralelor.ResDungeonFloorList.ResultCode), 2, source); break;
 				case 2: obj.tower_type = (global::dralelor.eTowerType)ReadTowerEnum(typeof(global::dralelor.eTowerType), 13, source); break;
 				case 3: obj.tower_area_type = source.ReadInt32(); break;
@@ -109,13 +109,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.Floor Read(global::dralelor.Floor obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.Floor();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.floor_code = source.ReadInt32(); break;
 				case 2: obj.is_clear = source.ReadBoolean(); break;
 				case 3: obj.is_all_clear_monster = source.ReadBoolean(); break;
@@ -141,13 +141,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqDungeonFloorOpenView Read(global::dralelor.ReqDungeonFloorOpenView obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqDungeonFloorOpenView();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.tower_type = (global::dralelor.eTowerType)ReadTowerEnum(typeof(global::dralelor.eTowerType), 13, source); break;
 				case 2: obj.floor = source.ReadInt32(); break;
 				default: source.AppendExtensionData(obj); break;
@@ -168,13 +168,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqFloorMissionReward Read(global::dralelor.ReqFloorMissionReward obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqFloorMissionReward();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.index = source.ReadInt32(); break;
 				default: source.AppendExtensionData(obj); break;
 			}
@@ -197,13 +197,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqSimulation Read(global::dralelor.ReqSimulation obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqSimulation();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.type = (global::dralelor.eTowerType)ReadTowerEnum(typeof(global::dralelor.eTowerType), 13, source); break;
 				case 2: obj.floor = source.ReadInt32(); break;
 				case 3: obj.is_premium = source.ReadBoolean(); break;
@@ -225,13 +225,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqAchievementReward Read(global::dralelor.ReqAchievementReward obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqAchievementReward();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.index = source.ReadInt32(); break;
 				default: source.AppendExtensionData(obj); break;
 			}
@@ -257,13 +257,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResAchievementReward Read(global::dralelor.ResAchievementReward obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ResAchievementReward();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.result = (global::dralelor.ResAchievementReward.ResultCode)ReadTowerEnum(typeof(global::dralelor.ResAchievementReward.ResultCode), 2, source); break;
 				case 2: obj.index = source.ReadInt32(); break;
 				case 3: obj.gainGold = source.ReadInt32(); break;
@@ -288,13 +288,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ReqQuestReward Read(global::dralelor.ReqQuestReward obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ReqQuestReward();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.index = source.ReadInt32(); break;
 				default: source.AppendExtensionData(obj); break;
 			}
@@ -320,13 +320,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.ResQuestReward Read(global::dralelor.ResQuestReward obj, ProtoReader source) {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if(obj == null) {
 				obj = new global::dralelor.ResQuestReward();
 				ProtoReader.NoteObject(obj, source);
 			}
-			switch(num) {
+			switch(fieldNumber) {
 				case 1: obj.result = (global::dralelor.ResQuestReward.ResultCode)ReadTowerEnum(typeof(global::dralelor.ResQuestReward.ResultCode), 2, source); break;
 				case 2: obj.index = source.ReadInt32(); break;
 				case 3: obj.gainGold = source.ReadInt32(); break;
