@@ -158,9 +158,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		{
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::dralelor.HeroLevelUpSimple), obj.GetType());
 		}
-		long key = obj.hero_sn;
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		ProtoWriter.WriteInt64(key, dest);
+		ProtoWriter.WriteInt64(obj.hero_sn, dest);
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::dralelor.HeroLevelUpSimple Read(global::dralelor.HeroLevelUpSimple obj, ProtoReader source) {
@@ -173,8 +172,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 						obj = new global::dralelor.HeroLevelUpSimple();
 						ProtoReader.NoteObject(obj, source);
 					}
-					long key = source.ReadInt64();
-					obj.hero_sn = key;
+					obj.hero_sn = source.ReadInt64();
 				}
 				break;
 				default:
