@@ -423,11 +423,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		}
 		return obj;
 	}
-	private static void Write(global::dralelor.eBaseTableType obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eBaseTableType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 50) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 50) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eBaseTableType Read(global::dralelor.eBaseTableType value, ProtoReader source) {
 		global::dralelor.eBaseTableType result = default(global::dralelor.eBaseTableType);
@@ -436,11 +436,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eBaseTableType), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.eGMGiveType obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eGMGiveType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 9) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 9) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eGMGiveType Read(global::dralelor.eGMGiveType value, ProtoReader source) {
 		global::dralelor.eGMGiveType result = default(global::dralelor.eGMGiveType);
@@ -449,11 +449,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eGMGiveType), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.eGMToolType obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eGMToolType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 5) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 5) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eGMToolType Read(global::dralelor.eGMToolType value, ProtoReader source) {
 		global::dralelor.eGMToolType result = default(global::dralelor.eGMToolType);
@@ -462,11 +462,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eGMToolType), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.eProviderType obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eProviderType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 1 && num <= 11) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 1 && wireValue <= 11) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eProviderType Read(global::dralelor.eProviderType value, ProtoReader source) {
 		global::dralelor.eProviderType result = default(global::dralelor.eProviderType);
@@ -475,11 +475,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eProviderType), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.ePvPContinueStatus obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.ePvPContinueStatus value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 2) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 2) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.ePvPContinueStatus Read(global::dralelor.ePvPContinueStatus value, ProtoReader source) {
 		global::dralelor.ePvPContinueStatus result = default(global::dralelor.ePvPContinueStatus);
@@ -488,11 +488,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.ePvPContinueStatus), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.eRewardType obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eRewardType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 15) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 15) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eRewardType Read(global::dralelor.eRewardType value, ProtoReader source) {
 		global::dralelor.eRewardType result = default(global::dralelor.eRewardType);
@@ -501,11 +501,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eRewardType), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.eTowerType obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eTowerType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 13) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 13) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eTowerType Read(global::dralelor.eTowerType value, ProtoReader source) {
 		global::dralelor.eTowerType result = default(global::dralelor.eTowerType);
@@ -514,11 +514,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eTowerType), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.eTowerWeek obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eTowerWeek value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 8) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 8) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eTowerWeek Read(global::dralelor.eTowerWeek value, ProtoReader source) {
 		global::dralelor.eTowerWeek result = default(global::dralelor.eTowerWeek);
@@ -527,11 +527,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eTowerWeek), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.eUserFirstType obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eUserFirstType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 3) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 3) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eUserFirstType Read(global::dralelor.eUserFirstType value, ProtoReader source) {
 		global::dralelor.eUserFirstType result = default(global::dralelor.eUserFirstType);
@@ -540,11 +540,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eUserFirstType), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.eUserType obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.eUserType value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 4) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 4) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.eUserType Read(global::dralelor.eUserType value, ProtoReader source) {
 		global::dralelor.eUserType result = default(global::dralelor.eUserType);
@@ -553,11 +553,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.eUserType), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.ResBpUp.ResultCode obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.ResBpUp.ResultCode value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 4) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 4) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.ResBpUp.ResultCode Read(global::dralelor.ResBpUp.ResultCode value, ProtoReader source) {
 		global::dralelor.ResBpUp.ResultCode result = default(global::dralelor.ResBpUp.ResultCode);
@@ -566,11 +566,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.ResBpUp.ResultCode), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.ResFloorMissionReward.ResultCode obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.ResFloorMissionReward.ResultCode value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 3) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 3) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.ResFloorMissionReward.ResultCode Read(global::dralelor.ResFloorMissionReward.ResultCode value, ProtoReader source) {
 		global::dralelor.ResFloorMissionReward.ResultCode result = default(global::dralelor.ResFloorMissionReward.ResultCode);
@@ -579,11 +579,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.ResFloorMissionReward.ResultCode), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.ResHeroLevelUpGroup.ResultCode obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.ResHeroLevelUpGroup.ResultCode value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 3) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 3) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.ResHeroLevelUpGroup.ResultCode Read(global::dralelor.ResHeroLevelUpGroup.ResultCode value, ProtoReader source) {
 		global::dralelor.ResHeroLevelUpGroup.ResultCode result = default(global::dralelor.ResHeroLevelUpGroup.ResultCode);
@@ -592,11 +592,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		else source.ThrowEnumException(typeof(global::dralelor.ResHeroLevelUpGroup.ResultCode), fieldValue);
 		return result;
 	}
-	private static void Write(global::dralelor.ResSimulation.ResultCode obj, ProtoWriter dest) {
+	private static void Write(global::dralelor.ResSimulation.ResultCode value, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-		int num = (int)obj;
-		if(num >= 0 && num <= 9) ProtoWriter.WriteInt32(num, dest);
-		else ProtoWriter.ThrowEnumException(dest, obj);
+		int wireValue = (int)value;
+		if(wireValue >= 0 && wireValue <= 9) ProtoWriter.WriteInt32(wireValue, dest);
+		else ProtoWriter.ThrowEnumException(dest, value);
 	}
 	private static global::dralelor.ResSimulation.ResultCode Read(global::dralelor.ResSimulation.ResultCode value, ProtoReader source) {
 		global::dralelor.ResSimulation.ResultCode result = default(global::dralelor.ResSimulation.ResultCode);
