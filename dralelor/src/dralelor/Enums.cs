@@ -138,7 +138,7 @@ namespace dralelor
     [global::ProtoBuf.ProtoContract()]
     public enum eTowerWeek
     {
-        // Each of these numbers goes by two names, and both stand
+        // Each of these numbers goes by two names
         [global::ProtoBuf.ProtoEnum(Name=@"SUN")]
         SUN = 0,
         [global::ProtoBuf.ProtoEnum(Name=@"TowerWeek1")]

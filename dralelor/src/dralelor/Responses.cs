@@ -218,7 +218,7 @@ namespace dralelor
         [global::ProtoBuf.ProtoContract()]
         public enum ResultCode
         {
-            // Each of these numbers goes by two names, and both stand
+            // Each of these numbers goes by two names
             [global::ProtoBuf.ProtoEnum(Name=@"FAILED_SYNC")]
             FAILED_SYNC = 0,
             [global::ProtoBuf.ProtoEnum(Name=@"AllSuccess")]
@@ -1740,7 +1740,7 @@ namespace dralelor
         [global::ProtoBuf.ProtoContract()]
         public enum ResultCode
         {
-            // Each of these numbers goes by two names, and both stand
+            // Each of these numbers goes by two names
             [global::ProtoBuf.ProtoEnum(Name=@"SUCCESS")]
             SUCCESS = 0,
             [global::ProtoBuf.ProtoEnum(Name=@"REQUEST_FAILED")]
@@ -2384,7 +2384,7 @@ namespace dralelor
         [global::ProtoBuf.ProtoContract()]
         public enum ResultCode
         {
-            // Each of these numbers goes by two names, and both stand
+            // Each of these numbers goes by two names
             [global::ProtoBuf.ProtoEnum(Name=@"OK")]
             OK = 0,
             [global::ProtoBuf.ProtoEnum(Name=@"Success")]
@@ -3614,7 +3614,7 @@ namespace dralelor
         [global::ProtoBuf.ProtoContract()]
         public enum ResultCode
         {
-            // Each of these numbers goes by two names, and both stand
+            // Each of these numbers goes by two names
             [global::ProtoBuf.ProtoEnum(Name=@"SUCCESS")]
             SUCCESS = 0,
             [global::ProtoBuf.ProtoEnum(Name=@"RESULT_OK")]
@@ -3923,7 +3923,7 @@ namespace dralelor
         [global::ProtoBuf.ProtoContract()]
         public enum ResultCode
         {
-            // Each of these numbers goes by two names, and both stand
+            // Each of these numbers goes by two names
             [global::ProtoBuf.ProtoEnum(Name=@"RESULT_OK")]
             RESULT_OK = 0,
             [global::ProtoBuf.ProtoEnum(Name=@"SUCCESS")]
