@@ -331,13 +331,12 @@ public sealed partial class DataSerializer : TypeModel
                     // into the existing Item instead of replacing it.
                     dralelor.Item ____item = value.item;
                     ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    dralelor.Item __value = global::DataSerializer.Read(____item, source);
+                    dralelor.Item readItem = global::DataSerializer.Read(____item, source);
                     ProtoBuf.ProtoReader.EndSubItem(__token, source);
-                    dralelor.Item ________value = __value;
                     // A null result from the nested Read keeps the earlier item.
-                    if (________value != null)
+                    if (readItem != null)
                     {
-                        value.item = ________value;
+                        value.item = readItem;
                     }
                     break;
                 }
@@ -349,8 +348,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newref, source);
                         value = __newref;
                     }
-                    int _____material1_index = source.ReadInt32();
-                    value.material1_index = _____material1_index;
+                    int ____material1_index = source.ReadInt32();
+                    value.material1_index = ____material1_index;
                     break;
                 }
             case 4:
@@ -361,8 +360,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newref, source);
                         value = __newref;
                     }
-                    int ______material1_count = source.ReadInt32();
-                    value.material1_count = ______material1_count;
+                    int ____material1_count = source.ReadInt32();
+                    value.material1_count = ____material1_count;
                     break;
                 }
             case 5:
@@ -373,8 +372,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newref, source);
                         value = __newref;
                     }
-                    int _______material2_index = source.ReadInt32();
-                    value.material2_index = _______material2_index;
+                    int ____material2_index = source.ReadInt32();
+                    value.material2_index = ____material2_index;
                     break;
                 }
             case 6:
@@ -385,8 +384,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newref, source);
                         value = __newref;
                     }
-                    int ________material2_count = source.ReadInt32();
-                    value.material2_count = ________material2_count;
+                    int ____material2_count = source.ReadInt32();
+                    value.material2_count = ____material2_count;
                     break;
                 }
             case 7:
@@ -397,8 +396,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newref, source);
                         value = __newref;
                     }
-                    int _________spend_gold = source.ReadInt32();
-                    value.spend_gold = _________spend_gold;
+                    int ____spend_gold = source.ReadInt32();
+                    value.spend_gold = ____spend_gold;
                     break;
                 }
             case 8:
@@ -409,8 +408,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newref, source);
                         value = __newref;
                     }
-                    int __________current_gold = source.ReadInt32();
-                    value.current_gold = __________current_gold;
+                    int ____current_gold = source.ReadInt32();
+                    value.current_gold = ____current_gold;
                     break;
                 }
             case 9:
@@ -421,8 +420,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newref, source);
                         value = __newref;
                     }
-                    int ___________spend_cash = source.ReadInt32();
-                    value.spend_cash = ___________spend_cash;
+                    int ____spend_cash = source.ReadInt32();
+                    value.spend_cash = ____spend_cash;
                     break;
                 }
             case 10:
@@ -433,8 +432,8 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(__newref, source);
                         value = __newref;
                     }
-                    int ____________current_cash = source.ReadInt32();
-                    value.current_cash = ____________current_cash;
+                    int ____current_cash = source.ReadInt32();
+                    value.current_cash = ____current_cash;
                     break;
                 }
             case 11:
@@ -446,8 +445,8 @@ public sealed partial class DataSerializer : TypeModel
                         value = __newref;
                     }
                     // Field 11 is read as 64-bit to match WriteInt64 in Write.
-                    long _____________hero_sn = source.ReadInt64();
-                    value.hero_sn = _____________hero_sn;
+                    long ____hero_sn = source.ReadInt64();
+                    value.hero_sn = ____hero_sn;
                     break;
                 }
             case 12:
@@ -696,12 +695,11 @@ public sealed partial class DataSerializer : TypeModel
                     }
                     dralelor.User ____user = value.user;
                     ProtoBuf.SubItemToken __token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    dralelor.User __value = global::DataSerializer.Read(____user, source);
+                    dralelor.User readUser = global::DataSerializer.Read(____user, source);
                     ProtoBuf.ProtoReader.EndSubItem(__token, source);
-                    dralelor.User ____value = __value;
-                    if (____value != null)
+                    if (readUser != null)
                     {
-                        value.user = ____value;
+                        value.user = readUser;
                     }
                     break;
                 }
