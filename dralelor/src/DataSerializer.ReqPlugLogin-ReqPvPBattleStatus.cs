@@ -156,8 +156,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                         // The raw number is mapped back through the same table the writer uses.
                         // Any number outside 0..4 throws instead of producing an undefined enum
                         // value.
-                        int num2 = reader.ReadInt32();
-                        switch (num2) {
+                        int wireValue = reader.ReadInt32();
+                        switch (wireValue) {
                             case 0:
                                 var_user_type = dralelor.eUserType.User;
                                 break;
@@ -174,11 +174,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                 var_user_type = dralelor.eUserType.OnlyKakao;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(dralelor.eUserType), num2);
+                                reader.ThrowEnumException(typeof(dralelor.eUserType), wireValue);
                                 break;
                         }
-                        dralelor.eUserType var_user_type2 = var_user_type;
-                        obj.user_type = var_user_type2;
+                        obj.user_type = var_user_type;
                     }
                     break;
                 case 5:
@@ -202,8 +201,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 case 7:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new dralelor.ReqPlugLogin(), reader);
                     {
-                        int num2 = reader.ReadInt32();
-                        switch (num2) {
+                        int wireValue = reader.ReadInt32();
+                        switch (wireValue) {
                             case 0:
                                 var_user_first_type = dralelor.eUserFirstType.LAST_LOGIN_TYPE;
                                 break;
@@ -217,11 +216,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                                 var_user_first_type = dralelor.eUserFirstType.NAVER_LINE;
                                 break;
                             default:
-                                reader.ThrowEnumException(typeof(dralelor.eUserFirstType), num2);
+                                reader.ThrowEnumException(typeof(dralelor.eUserFirstType), wireValue);
                                 break;
                         }
-                        dralelor.eUserFirstType var_user_first_type2 = var_user_first_type;
-                        obj.user_first_type = var_user_first_type2;
+                        obj.user_first_type = var_user_first_type;
                     }
                     break;
                 case 8:

@@ -431,39 +431,38 @@ public sealed partial class DataSerializer : TypeModel
         }
         dralelor.ResDelFriend.ResultCode resultcode = message.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        dralelor.ResDelFriend.ResultCode resultcode2 = resultcode;
         // Result code wire numbers 0 to 4 must stay in step with the mapping in the matching Read.
-        if (resultcode2 == dralelor.ResDelFriend.ResultCode.AllSuccess)
+        if (resultcode == dralelor.ResDelFriend.ResultCode.AllSuccess)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (resultcode2 == dralelor.ResDelFriend.ResultCode.ConnectFailed)
+            if (resultcode == dralelor.ResDelFriend.ResultCode.ConnectFailed)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (resultcode2 == dralelor.ResDelFriend.ResultCode.DbFailed)
+                if (resultcode == dralelor.ResDelFriend.ResultCode.DbFailed)
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    if (resultcode2 == dralelor.ResDelFriend.ResultCode.OutRange)
+                    if (resultcode == dralelor.ResDelFriend.ResultCode.OutRange)
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     }
                     else
                     {
-                        if (resultcode2 == dralelor.ResDelFriend.ResultCode.NotExistApply)
+                        if (resultcode == dralelor.ResDelFriend.ResultCode.NotExistApply)
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         }
                         else
                         {
-                            ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultcode2);
+                            ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultcode);
                         }
                     }
                 }
@@ -696,32 +695,31 @@ public sealed partial class DataSerializer : TypeModel
         // being written.
         dralelor.ResDevilCastleBattleEnd.ResultCode resultcode = message.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        dralelor.ResDevilCastleBattleEnd.ResultCode resultcode2 = resultcode;
-        if (resultcode2 == dralelor.ResDevilCastleBattleEnd.ResultCode.AllSuccess)
+        if (resultcode == dralelor.ResDevilCastleBattleEnd.ResultCode.AllSuccess)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (resultcode2 == dralelor.ResDevilCastleBattleEnd.ResultCode.ConnectFailed)
+            if (resultcode == dralelor.ResDevilCastleBattleEnd.ResultCode.ConnectFailed)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (resultcode2 == dralelor.ResDevilCastleBattleEnd.ResultCode.DbFailed)
+                if (resultcode == dralelor.ResDevilCastleBattleEnd.ResultCode.DbFailed)
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    if (resultcode2 == dralelor.ResDevilCastleBattleEnd.ResultCode.AlreadySend)
+                    if (resultcode == dralelor.ResDevilCastleBattleEnd.ResultCode.AlreadySend)
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     }
                     else
                     {
-                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultcode2);
+                        ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultcode);
                     }
                 }
             }
@@ -759,26 +757,25 @@ public sealed partial class DataSerializer : TypeModel
         // Continue status is written as 0, 1 or 2; any other member throws.
         dralelor.ePvPContinueStatus epvpcontinueStatus = message.continue_status;
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-        dralelor.ePvPContinueStatus epvpcontinueStatus2 = epvpcontinueStatus;
-        if (epvpcontinueStatus2 == dralelor.ePvPContinueStatus.Normal)
+        if (epvpcontinueStatus == dralelor.ePvPContinueStatus.Normal)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
         }
         else
         {
-            if (epvpcontinueStatus2 == dralelor.ePvPContinueStatus.Limit)
+            if (epvpcontinueStatus == dralelor.ePvPContinueStatus.Limit)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                if (epvpcontinueStatus2 == dralelor.ePvPContinueStatus.MaxLevel)
+                if (epvpcontinueStatus == dralelor.ePvPContinueStatus.MaxLevel)
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 }
                 else
                 {
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, epvpcontinueStatus2);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, epvpcontinueStatus);
                 }
             }
         }
