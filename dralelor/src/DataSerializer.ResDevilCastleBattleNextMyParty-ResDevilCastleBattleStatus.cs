@@ -112,13 +112,12 @@ public sealed partial class DataSerializer : TypeModel
 							num = source.FieldNumber;
 							do
 							{
-								List<PvPMatchingSimple> list = my_heros;
 								SubItemToken token = ProtoReader.StartSubItem(source);
 								// Passing null makes the nested reader create a fresh hero for
 								// each entry.
 								PvPMatchingSimple item = DataSerializer.Read((PvPMatchingSimple)null, source);
 								ProtoReader.EndSubItem(token, source);
-								list.Add(item);
+								my_heros.Add(item);
 							}
 							while (source.TryReadFieldHeader(num));
 						}
@@ -139,8 +138,8 @@ public sealed partial class DataSerializer : TypeModel
 					{
 						ProtoReader.NoteObject(instance = new ResDevilCastleBattleNextMyParty(), source);
 					}
-					bool flag = source.ReadBoolean();
-					instance.is_end = flag;
+					bool is_end = source.ReadBoolean();
+					instance.is_end = is_end;
 				}
 			}
 			else
@@ -319,11 +318,10 @@ public sealed partial class DataSerializer : TypeModel
 							num = source.FieldNumber;
 							do
 							{
-								List<PvPMatchingSimple> list = vs_heros;
 								SubItemToken token = ProtoReader.StartSubItem(source);
 								PvPMatchingSimple item = DataSerializer.Read((PvPMatchingSimple)null, source);
 								ProtoReader.EndSubItem(token, source);
-								list.Add(item);
+								vs_heros.Add(item);
 							}
 							while (source.TryReadFieldHeader(num));
 						}
@@ -344,8 +342,8 @@ public sealed partial class DataSerializer : TypeModel
 					{
 						ProtoReader.NoteObject(instance = new ResDevilCastleBattleNextVsParty(), source);
 					}
-					bool flag = source.ReadBoolean();
-					instance.is_end = flag;
+					bool is_end = source.ReadBoolean();
+					instance.is_end = is_end;
 				}
 			}
 			else
@@ -682,8 +680,8 @@ public sealed partial class DataSerializer : TypeModel
 						ProtoReader.NoteObject(instance = new ResDevilCastleBattleStatus(), source);
 					}
 					// Any nonzero varint reads as true.
-					bool flag = source.ReadBoolean();
-					instance.is_hack_user = flag;
+					bool is_hack_user = source.ReadBoolean();
+					instance.is_hack_user = is_hack_user;
 				}
 			}
 			else
