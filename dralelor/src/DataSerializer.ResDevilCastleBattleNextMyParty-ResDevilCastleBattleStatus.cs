@@ -183,10 +183,10 @@ public sealed partial class DataSerializer : TypeModel
 	/// Writes a bare result code as field 1, using the same 0/1/2 mapping as the embedded result
 	/// field. Both mappings must change together.
 	/// </summary>
-	private static void Write(ResDevilCastleBattleNextMyParty.ResultCode instance, ProtoWriter dest)
+	private static void Write(ResDevilCastleBattleNextMyParty.ResultCode value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (instance)
+		switch (value)
 		{
 		case ResDevilCastleBattleNextMyParty.ResultCode.SUCCESED:
 			ProtoWriter.WriteInt32(0, dest);
@@ -198,16 +198,16 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, instance);
+			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
 	}
 
 	/// <summary>
-	/// The instance argument is ignored. The value comes only from the wire, and unknown numbers
+	/// The value argument is ignored. The result comes only from the wire, and unknown numbers
 	/// throw.
 	/// </summary>
-	private static ResDevilCastleBattleNextMyParty.ResultCode Read(ResDevilCastleBattleNextMyParty.ResultCode instance, ProtoReader source)
+	private static ResDevilCastleBattleNextMyParty.ResultCode Read(ResDevilCastleBattleNextMyParty.ResultCode value, ProtoReader source)
 	{
 		ResDevilCastleBattleNextMyParty.ResultCode resultCode = default(ResDevilCastleBattleNextMyParty.ResultCode);
 		int num = source.ReadInt32();
@@ -383,10 +383,10 @@ public sealed partial class DataSerializer : TypeModel
 	/// <summary>
 	/// This mapping must stay identical to the one inside the vs-party Write.
 	/// </summary>
-	private static void Write(ResDevilCastleBattleNextVsParty.ResultCode instance, ProtoWriter dest)
+	private static void Write(ResDevilCastleBattleNextVsParty.ResultCode value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (instance)
+		switch (value)
 		{
 		case ResDevilCastleBattleNextVsParty.ResultCode.SUCCESED:
 			ProtoWriter.WriteInt32(0, dest);
@@ -398,15 +398,15 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, instance);
+			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
 	}
 
 	/// <summary>
-	/// The passed instance is unused. Wire values outside 0 to 2 throw.
+	/// The passed value is unused. Wire values outside 0 to 2 throw.
 	/// </summary>
-	private static ResDevilCastleBattleNextVsParty.ResultCode Read(ResDevilCastleBattleNextVsParty.ResultCode instance, ProtoReader source)
+	private static ResDevilCastleBattleNextVsParty.ResultCode Read(ResDevilCastleBattleNextVsParty.ResultCode value, ProtoReader source)
 	{
 		ResDevilCastleBattleNextVsParty.ResultCode resultCode = default(ResDevilCastleBattleNextVsParty.ResultCode);
 		int num = source.ReadInt32();
@@ -576,10 +576,10 @@ public sealed partial class DataSerializer : TypeModel
 	/// <summary>
 	/// Must match the result mapping used inside the battle-start Write.
 	/// </summary>
-	private static void Write(ResDevilCastleBattleStart.ResultCode instance, ProtoWriter dest)
+	private static void Write(ResDevilCastleBattleStart.ResultCode value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (instance)
+		switch (value)
 		{
 		case ResDevilCastleBattleStart.ResultCode.SUCCESED:
 			ProtoWriter.WriteInt32(0, dest);
@@ -591,15 +591,15 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, instance);
+			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
 	}
 
 	/// <summary>
-	/// The instance argument is ignored. Only wire values 0 to 2 are accepted.
+	/// The value argument is ignored. Only wire values 0 to 2 are accepted.
 	/// </summary>
-	private static ResDevilCastleBattleStart.ResultCode Read(ResDevilCastleBattleStart.ResultCode instance, ProtoReader source)
+	private static ResDevilCastleBattleStart.ResultCode Read(ResDevilCastleBattleStart.ResultCode value, ProtoReader source)
 	{
 		ResDevilCastleBattleStart.ResultCode resultCode = default(ResDevilCastleBattleStart.ResultCode);
 		int num = source.ReadInt32();
@@ -721,10 +721,10 @@ public sealed partial class DataSerializer : TypeModel
 	/// <summary>
 	/// Must match the result mapping used inside the status Write.
 	/// </summary>
-	private static void Write(ResDevilCastleBattleStatus.ResultCode instance, ProtoWriter dest)
+	private static void Write(ResDevilCastleBattleStatus.ResultCode value, ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		switch (instance)
+		switch (value)
 		{
 		case ResDevilCastleBattleStatus.ResultCode.SUCCESED:
 			ProtoWriter.WriteInt32(0, dest);
@@ -736,15 +736,15 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
-			ProtoWriter.ThrowEnumException(dest, instance);
+			ProtoWriter.ThrowEnumException(dest, value);
 			break;
 		}
 	}
 
 	/// <summary>
-	/// The instance argument is ignored. Wire values outside 0 to 2 throw.
+	/// The value argument is ignored. Wire values outside 0 to 2 throw.
 	/// </summary>
-	private static ResDevilCastleBattleStatus.ResultCode Read(ResDevilCastleBattleStatus.ResultCode instance, ProtoReader source)
+	private static ResDevilCastleBattleStatus.ResultCode Read(ResDevilCastleBattleStatus.ResultCode value, ProtoReader source)
 	{
 		ResDevilCastleBattleStatus.ResultCode resultCode = default(ResDevilCastleBattleStatus.ResultCode);
 		int num = source.ReadInt32();
