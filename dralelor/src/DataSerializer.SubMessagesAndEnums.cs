@@ -2,9 +2,9 @@ using System;
 
 using ProtoBuf;
 
-// The Write/Read pairs of the sub-messages whose fields nothing names (they keep
-// what they receive as extension data), and the enums read and written only inline elsewhere, each
-// accepting the same wire numbers as that inline code.
+// The Write/Read pairs of the model's sub-messages and messages that no other piece holds
+// (those whose fields nothing names keep what they receive as extension data), and of the enums read
+// and written only inline elsewhere, each accepting the same wire numbers as that inline code.
 public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::dralelor.BattleStatus obj, ProtoWriter dest) {
 		if((object)(obj.GetType()) != (object)(typeof(global::dralelor.BattleStatus)))
